@@ -10,22 +10,14 @@ namespace LightSwitchApplication
 {
     #region Data Service Class
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class ApplicationData : DataService<ApplicationData, ApplicationData.DetailsClass>
     {
         #region DetailsClass class
     
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public sealed partial class DetailsClass : DataServiceDetails<ApplicationData, DetailsClass, DetailsClass.PropertySet, DetailsClass.MethodSet>
         {
             #region Method definitions, getters and setters
             
-            [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [EditorBrowsable(EditorBrowsableState.Never)]
             internal partial class MethodSetProperties
             {
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

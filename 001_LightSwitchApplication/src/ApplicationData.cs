@@ -10,8 +10,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Presentation;
     using Microsoft.LightSwitch.Presentation.Extensions;
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class ApplicationData : global::Microsoft.LightSwitch.Framework.Base.DataService<global::LightSwitchApplication.ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass>
     {
         

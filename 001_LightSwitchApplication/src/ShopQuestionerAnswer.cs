@@ -629,7 +629,6 @@ namespace LightSwitchApplication
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 int Id

@@ -21,7 +21,7 @@ public VisitType() :
 public VisitType(Microsoft.LightSwitch.Framework.EntitySet<VisitType> entitySet) : 
                 base(entitySet)
         {
-            this.Details.Initialize(this);
+            Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.Initialize(this);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -50,11 +50,11 @@ public int Id
         {
             get
             {
-                return this.Details.GetValue<int>(DetailsClass.PropertySetProperties.Id);
+                return Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.GetValue<int>(this, DetailsClass.PropertySetProperties.Id);
             }
             set
             {
-                this.Details.SetValue<int>(DetailsClass.PropertySetProperties.Id, value);
+                Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.SetValue<int>(this, DetailsClass.PropertySetProperties.Id, value);
             }
         }
         
@@ -64,11 +64,11 @@ public string VisitTypeName
         {
             get
             {
-                return this.Details.GetValue<string>(DetailsClass.PropertySetProperties.VisitTypeName);
+                return Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.GetValue<string>(this, DetailsClass.PropertySetProperties.VisitTypeName);
             }
             set
             {
-                this.Details.SetValue<string>(DetailsClass.PropertySetProperties.VisitTypeName, value);
+                Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.SetValue<string>(this, DetailsClass.PropertySetProperties.VisitTypeName, value);
             }
         }
         
@@ -79,11 +79,11 @@ public byte[] RowVersion
         {
             get
             {
-                return this.Details.GetValue<byte[]>(DetailsClass.PropertySetProperties.RowVersion);
+                return Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.GetValue<byte[]>(this, DetailsClass.PropertySetProperties.RowVersion);
             }
             set
             {
-                this.Details.SetValue<byte[]>(DetailsClass.PropertySetProperties.RowVersion, value);
+                Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.SetValue<byte[]>(this, DetailsClass.PropertySetProperties.RowVersion, value);
             }
         }
         
@@ -93,7 +93,7 @@ public Microsoft.LightSwitch.Framework.EntityCollection<VisitGoal> VisitGoals
         {
             get
             {
-                return this.Details.GetValue<VisitGoal>(DetailsClass.PropertySetProperties.VisitGoals);
+                return Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.GetValue<VisitGoal>(this, DetailsClass.PropertySetProperties.VisitGoals);
             }
         }
         
@@ -103,7 +103,7 @@ public IDataServiceQueryable<VisitGoal> VisitGoalsQuery
         {
             get
             {
-                return this.Details.GetQuery<VisitGoal>(DetailsClass.PropertySetProperties.VisitGoals);
+                return Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<VisitType, VisitType.DetailsClass>.GetQuery<VisitGoal>(this, DetailsClass.PropertySetProperties.VisitGoals);
             }
         }
         

@@ -446,6 +446,296 @@ namespace LightSwitchApplication
 
                     return (result == false) ? ex : null;
                 }
+                private static void _ShowAddressDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:AddressDetail", ()=>AddressDetail.CreateInstance((int)args[0]), args);
+                    }
+                }
+                private static void _ShowAuditLogDetail_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowAuditLogDetailMethod, sf); }
+                private static global::System.Exception _ShowAuditLogDetail_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowAuditLogDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:AuditLogDetail", ()=>AuditLogDetail.CreateInstance((int)args[0]), args);
+                    }
+                }
+                private static void _ShowAuditLogHistory_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowAuditLogHistoryMethod, sf); }
+                private static global::System.Exception _ShowAuditLogHistory_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowAuditLogHistory_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:AuditLogHistory", ()=>AuditLogHistory.CreateInstance((string)args[0], (int?)args[1]), args);
+                    }
+                }
+                private static void _ShowContactDetail_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowContactDetailMethod, sf); }
+                private static global::System.Exception _ShowContactDetail_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowContactDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:ContactDetail", ()=>ContactDetail.CreateInstance((int)args[0]), args);
+                    }
+                }
+                private static void _ShowCreateNewAddress_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowCreateNewAddressMethod, sf); }
+                private static global::System.Exception _ShowCreateNewAddress_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowCreateNewAddress_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:CreateNewAddress", ()=>CreateNewAddress.CreateInstance((int)args[0], (int)args[1], (int)args[2], (int)args[3]), args);
+                    }
+                }
+                private static void _ShowCreateNewContact_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowCreateNewContactMethod, sf); }
+                private static global::System.Exception _ShowCreateNewContact_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowCreateNewContact_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:CreateNewContact", ()=>CreateNewContact.CreateInstance((int?)args[0], (int?)args[1], (int?)args[2]), args);
+                    }
+                }
+                private static void _ShowCreateNewShop_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowCreateNewShopMethod, sf); }
+                private static global::System.Exception _ShowCreateNewShop_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowCreateNewShop_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:CreateNewShop", ()=>CreateNewShop.CreateInstance((int?)args[0], (int?)args[1]), args);
+                    }
+                }
+                private static void _ShowCreateNewVisit_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowCreateNewVisitMethod, sf); }
+                private static global::System.Exception _ShowCreateNewVisit_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowCreateNewVisit_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:CreateNewVisit", ()=>CreateNewVisit.CreateInstance((int?)args[0]), args);
+                    }
+                }
+                private static void _ShowEditableProductPrices_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowEditableProductPricesMethod, sf); }
+                private static global::System.Exception _ShowEditableProductPrices_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.EditableProductPrices_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowEditableProductPrices_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:EditableProductPrices", ()=>EditableProductPrices.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowEditableSystemEvents_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowEditableSystemEventsMethod, sf); }
+                private static global::System.Exception _ShowEditableSystemEvents_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.EditableSystemEvents_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowEditableSystemEvents_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:EditableSystemEvents", ()=>EditableSystemEvents.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowEditableSystemParameters_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowEditableSystemParametersMethod, sf); }
+                private static global::System.Exception _ShowEditableSystemParameters_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.EditableSystemParameters_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowEditableSystemParameters_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:EditableSystemParameters", ()=>EditableSystemParameters.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowQuestionerGroupsListDetail_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowQuestionerGroupsListDetailMethod, sf); }
+                private static global::System.Exception _ShowQuestionerGroupsListDetail_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.QuestionerGroupsListDetail_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowQuestionerGroupsListDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:QuestionerGroupsListDetail", ()=>QuestionerGroupsListDetail.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSalesPersonDetail_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSalesPersonDetailMethod, sf); }
+                private static global::System.Exception _ShowSalesPersonDetail_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSalesPersonDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SalesPersonDetail", ()=>SalesPersonDetail.CreateInstance((int)args[0]), args);
+                    }
+                }
+                private static void _ShowSearchFilteredAuditLog_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredAuditLogMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredAuditLog_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredAuditLog_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredAuditLog", ()=>SearchFilteredAuditLog.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSearchFilteredCompetitors_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredCompetitorsMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredCompetitors_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.SearchFilteredCompetitors_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredCompetitors_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredCompetitors", ()=>SearchFilteredCompetitors.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSearchFilteredContacts_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredContactsMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredContacts_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.SearchFilteredContacts_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredContacts_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredContacts", ()=>SearchFilteredContacts.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSearchFilteredSalesOrders_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredSalesOrdersMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredSalesOrders_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.SearchFilteredSalesOrders_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredSalesOrders_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredSalesOrders", ()=>SearchFilteredSalesOrders.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSearchFilteredStates_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredStatesMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredStates_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredStates_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredStates", ()=>SearchFilteredStates.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowSearchFilteredVisits_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowSearchFilteredVisitsMethod, sf); }
+                private static global::System.Exception _ShowSearchFilteredVisits_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    d.Application.SearchFilteredVisits_CanRun(ref result);
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowSearchFilteredVisits_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:SearchFilteredVisits", ()=>SearchFilteredVisits.CreateInstance(), args);
+                    }
+                }
+                private static void _ShowVisitDetail_Stub(DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, DetailsClass>.Data> c, DetailsClass d, object sf) { c(d, ref d._ShowVisitDetailMethod, sf); }
+                private static global::System.Exception _ShowVisitDetail_CanInvoke(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex) {
+                    bool result = true;
+
+                    return (result == false) ? ex : null;
+                }
+                private static void _ShowVisitDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
+                    bool gotLine;
+                    
+                    gotLine = false;
+                    if (!gotLine) {
+                        d.ShowScreen("LightSwitchApplication:VisitDetail", ()=>VisitDetail.CreateInstance((int)args[0]), args);
+                    }
+                }
             }
             #endregion
         }

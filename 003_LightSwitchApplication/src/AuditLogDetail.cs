@@ -279,7 +279,7 @@ namespace LightSwitchApplication
                 
                 private static IDataServiceQueryable _AuditLog_CreateQuery(DetailsClass d, object[] args)
                 {  
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.AuditLog>(d.Screen.DataWorkspace.ApplicationData.AuditLogs, e => e.Id == d.Screen.AuditLogId);
                 }  
                 
                 private static void _AuditLog_OnValueChanged(AuditLogDetail s)

@@ -310,7 +310,7 @@ namespace LightSwitchApplication
 
                 private static IDataServiceQueryable _Contact_CreateQuery(DetailsClass d, object[] args)
                 {
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.Contact>(d.Screen.DataWorkspace.ApplicationData.Contacts, e => e.Id == d.Screen.ContactId);
                 }
 
                 private static void _Contact_OnValueChanged(ContactDetail s)

@@ -6,7 +6,6 @@ using Microsoft.LightSwitch.Presentation.Visuals;
 using System.Collections.Generic;
 using ExcelImporter;
 using System.Windows;
-using Application;
 namespace LightSwitchApplication
 {
     public partial class CreateNewContact

@@ -16,6 +16,7 @@ using Microsoft.LightSwitch.Client;
 using Microsoft.LightSwitch.Client.Internal;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework.Client;
+using Microsoft.LightSwitch.Details.Framework.Base;
 
 namespace LightSwitchApplication
 {

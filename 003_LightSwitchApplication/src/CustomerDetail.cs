@@ -350,11 +350,11 @@ namespace LightSwitchApplication
                         __CustomerDetail_InvokeSaveErrorEvent);
 
                 // Ensure nested entries are initialized
-                CustomerDetail.DetailsClass.PropertySetProperties e;
+                object e;
                 e = CustomerDetail.DetailsClass.PropertySetProperties.Customer;
-                CustomerDetail.DetailsClass.CommandSetProperties f;
+                object f;
                 f = CustomerDetail.DetailsClass.CommandSetProperties.AddressesAddAndEditNew;
-                CustomerDetail.DetailsClass.MethodSetProperties g;
+                object g;
                 // Reading one static field from each nested entry class forces that class's static
                 // initializer to run, so every property, command and method entry is registered
                 // before the screen uses them. Removing these reads could leave an entry table
@@ -622,9 +622,7 @@ namespace LightSwitchApplication
 
                 private static Microsoft.LightSwitch.IDataServiceQueryable _Customer_CreateQuery(CustomerDetail.DetailsClass d, object[] args)
                 {
-                    // The Customer reference gets no query here; returning null leaves the value
-                    // to be loaded by the framework rather than by a screen query.
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.Customer>(d.Screen.DataWorkspace.ApplicationData.Customers, e => e.Id == d.Screen.CustomerId);
                 }
 
                 private static void _Customer_OnValueChanged(CustomerDetail s)
@@ -1526,9 +1524,8 @@ namespace LightSwitchApplication
         /// </summary>
         private void ShopsAddNew_Execute()
         {
-            // The new shop is created for this customer; the zero fills the second argument of
-            // ShowCreateNewShop.
-            this.Application.ShowCreateNewShop(this.Customer.Id, 0);
+            // The new shop is created for this customer, passed as ShowCreateNewShop's CustomerId.
+            this.Application.ShowCreateNewShop(null, this.Customer.Id);
         }
         #endregion
     }

@@ -17,9 +17,8 @@ namespace LightSwitchApplication
 
         partial void gridAddAndEditNew_Execute()
         {
-            // Passes 0 to the create screen, so the new order is started without an existing
-            // record id.
-            this.Application.ShowCreateNewSalesOrder(0);
+            // Passes no shop (null) to the create screen, so the new order is started free.
+            this.Application.ShowCreateNewSalesOrder(null);
         }
 
         partial void ImportFromExcel_Execute()

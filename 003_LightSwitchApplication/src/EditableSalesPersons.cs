@@ -385,7 +385,7 @@ namespace LightSwitchApplication
             [DebuggerStepThrough]
             get
             {
-                return (EditableSalesPersons.DetailsClass)this.DetailsProperty;
+                return (EditableSalesPersons.DetailsClass)base.Details;
             }
         }
 

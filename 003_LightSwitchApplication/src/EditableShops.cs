@@ -22,8 +22,8 @@ namespace LightSwitchApplication
 
         partial void gridAddAndEditNew_Execute()
         {
-            // Zero for both arguments opens the create screen with nothing preselected.
-            this.Application.ShowCreateNewShop(0, 0);
+            // Null for both arguments opens the create screen with nothing preselected.
+            this.Application.ShowCreateNewShop(null, null);
         }
 
         partial void ImportFromExcel_Execute()

@@ -20,7 +20,7 @@ namespace LightSwitchApplication
 
         partial void gridAddAndEditNew_Execute()
         {
-            this.Application.ShowCreateNewVisit();
+            this.Application.ShowCreateNewVisit(null);
         }
 
         partial void gridEditSelected_CanExecute(ref bool result)

@@ -189,8 +189,9 @@ namespace LightSwitchApplication
 
         private void CreateNewShop_Execute()
         {
-            // Opens the create-shop screen with both numeric arguments set to zero.
-            this.Application.ShowCreateNewShop(0, 0);
+            // Opens the create-shop screen with no sales person or customer given (null), so the
+            // screen may preset them from the user's profile.
+            this.Application.ShowCreateNewShop(null, null);
         }
 
         /// <summary>
@@ -573,9 +574,9 @@ namespace LightSwitchApplication
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
             static DetailsClass()
             {
-                global::LightSwitchApplication.Home.DetailsClass.PropertySetProperties should_Load_LblVersion = global::LightSwitchApplication.Home.DetailsClass.PropertySetProperties.LblVersion;
-                global::LightSwitchApplication.Home.DetailsClass.CommandSetProperties should_Load_CloseAllWindows = global::LightSwitchApplication.Home.DetailsClass.CommandSetProperties.CloseAllWindows;
-                global::LightSwitchApplication.Home.DetailsClass.MethodSetProperties should_Load_CloseAllWindows_method = global::LightSwitchApplication.Home.DetailsClass.MethodSetProperties.CloseAllWindows;
+                object should_Load_LblVersion = global::LightSwitchApplication.Home.DetailsClass.PropertySetProperties.LblVersion;
+                object should_Load_CloseAllWindows = global::LightSwitchApplication.Home.DetailsClass.CommandSetProperties.CloseAllWindows;
+                object should_Load_CloseAllWindows_method = global::LightSwitchApplication.Home.DetailsClass.MethodSetProperties.CloseAllWindows;
             }
 
             public Home.DetailsClass.PropertySet Properties

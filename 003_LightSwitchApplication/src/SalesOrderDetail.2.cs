@@ -240,7 +240,7 @@ namespace LightSwitchApplication
                 
                 private static Microsoft.LightSwitch.IDataServiceQueryable _SalesOrder_CreateQuery(DetailsClass d, object[] args)
                 {
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.SalesOrder>(d.Screen.DataWorkspace.ApplicationData.SalesOrders, e => e.Id == d.Screen.SalesOrderId);
                 }
                 
                 private static void _SalesOrder_OnValueChanged(SalesOrderDetail s)

@@ -651,7 +651,7 @@ namespace LightSwitchApplication
 
                 private static IDataServiceQueryable _SalesPerson_CreateQuery(SalesPersonDetail.DetailsClass d, object[] args)
                 {
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.SalesPerson>(d.Screen.DataWorkspace.ApplicationData.SalesPersons, e => e.Id == d.Screen.SalesPersonId);
                 }
 
                 private static void _SalesPerson_OnValueChanged(SalesPersonDetail s)

@@ -1202,7 +1202,7 @@ using System.Diagnostics;
 
                 private static global::Microsoft.LightSwitch.IDataServiceQueryable _Shop_CreateQuery(DetailsClass d, object[] args)
                 {
-                    return null;
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.Shop>(d.Screen.DataWorkspace.ApplicationData.Shops, e => e.Id == d.Screen.ShopId);
                 }
 
                 private static void _Shop_OnValueChanged(global::LightSwitchApplication.ShopDetail s)

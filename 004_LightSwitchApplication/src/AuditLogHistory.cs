@@ -25,7 +25,7 @@ namespace LightSwitchApplication
 
         [DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-        private AuditLogHistory(string AuditLogEntityName, int AuditLogEntityId) : 
+        private AuditLogHistory(string AuditLogEntityName, int? AuditLogEntityId) : 
                 base("LightSwitchApplication:AuditLogHistory")
         {
             this.AuditLogEntityName = AuditLogEntityName;
@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static AuditLogHistory CreateInstance(string AuditLogEntityName, int AuditLogEntityId)
+        public static AuditLogHistory CreateInstance(string AuditLogEntityName, int? AuditLogEntityId)
         {
             return new AuditLogHistory(AuditLogEntityName, AuditLogEntityId);
         }
@@ -87,15 +87,15 @@ namespace LightSwitchApplication
 
         [DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
-        public int AuditLogEntityId
+        public int? AuditLogEntityId
         {
             get
             {
-                return DetailsClass.GetValue<int>(this, DetailsClass.PropertySetProperties.AuditLogEntityId);
+                return DetailsClass.GetValue<int?>(this, DetailsClass.PropertySetProperties.AuditLogEntityId);
             }
             set
             {
-                DetailsClass.SetValue<int>(this, DetailsClass.PropertySetProperties.AuditLogEntityId, value);
+                DetailsClass.SetValue<int?>(this, DetailsClass.PropertySetProperties.AuditLogEntityId, value);
             }
         }
 
@@ -116,7 +116,7 @@ namespace LightSwitchApplication
             private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.String>.Data _AuditLogEntityName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>.Data _AuditLogEntityId;
+            private Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>.Data _AuditLogEntityId;
 
             static DetailsClass()
             {
@@ -190,7 +190,7 @@ namespace LightSwitchApplication
 
             private global::Microsoft.LightSwitch.IDataServiceQueryable FilteredAuditLogByEntityIdQuery(string EntityName, global::System.Nullable<int> EntityId)
             {
-                return this.Screen.DataWorkspace.SalesDepData.FilteredAuditLogByEntityId(EntityName, EntityId);
+                return this.Screen.DataWorkspace.ApplicationData.FilteredAuditLogByEntityId(EntityName, EntityId);
             }
             
             #region Properties
@@ -217,11 +217,11 @@ namespace LightSwitchApplication
                     }
                 }
 
-                public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32> AuditLogEntityId
+                public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>> AuditLogEntityId
                 {
                     get
                     {
-                        return ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>)(GetItem(PropertySetProperties.AuditLogEntityId)));
+                        return ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>)(GetItem(PropertySetProperties.AuditLogEntityId)));
                     }
                 }
             }
@@ -290,7 +290,7 @@ namespace LightSwitchApplication
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.String>.Entry AuditLogEntityName = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.String>.Entry("AuditLogEntityName", false, new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.String>.Data>(_AuditLogEntityName_Stub), _AuditLogEntityName_Validate, _AuditLogEntityName_OnValueChanged);
 
-                private static void _AuditLogEntityId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>.Data> c, DetailsClass d, object sf)
+                private static void _AuditLogEntityId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>.Data> c, DetailsClass d, object sf)
                 {
                     c(d, ref d._AuditLogEntityId, sf);
                 }
@@ -303,7 +303,7 @@ namespace LightSwitchApplication
                 {
                 }
 
-                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>.Entry AuditLogEntityId = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>.Entry("AuditLogEntityId", false, new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Int32>.Data>(_AuditLogEntityId_Stub), _AuditLogEntityId_Validate, _AuditLogEntityId_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>.Entry AuditLogEntityId = new Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>.Entry("AuditLogEntityId", false, new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AuditLogHistory, DetailsClass, global::System.Nullable<global::System.Int32>>.Data>(_AuditLogEntityId_Stub), _AuditLogEntityId_Validate, _AuditLogEntityId_OnValueChanged);
             }
 
             [DebuggerNonUserCode]

@@ -190,6 +190,12 @@ namespace LightSwitchApplication
                 ___QueryEntry = new QueryEntry<ApplicationDataService>(__Query_Executing, __Query_Executed, __Query_Failed);
             }
         }
+
+        partial void SalesOrders_CanDelete(ref bool result);
+        partial void SalesOrders_Deleting(SalesOrder entity);
+        partial void Addresses_Inserted(Address entity);
+        partial void Addresses_Updated(Address entity);
+        partial void SaveChanges_Executing();
         #endregion
     }
 }

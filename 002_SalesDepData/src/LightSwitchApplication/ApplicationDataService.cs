@@ -32,7 +32,7 @@ namespace LightSwitchApplication
         /// </summary>
         private DataWorkspace DataWorkspace
         {
-            get { return (Microsoft.LightSwitch.DataWorkspace)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData,LightSwitchApplication.ApplicationData.DetailsClass>)base.Details).DataWorkspace; }
+            get { return (LightSwitchApplication.DataWorkspace)(object)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData,LightSwitchApplication.ApplicationData.DetailsClass>)base.Details).DataWorkspace; }
         }
 
         /// <summary>
@@ -125,6 +125,18 @@ namespace LightSwitchApplication
                 }
             }
         }  
+
+        /// <summary>
+        /// Пишет в журнал аудита по записи на каждую изменённую сущность сохранения
+        /// </summary>
+        partial void SaveChanges_Executing()
+        {
+            EntityChangeSet changes = this.Details.GetChanges();
+            foreach (IEntityObject item in changes.AddedEntities.Concat(changes.ModifiedEntities).Concat(changes.DeletedEntities).Where(e => !(e is AuditLog)).ToList())
+            {
+                createAuditTrail(item);
+            }
+        }
 
         partial void SalesOrders_CanDelete(ref bool result)
         {

@@ -256,15 +256,15 @@ namespace LightSwitchApplication.Implementation
 
         #region Entity Relation Ref Collections
 
-        private global::Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<LightSwitchApplication.Product> ___Products;
+        private global::Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<Product> ___Products;
 
-        internal global::Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<LightSwitchApplication.Product> __Products
+        internal global::Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<Product> __Products
         {
             get
             {
                 if (this.___Products == null)
                 {
-                    this.___Products = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<LightSwitchApplication.Product>(this, "Products", () => this.Products, e => object.Equals(e.Unit_Product, this.Id));
+                    this.___Products = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<Product>(this, "Products", () => this.Products, e => object.Equals(e.Product_SystemParameter, this.Id));
                 }
                 return this.___Products;
             }

@@ -189,7 +189,7 @@ namespace LightSwitchApplication.Implementation
         }
         #endregion
         #region Relationships
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Membership> ___aspnet_Membership;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Membership> ___aspnet_Membership;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private aspnet_Membership _aspnet_Membership;
         /// <summary>Gets or sets aspnet_Membership.</summary>
@@ -225,14 +225,14 @@ namespace LightSwitchApplication.Implementation
                 this.OnPropertyChanged("aspnet_Membership");
             }
         }
-        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Membership { get { return this.aspnet_Membership; } set { this.aspnet_Membership = ((global::LightSwitchApplication.aspnet_Membership)value); } }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Membership> __aspnet_Membership
+        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Membership { get { return this.aspnet_Membership; } set { this.aspnet_Membership = ((global::LightSwitchApplication.Implementation.aspnet_Membership)value); } }
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Membership> __aspnet_Membership
         {
             get
             {
                 if (this.___aspnet_Membership == null)
                 {
-                    this.___aspnet_Membership = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Membership>(this, "aspnet_Membership", new[] { "UserId" }, 
+                    this.___aspnet_Membership = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Membership>(this, "aspnet_Membership", new[] { "UserId" }, 
                         (e) =>
                         {
                             return object.Equals(e.UserId, this.UserId);
@@ -248,7 +248,7 @@ namespace LightSwitchApplication.Implementation
                 return this.___aspnet_Membership;
             }
         }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Profile> ___aspnet_Profile;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Profile> ___aspnet_Profile;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private aspnet_Profile _aspnet_Profile;
         /// <summary>Gets or sets aspnet_Profile.</summary>
@@ -284,14 +284,14 @@ namespace LightSwitchApplication.Implementation
                 this.OnPropertyChanged("aspnet_Profile");
             }
         }
-        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Profile { get { return this.aspnet_Profile; } set { this.aspnet_Profile = ((global::LightSwitchApplication.aspnet_Profile)value); } }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Profile> __aspnet_Profile
+        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Profile { get { return this.aspnet_Profile; } set { this.aspnet_Profile = ((global::LightSwitchApplication.Implementation.aspnet_Profile)value); } }
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Profile> __aspnet_Profile
         {
             get
             {
                 if (this.___aspnet_Profile == null)
                 {
-                    this.___aspnet_Profile = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Profile>(this, "aspnet_Profile", new[] { "UserId" }, 
+                    this.___aspnet_Profile = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Profile>(this, "aspnet_Profile", new[] { "UserId" }, 
                         (e) =>
                         {
                             return object.Equals(e.UserId, this.UserId);
@@ -307,7 +307,7 @@ namespace LightSwitchApplication.Implementation
                 return this.___aspnet_Profile;
             }
         }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Application> ___aspnet_Application;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Application> ___aspnet_Application;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private aspnet_Application _aspnet_Application;
         /// <summary>Gets or sets aspnet_Application.</summary>
@@ -354,14 +354,14 @@ namespace LightSwitchApplication.Implementation
                 this.OnPropertyChanged("aspnet_Application");
             }
         }
-        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Application { get { return this.aspnet_Application; } set { this.aspnet_Application = ((global::LightSwitchApplication.aspnet_Application)value); } }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Application> __aspnet_Application
+        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_Application { get { return this.aspnet_Application; } set { this.aspnet_Application = ((global::LightSwitchApplication.Implementation.aspnet_Application)value); } }
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Application> __aspnet_Application
         {
             get
             {
                 if (this.___aspnet_Application == null)
                 {
-                    this.___aspnet_Application = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Application>(this, "aspnet_Application", new[] { "ApplicationId" }, 
+                    this.___aspnet_Application = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Application>(this, "aspnet_Application", new[] { "ApplicationId" }, 
                         (e) =>
                         {
                             return object.Equals(e.ApplicationId, this.ApplicationId);
@@ -377,17 +377,17 @@ namespace LightSwitchApplication.Implementation
                 return this.___aspnet_Application;
             }
         }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.aspnet_UsersInRole> ___aspnet_UsersInRoles;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.Implementation.aspnet_UsersInRole> ___aspnet_UsersInRoles;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private System.Data.Services.Client.DataServiceCollection<aspnet_UsersInRole> _aspnet_UsersInRoles = new System.Data.Services.Client.DataServiceCollection<aspnet_UsersInRole>(null, System.Data.Services.Client.TrackingMode.None);
         System.Collections.IEnumerable LightSwitchApplication.aspnet_User.DetailsClass.IImplementation.aspnet_UsersInRoles { get { return this.aspnet_UsersInRoles; } }
-        internal Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.aspnet_UsersInRole> __aspnet_UsersInRoles
+        internal Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.Implementation.aspnet_UsersInRole> __aspnet_UsersInRoles
         {
             get
             {
                 if (this.___aspnet_UsersInRoles == null)
                 {
-                    this.___aspnet_UsersInRoles = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.aspnet_UsersInRole>(this, "aspnet_UsersInRoles", 
+                    this.___aspnet_UsersInRoles = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRefCollection<global::LightSwitchApplication.Implementation.aspnet_UsersInRole>(this, "aspnet_UsersInRoles", 
                         () =>
                         {
                             return this._aspnet_UsersInRoles;

@@ -80,7 +80,7 @@ namespace LightSwitchApplication.Implementation
         }
         #endregion
         #region Relationships
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Role> ___aspnet_Role;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Role> ___aspnet_Role;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private aspnet_Role _aspnet_Role;
         /// <summary>Gets or sets aspnet_Role.</summary>
@@ -127,14 +127,14 @@ namespace LightSwitchApplication.Implementation
                 this.OnPropertyChanged("aspnet_Role");
             }
         }
-        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_UsersInRole.DetailsClass.IImplementation.aspnet_Role { get { return this.aspnet_Role; } set { this.aspnet_Role = ((global::LightSwitchApplication.aspnet_Role)value); } }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Role> __aspnet_Role
+        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_UsersInRole.DetailsClass.IImplementation.aspnet_Role { get { return this.aspnet_Role; } set { this.aspnet_Role = ((global::LightSwitchApplication.Implementation.aspnet_Role)value); } }
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Role> __aspnet_Role
         {
             get
             {
                 if (this.___aspnet_Role == null)
                 {
-                    this.___aspnet_Role = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_Role>(this, "aspnet_Role", new[] { "RoleId" }, 
+                    this.___aspnet_Role = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_Role>(this, "aspnet_Role", new[] { "RoleId" }, 
                         (e) =>
                         {
                             return object.Equals(e.RoleId, this.RoleId);
@@ -150,7 +150,7 @@ namespace LightSwitchApplication.Implementation
                 return this.___aspnet_Role;
             }
         }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_User> ___aspnet_User;
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_User> ___aspnet_User;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private aspnet_User _aspnet_User;
         /// <summary>Gets or sets aspnet_User.</summary>
@@ -197,14 +197,14 @@ namespace LightSwitchApplication.Implementation
                 this.OnPropertyChanged("aspnet_User");
             }
         }
-        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_UsersInRole.DetailsClass.IImplementation.aspnet_User { get { return this.aspnet_User; } set { this.aspnet_User = ((global::LightSwitchApplication.aspnet_User)value); } }
-        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_User> __aspnet_User
+        Microsoft.LightSwitch.Internal.IEntityImplementation LightSwitchApplication.aspnet_UsersInRole.DetailsClass.IImplementation.aspnet_User { get { return this.aspnet_User; } set { this.aspnet_User = ((global::LightSwitchApplication.Implementation.aspnet_User)value); } }
+        private Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_User> __aspnet_User
         {
             get
             {
                 if (this.___aspnet_User == null)
                 {
-                    this.___aspnet_User = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.aspnet_User>(this, "aspnet_User", new[] { "UserId" }, 
+                    this.___aspnet_User = new Microsoft.LightSwitch.ClientGenerated.Implementation.EntityRef<global::LightSwitchApplication.Implementation.aspnet_User>(this, "aspnet_User", new[] { "UserId" }, 
                         (e) =>
                         {
                             return object.Equals(e.UserId, this.UserId);

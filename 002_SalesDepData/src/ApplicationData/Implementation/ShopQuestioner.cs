@@ -266,7 +266,7 @@ namespace ApplicationData.Implementation
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "ShopQuestionerAnswer_ShopQuestioner", "ShopQuestionerAnswer")]
-        public EntityCollection<ShopQuestionerAnswer> ShopQuestionerAnswers
+        public System.Data.Objects.DataClasses.EntityCollection<ShopQuestionerAnswer> ShopQuestionerAnswers
         {
             get
             {

@@ -188,11 +188,11 @@ namespace LightSwitchApplication.Implementation
         {
             if (dataServiceType == typeof(global::LightSwitchApplication.ApplicationData))
             {
-                return new global::LightSwitchApplication.Implementation.ApplicationDataService();
+                return new global::LightSwitchApplication.ApplicationDataService();
             }
             if (dataServiceType == typeof(global::LightSwitchApplication.SalesDepData))
             {
-                return new global::LightSwitchApplication.Implementation.SalesDepDataService();
+                return new global::LightSwitchApplication.SalesDepDataService();
             }
             return base.CreateDataService(dataServiceType);
         }

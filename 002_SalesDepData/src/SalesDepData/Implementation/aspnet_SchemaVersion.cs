@@ -1,6 +1,6 @@
 namespace SalesDepData.Implementation
 {
-    using LightSwitchApplication.aspnet_SchemaVersion.DetailsClass;
+    using IImplementation = LightSwitchApplication.aspnet_SchemaVersion.DetailsClass.IImplementation;
     using System;
     using System.CodeDom.Compiler;
 using System.Data.Objects.DataClasses;

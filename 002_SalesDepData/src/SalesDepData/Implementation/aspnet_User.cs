@@ -1,6 +1,6 @@
 namespace SalesDepData.Implementation
 {
-    using LightSwitchApplication.aspnet_User.DetailsClass;
+    using IImplementation = LightSwitchApplication.aspnet_User.DetailsClass.IImplementation;
     using System;
     using System.CodeDom.Compiler;
 using System.ComponentModel;

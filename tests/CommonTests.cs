@@ -182,6 +182,7 @@ namespace SalesDep.Tests
             Product partB = NewProduct("Y", groupB);
             RecipeDependency dependencyA = Dependency(product, groupA, partA);
             RecipeDependency dependencyB = Dependency(product, groupB, partB);
+            // the rules match groups by their stored keys, and a typed code finds them through queries
             LightSwitchRuntime.SaveChanges(workspace);
 
             SalesOrder order = data.SalesOrders.AddNew();
@@ -241,6 +242,8 @@ namespace SalesDep.Tests
                 productPrice.Product = partA;
             }
             RecipeDependency dependencyA = Dependency(product, groupA, partA);
+            // the rules match groups by their stored keys
+            LightSwitchRuntime.SaveChanges(workspace);
 
             SalesOrder order = data.SalesOrders.AddNew();
             order.OrderDate = new DateTime(2024, 4, 15);

@@ -61,9 +61,14 @@ namespace SalesDep.Tests
             // set by the server's Addresses_Inserted from the address's state
             Assert.Equal("Sales " + tag, storedShop.ShopSalesPerson.SalesPersonName);
             var inserts = fresh.AuditLogs.Where(a => a.ChangeType == "Вставка" && a.NewValues != null && a.NewValues.Contains(tag)).ToList();
-            Assert.Contains(inserts, a => a.EntityName == "Customer" && a.NewValues.Contains("Customer " + tag) && a.ChangedBy == "Test User");
-            Assert.Contains(inserts, a => a.EntityName == "Shop");
-            Assert.Contains(inserts, a => a.EntityName == "Address");
+            Assert.Contains(inserts, a => a.EntityName == DisplayName(stored) && a.NewValues.Contains("Customer " + tag) && a.ChangedBy == "Test User");
+            Assert.Contains(inserts, a => a.EntityName == DisplayName(storedShop));
+            Assert.Contains(inserts, a => a.EntityName == DisplayName(storedAddress));
+        }
+
+        private static string DisplayName(Microsoft.LightSwitch.IEntityObject entity)
+        {
+            return entity.Details.DisplayName;
         }
 
         [Fact]

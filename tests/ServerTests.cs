@@ -185,7 +185,7 @@ namespace SalesDep.Tests
             Directory.CreateDirectory(Path.Combine(dir, "bin"));
             foreach (string file in new[] { "DownloadFile.aspx", "SalesOrder.xsl", "web.config" })
                 File.Copy(Path.Combine(web, file), Path.Combine(dir, file));
-            string bin = Path.GetDirectoryName(typeof(ServerTests).Assembly.Location);
+            string bin = Path.GetDirectoryName(new Uri(typeof(ServerTests).Assembly.CodeBase).LocalPath);
             foreach (string file in new[] { "SalesDep.Tests.dll", "Application.Server.dll", "Application.Common.dll", "Microsoft.LightSwitch.dll", "Silverlight.dll" })
                 File.Copy(Path.Combine(bin, file), Path.Combine(dir, "bin", file));
             return dir;

@@ -13,6 +13,7 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Framework;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+    [global::System.ComponentModel.DisplayName("Визиты")]
     public sealed class Visit : Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass>
     {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

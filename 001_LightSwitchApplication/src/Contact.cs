@@ -18,6 +18,7 @@ namespace LightSwitchApplication
     /// Type declaration for Contact.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+    [global::System.ComponentModel.DisplayName("Контакт")]
     public sealed class Contact : global::Microsoft.LightSwitch.Framework.Base.EntityObject<Contact, Contact.DetailsClass>
     {
         /// <summary>

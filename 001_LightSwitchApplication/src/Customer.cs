@@ -2,6 +2,7 @@ namespace LightSwitchApplication
 {
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+    [global::System.ComponentModel.DisplayName("Клиенты")]
     public sealed class Customer : global::Microsoft.LightSwitch.Framework.Base.EntityObject<Customer, Customer.DetailsClass>
     {
         

@@ -8,6 +8,7 @@ namespace LightSwitchApplication
     /// Represents a record in the SalesOrder entity set and contains the data and operations related to it.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+    [global::System.ComponentModel.DisplayName("Торговые заказы")]
     public sealed class SalesOrder : Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass>
     {
     #region Entity command and method definitions

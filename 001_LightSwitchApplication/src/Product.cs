@@ -11,6 +11,7 @@ using Microsoft.LightSwitch.Internal;
 namespace LightSwitchApplication
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+    [global::System.ComponentModel.DisplayName("Товары")]
     public sealed class Product : Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass>
     {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

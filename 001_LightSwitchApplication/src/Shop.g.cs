@@ -9,6 +9,7 @@ namespace LightSwitchApplication
 {
 	// Generated half of Shop (the hand-written half is Shop.cs), written in the style of its sibling entity classes.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
+	[global::System.ComponentModel.DisplayName("Магазины")]
 	public sealed partial class Shop : global::Microsoft.LightSwitch.Framework.Base.EntityObject<global::LightSwitchApplication.Shop, global::LightSwitchApplication.Shop.DetailsClass>
 	{
 		partial void ShopAddressFullName_Compute(ref string result);

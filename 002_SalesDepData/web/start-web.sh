@@ -24,7 +24,8 @@ esac
 
 stop
 mkdir -p "$APP/bin" "$APP/logs" "$APP/tmp"
-dotnet build "$ROOT/002_SalesDepData/Application.Server.csproj" -o "$APP/bin" -nologo -v q
+dotnet build "$ROOT/002_SalesDepData/Application.Server.csproj" -o "$APP/bin" -nologo > "$APP/logs/build.log" 2>&1 \
+    || { grep -E " error " "$APP/logs/build.log" | sort -u >&2; echo "build failed, see $APP/logs/build.log" >&2; exit 1; }
 cp "$HERE/DownloadFile.aspx" "$HERE/SalesOrder.xsl" "$HERE/web.config" "$APP/"
 for f in nginx.conf salesdep.webapp; do
     sed -e "s|@APP_DIR@|$APP|g" -e "s|@PORT@|$PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" "$HERE/$f" > "$APP/$f"

@@ -86,9 +86,10 @@ namespace LightSwitchApplication
 					// used.
 					if (manager.aspnet_Profile != null && manager.aspnet_Profile.PropertyValuesString == userName)
 					{
-						// Only CustomerId and the lock are set here; ShopProperty.ShopCustomer is
-						// not assigned in this branch.
+						// CustomerId, the shop's customer and the lock are set here, as the
+						// sales person branch above does.
 						this.CustomerId = manager.Id;
+						this.ShopProperty.ShopCustomer = manager;
 						this.FindControl("ShopCustomer").IsReadOnly = true;
 						break;
 					}

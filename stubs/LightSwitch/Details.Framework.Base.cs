@@ -184,7 +184,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             foreach (IEntityImplementation i in implementations.Cast<IEntityImplementation>().ToList())
             {
                 TRelated related = Service.Wrap(i) as TRelated;
-                if (related != null && related.Details.EntityState != EntityState.Deleted)
+                if (related != null && related.Details.EntityState != EntityState.Deleted && related.Details.EntityState != EntityState.Discarded)
                 {
                     result.Add(related);
                 }

@@ -29,8 +29,37 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public string Name { get { return entry.Name; } }
         public string DisplayName { get { return entry.Name; } }
-        public TValue Value { get { return entry.Get(details); } set { entry.Set(details, value); } }
-        public TValue OriginalValue { get { return entry.Original(details); } }
+        private TValue lastValue;
+
+        /// <summary>The current value; a value equal by content to the one read before is returned as that same object.</summary>
+        public TValue Value
+        {
+            get
+            {
+                TValue value = entry.Get(details);
+                if (lastValue != null && ValueEquality.Same(lastValue, value))
+                {
+                    return lastValue;
+                }
+                lastValue = value;
+                return value;
+            }
+            set
+            {
+                entry.Set(details, value);
+            }
+        }
+
+        public TValue OriginalValue
+        {
+            get
+            {
+                TValue original = entry.Original(details);
+                TValue current = Value;
+                return ValueEquality.Same(original, current) ? current : original;
+            }
+        }
+
         public bool IsReadOnly { get { return entry.computeIsReadOnly != null && entry.computeIsReadOnly(details.Entity); } }
         object IEntityProperty.Value { get { return Value; } }
         object IEntityTrackedProperty.OriginalValue { get { return OriginalValue; } }
@@ -353,7 +382,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal IDataServiceQueryable<TValue> GetQuery(TDetails details)
             {
-                return new ComposedQuery<TValue>(() => getReferencedEntities(details).ToList());
+                return new ComposedQuery<TValue>(() => getReferencedEntities(details).ToList(), GetCollection(details));
             }
 
             EntityEntryKind IEntityEntry.Kind { get { return EntityEntryKind.Collection; } }
@@ -366,7 +395,10 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    /// <summary>A reference to an entity of another data source; it lives with the entity object, not in its table.</summary>
+    /// <summary>
+    /// A reference to an entity of another data source (Customer.aspnet_Profile): its storage is the key column of this entity
+    /// named after it, "{Name}_{key}" (aspnet_Profile_UserId); the entity is looked up by that key in the same data workspace.
+    /// </summary>
     public class EntityVirtualReferenceProperty<TEntity, TDetails, TValue> : IEntityProperty
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
@@ -389,6 +421,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
             internal EntityVirtualReferenceProperty<TEntity, TDetails, TValue> item;
             internal TValue value;
+            internal object key;
         }
 
         public sealed class Entry : DetailsSetEntry<TEntity, TDetails>, IEntityEntry
@@ -415,17 +448,40 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal TValue Get(TDetails details)
             {
-                return DetailsData<TDetails, Data>.Get(stub, details).value;
+                Data data = DetailsData<TDetails, Data>.Get(stub, details);
+                IEntityEntry keyColumn = VirtualReferences.KeyColumn(details, Name, typeof(TValue));
+                if (keyColumn == null)
+                {
+                    return data.value;
+                }
+                object key = keyColumn.GetValue(details);
+                if (key == null)
+                {
+                    return default(TValue);
+                }
+                if (data.value == null || !object.Equals(data.key, key))
+                {
+                    data.value = (TValue)VirtualReferences.Find(details, typeof(TValue), key);
+                    data.key = key;
+                }
+                return data.value;
             }
 
             internal void Set(TDetails details, TValue value)
             {
                 Data data = DetailsData<TDetails, Data>.Get(stub, details);
-                if (object.Equals(data.value, value))
+                if (object.ReferenceEquals(Get(details), value))
                 {
                     return;
                 }
+                IEntityEntry keyColumn = VirtualReferences.KeyColumn(details, Name, typeof(TValue));
+                object key = value == null ? null : VirtualReferences.KeyOf((IEntityObject)value);
+                if (keyColumn != null)
+                {
+                    keyColumn.SetValue(details, key, true);
+                }
                 data.value = value;
+                data.key = key;
                 if (onValueChanged != null)
                 {
                     onValueChanged(details.Entity);
@@ -446,7 +502,10 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    /// <summary>A collection of entities of another data source; this runtime keeps no link for it, so it is empty.</summary>
+    /// <summary>
+    /// The other side of virtual references (aspnet_Profile.Customers): the entities of the same data workspace whose virtual
+    /// reference to this entity holds its key.
+    /// </summary>
     public class EntityVirtualCollectionProperty<TEntity, TDetails, TValue> : IEntityProperty
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
@@ -491,12 +550,12 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal EntityCollection<TValue> GetCollection(TDetails details)
             {
                 Data data = DetailsData<TDetails, Data>.Get(stub, details);
-                return data.collection ?? (data.collection = new EntityCollection<TValue>(details, () => new TValue[0]));
+                return data.collection ?? (data.collection = new EntityCollection<TValue>(details, () => VirtualReferences.Referencing(details, typeof(TValue)).Cast<TValue>().ToList()));
             }
 
             internal IDataServiceQueryable<TValue> GetQuery(TDetails details)
             {
-                return new ComposedQuery<TValue>(() => GetCollection(details).ToList());
+                return new ComposedQuery<TValue>(() => GetCollection(details).ToList(), GetCollection(details));
             }
         }
     }

@@ -12,7 +12,7 @@ using Microsoft.LightSwitch.Runtime.Data;
 namespace Microsoft.LightSwitch.Framework
 {
     /// <summary>An entity set of a data service: enumerating it runs its query; AddNew creates an entity in it.</summary>
-    public class EntitySet<TEntity> : ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>, IDataServiceQueryable<TEntity>
+    public class EntitySet<TEntity> : ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>, IDataServiceQueryable<TEntity>, IQueryOrigin
         where TEntity : class, IEntityObject
     {
         private readonly DataServiceRuntime service;
@@ -34,6 +34,11 @@ namespace Microsoft.LightSwitch.Framework
             return (TEntity)service.CreateEntity(typeof(TEntity), this);
         }
 
+        IEntityObject IQueryOrigin.AddNewEntity()
+        {
+            return AddNew();
+        }
+
         public IEnumerator<TEntity> GetEnumerator()
         {
             return service.Query<TEntity>(name, new object[0]).GetEnumerator();
@@ -46,7 +51,7 @@ namespace Microsoft.LightSwitch.Framework
     }
 
     /// <summary>The related entities of a one-to-many navigation property.</summary>
-    public class EntityCollection<TEntity> : IEnumerable<TEntity>
+    public class EntityCollection<TEntity> : IEnumerable<TEntity>, IQueryOrigin
         where TEntity : class, IEntityObject
     {
         private readonly IEntityDetailsInternal owner;
@@ -64,6 +69,11 @@ namespace Microsoft.LightSwitch.Framework
             TEntity entity = (TEntity)owner.Service.CreateEntity(typeof(TEntity), null);
             Relationships.Link(owner, this, (IEntityDetailsInternal)entity.Details);
             return entity;
+        }
+
+        IEntityObject IQueryOrigin.AddNewEntity()
+        {
+            return AddNew();
         }
 
         /// <summary>Takes the entity out of this collection: its reference to the owner is cleared.</summary>

@@ -527,31 +527,42 @@ namespace Microsoft.LightSwitch.Runtime.Data
         }
     }
 
+    /// <summary>Something a query comes from that can create a new entity of it (an entity set, a navigation collection).</summary>
+    internal interface IQueryOrigin
+    {
+        IEntityObject AddNewEntity();
+    }
+
     /// <summary>A query that runs when enumerated: a source, then the operators composed on it (Where, OrderBy).</summary>
     internal sealed class ComposedQuery<T> : IDataServiceQueryable<T>
     {
         private readonly Func<IEnumerable<T>> source;
         private readonly Func<IQueryable<T>, IQueryable<T>>[] operators;
+        private readonly IQueryOrigin origin;
 
-        public ComposedQuery(Func<IEnumerable<T>> source)
-            : this(source, new Func<IQueryable<T>, IQueryable<T>>[0])
+        public ComposedQuery(Func<IEnumerable<T>> source, IQueryOrigin origin)
+            : this(source, new Func<IQueryable<T>, IQueryable<T>>[0], origin)
         {
         }
 
-        private ComposedQuery(Func<IEnumerable<T>> source, Func<IQueryable<T>, IQueryable<T>>[] operators)
+        private ComposedQuery(Func<IEnumerable<T>> source, Func<IQueryable<T>, IQueryable<T>>[] operators, IQueryOrigin origin)
         {
             this.source = source;
             this.operators = operators;
+            this.origin = origin;
         }
+
+        /// <summary>The entity set or collection the query reads, if known (a new row of a screen collection is added there).</summary>
+        public IQueryOrigin Origin { get { return origin; } }
 
         public static IDataServiceQueryable<T> Compose(IDataServiceQueryable<T> query, Func<IQueryable<T>, IQueryable<T>> op)
         {
             ComposedQuery<T> composed = query as ComposedQuery<T>;
             if (composed != null)
             {
-                return new ComposedQuery<T>(composed.source, composed.operators.Concat(new[] { op }).ToArray());
+                return new ComposedQuery<T>(composed.source, composed.operators.Concat(new[] { op }).ToArray(), composed.origin);
             }
-            return new ComposedQuery<T>(() => query.ToList(), new[] { op });
+            return new ComposedQuery<T>(() => query.ToList(), new[] { op }, query as IQueryOrigin);
         }
 
         public IEnumerator<T> GetEnumerator()
@@ -567,6 +578,65 @@ namespace Microsoft.LightSwitch.Runtime.Data
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+    }
+
+    /// <summary>For the client runtime: a new entity where a screen collection's query reads from.</summary>
+    internal static class QueryOrigins
+    {
+        /// <summary>A new entity in the entity set or navigation collection the query reads, or null when that is unknown.</summary>
+        public static IEntityObject AddNew(IDataServiceQueryable query)
+        {
+            IQueryOrigin origin = query as IQueryOrigin;
+            if (origin == null && query != null)
+            {
+                System.Reflection.PropertyInfo property = query.GetType().GetProperty("Origin");
+                origin = property == null ? null : property.GetValue(query, null) as IQueryOrigin;
+            }
+            return origin == null ? null : origin.AddNewEntity();
+        }
+    }
+
+    /// <summary>References between data sources, kept as the referenced entity's key in a column "{Reference}_{Key}".</summary>
+    internal static class VirtualReferences
+    {
+        public static IEntityEntry KeyColumn(IEntityDetailsInternal details, string referenceName, Type targetType)
+        {
+            string[] keys = EntityKeys.Names(details.Service.Tier, targetType);
+            if (keys.Length != 1)
+            {
+                return null;
+            }
+            return details.Entries.FirstOrDefault(e => e.Kind == EntityEntryKind.Storage && e.Name == referenceName + "_" + keys[0]);
+        }
+
+        public static object KeyOf(IEntityObject entity)
+        {
+            IEntityDetailsInternal details = (IEntityDetailsInternal)entity.Details;
+            string key = EntityKeys.Names(details.Service.Tier, details.EntityType)[0];
+            return details.Implementation.GetType().GetProperty(key).GetValue(details.Implementation, null);
+        }
+
+        public static IEntityObject Find(IEntityDetailsInternal details, Type targetType, object key)
+        {
+            DataServiceRuntime service = Workspaces.ServiceFor(details.Service.Workspace, targetType);
+            string[] keys = EntityKeys.Names(service.Tier, targetType);
+            return service.Execute(service.EntitySetName(targetType), new object[0])
+                .FirstOrDefault(e => EntityKeys.Matches((IEntityDetailsInternal)e.Details, keys, new[] { key }));
+        }
+
+        /// <summary>The entities of a type whose virtual reference to this entity holds its key.</summary>
+        public static IEnumerable<IEntityObject> Referencing(IEntityDetailsInternal details, Type sourceType)
+        {
+            DataServiceRuntime service = Workspaces.ServiceFor(details.Service.Workspace, sourceType);
+            object key = KeyOf(details.Entity);
+            return service.Execute(service.EntitySetName(sourceType), new object[0]).Where(e =>
+            {
+                IEntityDetailsInternal source = (IEntityDetailsInternal)e.Details;
+                IEntityEntry reference = source.Entries.FirstOrDefault(r => r.Kind == EntityEntryKind.Virtual && r.ValueType == details.EntityType);
+                IEntityEntry column = reference == null ? null : KeyColumn(source, reference.Name, details.EntityType);
+                return column != null && object.Equals(column.GetValue(source), key);
+            }).ToList();
         }
     }
 

@@ -153,7 +153,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
         public IDataServiceQueryable<TEntity> Query<TEntity>(string name, object[] args)
             where TEntity : class, IEntityObject
         {
-            return new ComposedQuery<TEntity>(() => Execute(name, args).Cast<TEntity>().ToList());
+            return new ComposedQuery<TEntity>(() => Execute(name, args).Cast<TEntity>().ToList(), (IQueryOrigin)GetEntitySet(typeof(TEntity)));
         }
 
         public IList<IEntityObject> Execute(string name, object[] args)

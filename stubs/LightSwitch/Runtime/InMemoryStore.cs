@@ -428,11 +428,55 @@ namespace Microsoft.LightSwitch.Runtime.Data
                     });
                 }
             }
+            if (references.Any(r => r.ForeignKey == null))
+            {
+                FindForeignKeysByNotification(type, scalars, references);
+            }
             meta.Scalars = scalars.ToArray();
             meta.Keys = scalars.Where(s => s.IsKey).ToArray();
             meta.RowVersion = scalars.FirstOrDefault(s => s.Property.Name == "RowVersion" && s.Property.PropertyType == typeof(byte[]));
             meta.References = references.ToArray();
             return meta;
+        }
+
+        /// <summary>
+        /// A foreign key column not named as its relationship: 002's entity class tells, when the column is set, that its
+        /// navigation changed (On&lt;FK&gt;Changed raises the navigation's name to the host); a probe object hears it.
+        /// </summary>
+        private static void FindForeignKeysByNotification(Type type, List<ScalarMeta> scalars, List<ReferenceMeta> references)
+        {
+            IEntityImplementation probe = Activator.CreateInstance(type) as IEntityImplementation;
+            if (probe == null)
+            {
+                return;
+            }
+            RecordingHost host = new RecordingHost();
+            probe.Initialize(host);
+            foreach (ScalarMeta scalar in scalars)
+            {
+                Type t = Nullable.GetUnderlyingType(scalar.Property.PropertyType) ?? scalar.Property.PropertyType;
+                if ((t != typeof(int) && t != typeof(Guid)) || !scalar.Property.CanWrite || references.Any(r => r.ForeignKey == scalar))
+                {
+                    continue;
+                }
+                host.Raised.Clear();
+                scalar.Property.SetValue(probe, t == typeof(int) ? (object)1 : Guid.NewGuid(), null);
+                ReferenceMeta reference = references.FirstOrDefault(r => r.ForeignKey == null && host.Raised.Contains(r.Property.Name));
+                if (reference != null)
+                {
+                    reference.ForeignKey = scalar;
+                }
+            }
+        }
+
+        private sealed class RecordingHost : IEntityImplementationHost
+        {
+            public readonly HashSet<string> Raised = new HashSet<string>();
+
+            public void RaisePropertyChanged(string propertyName)
+            {
+                Raised.Add(propertyName);
+            }
         }
 
         public string KeyString(object entity)

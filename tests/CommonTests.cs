@@ -1,6 +1,6 @@
 // Issue 5 / job 22: the entity rules of Common (001), run through the real entity classes in a data workspace
-// on the runtime stand-in, as the client joins them (003's client entity implementations, queries and saves
-// on 002's server pipeline).
+// on the runtime stand-in, in both tiers: a client workspace (003's client entity implementations, queries and
+// saves on 002's server pipeline) and a workspace of the server application (002's entity classes).
 using System;
 using System.Linq;
 using Microsoft.LightSwitch.Runtime.Hosting;
@@ -14,14 +14,26 @@ namespace SalesDep.Tests
     public class CommonTests
     {
         private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-        private readonly DataWorkspace workspace;
-        private readonly ApplicationData data;
+        private DataWorkspace workspace;
+        private ApplicationData data;
 
         public CommonTests()
         {
             LightSwitchRuntime.Start();
             LightSwitchRuntime.CurrentUser = LightSwitchRuntime.CreateUser("tester", "Test User", Permissions.AllPermissions);
-            workspace = new DataWorkspace();
+        }
+
+        private void Open(string tier)
+        {
+            if (tier == "server")
+            {
+                object server = LightSwitchRuntime.ServerApplication;
+                workspace = (DataWorkspace)server.GetType().GetMethod("CreateDataWorkspace").Invoke(server, null);
+            }
+            else
+            {
+                workspace = new DataWorkspace();
+            }
             data = workspace.ApplicationData;
         }
 
@@ -76,9 +88,10 @@ namespace SalesDep.Tests
             return status;
         }
 
-        [Fact]
-        public void AddressFullAddressJoinsTheFilledPartsInOrder()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void AddressFullAddressJoinsTheFilledPartsInOrder(string tier)
         {
+            Open(tier);
             CountryRegion country = data.CountryRegions.AddNew();
             country.Name = "Country";
             StateProvince state = data.StateProvinces.AddNew();
@@ -98,9 +111,10 @@ namespace SalesDep.Tests
             Assert.Equal("1 Main St, Floor 2, State, Country", address.FullAddress);
         }
 
-        [Fact]
-        public void VisitMovesItsEndTimeAndShowsStateAndType()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void VisitMovesItsEndTimeAndShowsStateAndType(string tier)
         {
+            Open(tier);
             Visit visit = data.Visits.AddNew();
             DateTime from = new DateTime(2024, 3, 1, 10, 0, 0);
 
@@ -130,9 +144,10 @@ namespace SalesDep.Tests
             Assert.Equal("Audit. Check shelves", goal.VisitGoalFullName);
         }
 
-        [Fact]
-        public void SalesOrderTotalsDiscountAndState()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void SalesOrderTotalsDiscountAndState(string tier)
         {
+            Open(tier);
             Customer customer = data.Customers.AddNew();
             customer.CustomerName = "Customer " + tag;
             customer.CustomerDiscountPercent = 5;
@@ -160,17 +175,17 @@ namespace SalesDep.Tests
             Assert.Equal(0m, order.OrderDiscount);
             shop.ShopCustomer = customer;
             Assert.Equal(0.05m, order.OrderDiscount);
-            // the discount is a rate and OrderAmount subtracts it as written
-            Assert.Equal(35m - 0.05m, order.OrderAmount);
+            Assert.Equal(35m * 0.95m, order.OrderAmount);
 
             Status(new DateTime(2024, 1, 5), "Shipped").SalesOrder = order;
             Status(new DateTime(2024, 1, 1), "New").SalesOrder = order;
             Assert.Equal("Shipped", order.OrderCurrentState);
         }
 
-        [Fact]
-        public void SalesOrderItemBuildsItsRecipeFromTheProductGroup()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void SalesOrderItemBuildsItsRecipeFromTheProductGroup(string tier)
         {
+            Open(tier);
             ProductGroup root = Group("G", null);
             ProductGroup groupB = Group("B", root);
             ProductGroup groupA = Group("A", root);
@@ -226,9 +241,10 @@ namespace SalesDep.Tests
             Assert.Equal(new[] { otherChild }, item.ItemRecipes.Select(r => r.RecipeGroup).ToArray());
         }
 
-        [Fact]
-        public void SalesOrderItemRecipePricesAtTheOrderDateAndPassesTheChildProductOn()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void SalesOrderItemRecipePricesAtTheOrderDateAndPassesTheChildProductOn(string tier)
         {
+            Open(tier);
             ProductGroup root = Group("G", null);
             ProductGroup groupA = Group("A", root);
             ProductGroup groupA1 = Group("A1", groupA);
@@ -262,9 +278,10 @@ namespace SalesDep.Tests
             Assert.Equal(0m, rowA.RecipePrice);
         }
 
-        [Fact]
-        public void ProductAndRecipeDependencyNames()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void ProductAndRecipeDependencyNames(string tier)
         {
+            Open(tier);
             ProductGroup parentGroup = Group("G", null);
             ProductGroup childGroup = Group("A", parentGroup);
             Product parent1 = NewProduct("P1", parentGroup);
@@ -283,9 +300,10 @@ namespace SalesDep.Tests
             Assert.Equal("", parent1.RecipeDependenciesList);
         }
 
-        [Fact]
-        public void ProductImageOver512KbIsRefused()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void ProductImageOver512KbIsRefused(string tier)
         {
+            Open(tier);
             Product product = NewProduct("I", Group("G", null));
             product.ProductImage = new byte[513 * 1024];
 
@@ -297,9 +315,10 @@ namespace SalesDep.Tests
             Assert.NotEqual(0, product.Id);
         }
 
-        [Fact]
-        public void ShopShowsItsFirstAddressAndRegionalManager()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void ShopShowsItsFirstAddressAndRegionalManager(string tier)
         {
+            Open(tier);
             Shop shop = data.Shops.AddNew();
             shop.ShopName = "Shop " + tag;
             Assert.Null(shop.ShopAddressFullName);
@@ -318,9 +337,10 @@ namespace SalesDep.Tests
             Assert.Equal("Manager " + tag, shop.ShopRegionalManager);
         }
 
-        [Fact]
-        public void ShopQuestionerAnswersFollowTheGroupAndSumTheChoices()
+        [Theory, InlineData("client"), InlineData("server")]
+        public void ShopQuestionerAnswersFollowTheGroupAndSumTheChoices(string tier)
         {
+            Open(tier);
             QuestionerGroup groupOne = data.QuestionerGroups.AddNew();
             groupOne.QuestionerGroupName = "One " + tag;
             QuestionerGroup groupTwo = data.QuestionerGroups.AddNew();

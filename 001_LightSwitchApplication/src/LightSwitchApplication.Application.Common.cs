@@ -62,7 +62,7 @@ namespace LightSwitchApplication
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private void OrderAmount_Compute(ref decimal result)
         {
-            result = SalesOrderItems.Select(items => items.ItemSum).Sum() - OrderDiscount;
+            result = SalesOrderItems.Select(items => items.ItemSum).Sum() * (1 - OrderDiscount);
         }
         
         /// <summary>

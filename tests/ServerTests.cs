@@ -139,37 +139,44 @@ namespace SalesDep.Tests
         {
             string dir = WebAppCopy();
             var host = (WebHost)ApplicationHost.CreateApplicationHost(typeof(WebHost), "/", dir);
+            try
+            {
+                string[] ics = host.Get("VisitId=7&VisitTimeFrom=" + Enc("20261214T100000") + "&VisitTimeTo=" + Enc("20261214T110000")
+                    + "&ShopContactEmail=" + Enc("shop@example.com") + "&ShopName=" + Enc("Ромашка") + "&ShopFullAddress=" + Enc("Киев, Садовая 1")
+                    + "&SalesPersonContactEmail=" + Enc("ivan@example.com") + "&VisitDescription=" + Enc("Проверить; выкладку")
+                    + "&SalesPersonName=" + Enc("Иван Петров"));
+                Assert.Equal("attachment; filename=visit_7.ics", ics[0]);
+                Assert.Contains("DTSTART:20261214T100000", ics[1]);
+                Assert.Contains("DTEND:20261214T110000", ics[1]);
+                Assert.Contains("ATTENDEE;CN=ivan@example.com;RSVP=TRUE:shop@example.com", ics[1]);
+                Assert.Contains("SUMMARY;LANGUAGE=ru:Посетить магазин Ромашка", ics[1]);
+                Assert.Contains("LOCATION;LANGUAGE=ru:Киев\\, Садовая 1", ics[1]);
+                Assert.Contains("DESCRIPTION:Проверить\\; выкладку", ics[1]);
+                Assert.Contains("ORGANIZER;LANGUAGE=ru;CN=\"Иван Петров\":mailto:ivan@example.com", ics[1]);
 
-            string[] ics = host.Get("VisitId=7&VisitTimeFrom=" + Enc("20261214T100000") + "&VisitTimeTo=" + Enc("20261214T110000")
-                + "&ShopContactEmail=" + Enc("shop@example.com") + "&ShopName=" + Enc("Ромашка") + "&ShopFullAddress=" + Enc("Киев, Садовая 1")
-                + "&SalesPersonContactEmail=" + Enc("ivan@example.com") + "&VisitDescription=" + Enc("Проверить; выкладку")
-                + "&SalesPersonName=" + Enc("Иван Петров"));
-            Assert.Equal("attachment; filename=visit_7.ics", ics[0]);
-            Assert.Contains("DTSTART:20261214T100000", ics[1]);
-            Assert.Contains("DTEND:20261214T110000", ics[1]);
-            Assert.Contains("ATTENDEE;CN=ivan@example.com;RSVP=TRUE:shop@example.com", ics[1]);
-            Assert.Contains("SUMMARY;LANGUAGE=ru:Посетить магазин Ромашка", ics[1]);
-            Assert.Contains("LOCATION;LANGUAGE=ru:Киев\\, Садовая 1", ics[1]);
-            Assert.Contains("DESCRIPTION:Проверить\\; выкладку", ics[1]);
-            Assert.Contains("ORGANIZER;LANGUAGE=ru;CN=\"Иван Петров\":mailto:ivan@example.com", ics[1]);
+                string order = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Order Id=\"3\" Date=\"13.12.2026 10:00\" Sum=\"1 250,00\">"
+                    + "<MyCompany Name=\"Отдел продаж\" Code=\"1\" CodeTax=\"\" VatNo=\"\" /><Customer Name=\"Ромашка\" Code=\"R1\" CodeTax=\"\" VatNo=\"\" />"
+                    + "<Item ItemNo=\"1\" ItemRecipeCode=\"R-01\" ItemQty=\"2,00\" ItemSum=\"1 000,00\"><ItemRecipe ParentGroupName=\"Торты\" ParentProductName=\"Наполеон\""
+                    + " RecipeGroupName=\"Кремы\" RecipeProductName=\"Заварной\" RecipeProductCode=\"K-7\" RecipePrice=\"500,00\" /></Item>"
+                    + "<Item ItemNo=\"2\" ItemRecipeCode=\"R-02\" ItemQty=\"1,00\" ItemSum=\"250,00\" /></Order>";
+                string[] html = host.Get("OrderId=3&src=" + Enc(order));
+                Assert.Equal("attachment; filename=3.html", html[0]);
+                string body = html[1].Replace(" ", "").Replace("\r", "").Replace("\n", "");
+                Assert.Contains("Поставщик:</b>Отделпродаж", body);
+                Assert.Contains("Покупатель:</b>Ромашка", body);
+                Assert.Contains("<tdclass=\"num\">1</td><tdcolspan=\"4\">R-01</td><td></td><tdclass=\"num\">2,00</td><tdclass=\"num\">1000,00</td>", body);
+                Assert.Contains("<td>Торты:Наполеон</td><td>Кремы</td><td>Заварной</td><td>K-7</td><tdclass=\"num\">500,00</td>", body);
+                Assert.Contains("<tdclass=\"num\">2</td><tdcolspan=\"4\">R-02</td>", body);
+                Assert.Contains("Итого</b></td><tdclass=\"num\"><b>1250,00</b>", body);
 
-            string order = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Order Id=\"3\" Date=\"13.12.2026 10:00\" Sum=\"1 250,00\">"
-                + "<MyCompany Name=\"Отдел продаж\" Code=\"1\" CodeTax=\"\" VatNo=\"\" /><Customer Name=\"Ромашка\" Code=\"R1\" CodeTax=\"\" VatNo=\"\" />"
-                + "<Item ItemNo=\"1\" ItemRecipeCode=\"R-01\" ItemQty=\"2,00\" ItemSum=\"1 000,00\"><ItemRecipe ParentGroupName=\"Торты\" ParentProductName=\"Наполеон\""
-                + " RecipeGroupName=\"Кремы\" RecipeProductName=\"Заварной\" RecipeProductCode=\"K-7\" RecipePrice=\"500,00\" /></Item>"
-                + "<Item ItemNo=\"2\" ItemRecipeCode=\"R-02\" ItemQty=\"1,00\" ItemSum=\"250,00\" /></Order>";
-            string[] html = host.Get("OrderId=3&src=" + Enc(order));
-            Assert.Equal("attachment; filename=3.html", html[0]);
-            string body = html[1].Replace(" ", "").Replace("\r", "").Replace("\n", "");
-            Assert.Contains("Поставщик:</b>Отделпродаж", body);
-            Assert.Contains("Покупатель:</b>Ромашка", body);
-            Assert.Contains("<tdclass=\"num\">1</td><tdcolspan=\"4\">R-01</td><td></td><tdclass=\"num\">2,00</td><tdclass=\"num\">1000,00</td>", body);
-            Assert.Contains("<td>Торты:Наполеон</td><td>Кремы</td><td>Заварной</td><td>K-7</td><tdclass=\"num\">500,00</td>", body);
-            Assert.Contains("<tdclass=\"num\">2</td><tdcolspan=\"4\">R-02</td>", body);
-            Assert.Contains("Итого</b></td><tdclass=\"num\"><b>1250,00</b>", body);
-
-            // DataAccess (job 21) under the web app's web.config: no connection string set, so no database is touched.
-            Assert.Equal(string.Empty, host.SystemParameterValue("Version"));
+                // DataAccess (job 21) under the web app's web.config: no connection string set, so no database is touched.
+                Assert.Equal(string.Empty, host.SystemParameterValue("Version"));
+            }
+            finally
+            {
+                AppDomain.Unload(host.Domain());
+                Directory.Delete(dir, true);
+            }
         }
 
         private static string Enc(string value)
@@ -211,6 +218,11 @@ namespace SalesDep.Tests
             {
                 Directory.SetCurrentDirectory(cwd);
             }
+        }
+
+        public AppDomain Domain()
+        {
+            return AppDomain.CurrentDomain;
         }
 
         public string SystemParameterValue(string name)

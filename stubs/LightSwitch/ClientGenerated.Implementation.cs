@@ -169,8 +169,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             this.serviceRoot = serviceRoot;
         }
 
-        public Uri BaseUri { get { return serviceRoot; } }
-
         /// <summary>The service address relative to the client's address (LightSwitchRuntime.ClientAddress).</summary>
         public static Uri CreateServiceUri(string relativePath)
         {

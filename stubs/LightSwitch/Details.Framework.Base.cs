@@ -542,16 +542,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             return entry.GetService(dataWorkspace.Details);
         }
-
-        /// <summary>The data services this workspace has created so far.</summary>
-        internal IEnumerable<IDataService> CreatedServices
-        {
-            get
-            {
-                return DetailsEntries.Of(typeof(TDetails)).OfType<IDataWorkspaceEntry>()
-                    .Select(e => e.CreatedService(this)).Where(s => s != null).ToList();
-            }
-        }
     }
 
     public abstract class DataWorkspaceDetails<TDataWorkspace, TDetails, TPropertySet> : DataWorkspaceDetails<TDataWorkspace, TDetails>

@@ -60,7 +60,6 @@ namespace Microsoft.LightSwitch.Details.Framework
             }
         }
 
-        public bool IsReadOnly { get { return entry.computeIsReadOnly != null && entry.computeIsReadOnly(details.Entity); } }
         object IEntityProperty.Value { get { return Value; } }
         object IEntityTrackedProperty.OriginalValue { get { return OriginalValue; } }
 
@@ -80,7 +79,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsSetEntry<TEntity, TDetails>, IEntityEntry
         {
             private readonly DetailsStub<TDetails, Data> stub;
-            internal readonly Func<TEntity, bool> computeIsReadOnly;
+            private readonly Func<TEntity, bool> computeIsReadOnly;
             private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             private readonly Func<TDetails, TValue> getImplementationValue;
             private readonly Action<TDetails, TValue> setImplementationValue;

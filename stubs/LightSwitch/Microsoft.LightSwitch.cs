@@ -76,8 +76,6 @@ namespace Microsoft.LightSwitch
         private readonly List<string> errors = new List<string>();
         private readonly string propertyName;
 
-        public EntityValidationResultsBuilder() { }
-
         internal EntityValidationResultsBuilder(string propertyName)
         {
             this.propertyName = propertyName;
@@ -94,11 +92,6 @@ namespace Microsoft.LightSwitch
     public class EntitySetValidationResultsBuilder
     {
         private readonly List<string> errors = new List<string>();
-
-        public void AddEntityError(string message)
-        {
-            errors.Add(message);
-        }
 
         internal IList<string> Errors { get { return errors; } }
     }

@@ -54,9 +54,7 @@ namespace Microsoft.LightSwitch.Framework.Server
             this.logicDispatcher = logicDispatcher;
         }
 
-        internal IDispatcher LogicDispatcher { get { return logicDispatcher; } }
-
-        /// <summary>A new data workspace of this application.</summary>
+        /// <summary>A new data workspace of the server (its data services run the server pipeline directly).</summary>
         public TDataWorkspace CreateDataWorkspace()
         {
             using (TierContext.Enter(Tier.Server))

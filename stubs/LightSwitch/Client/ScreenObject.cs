@@ -215,11 +215,13 @@ namespace Microsoft.LightSwitch.Framework.Client
             }
         }
 
-        /// <summary>Adds a new entity to the screen's data workspace (its entity set) and selects it.</summary>
+        /// <summary>Adds a new entity where the collection's query reads (a navigation collection of its owner, else
+        /// the entity set of the screen's data workspace) and selects it.</summary>
         public T AddNew()
         {
             EnsureLoaded();
-            T entity = (T)EntitySets.AddNew(owner.DataWorkspace, typeof(T));
+            T entity = (T)(Microsoft.LightSwitch.Runtime.Data.QueryOrigins.AddNew(owner.CreateQuery())
+                ?? EntitySets.AddNew(owner.DataWorkspace, typeof(T)));
             rows.Add(entity);
             owner.OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, entity));
             this.SelectedItem = entity;

@@ -38,14 +38,13 @@ namespace Microsoft.LightSwitch.Runtime.Data
         /// <summary>The entries of a details type; runs the static initializers of its nested classes first.</summary>
         public static IList<PropertyDescriptor> Of(Type detailsType)
         {
-            bool first;
-            lock (entries)
+            lock (initialized)
             {
-                first = initialized.Add(detailsType);
-            }
-            if (first)
-            {
-                RunClassConstructors(detailsType);
+                if (!initialized.Contains(detailsType))
+                {
+                    RunClassConstructors(detailsType);
+                    initialized.Add(detailsType);
+                }
             }
             lock (entries)
             {

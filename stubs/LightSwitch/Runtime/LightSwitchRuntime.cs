@@ -10,6 +10,7 @@
 //   LightSwitchRuntime.ClientApplication = app          the client application (ApplicationProvider.Current outside server code).
 //   new DataWorkspace()                                 a client workspace once a client application type is known
 //                                                       (queries and saves run on the server in this process), else a server one.
+//   ((ServerApplication)LightSwitchRuntime.ServerApplication).CreateDataWorkspace()   a server workspace (no client between).
 //   LightSwitchRuntime.SaveChanges(workspace or dataService)   saves through the server pipeline; throws with its message
 //                                                       (UnauthorizedAccessException for a refused permission, InvalidOperationException else).
 //   LightSwitchRuntime.HasChanges(workspace)

@@ -104,6 +104,27 @@ namespace SalesDep.Tests
         }
 
         [Fact]
+        public void CreateNewShopPresetsTheSalesPersonOfTheUsersProfile()
+        {
+            IClientApplication app = Start("LightSwitchApplication:CanEditCustomer", "LightSwitchApplication:CanEditShop");
+            Open(app, "EditableSalesPersons");
+            IScreenObject grid = Current(app);
+            IEntityObject profile = ((IVisualCollection)Property(grid, "UserProfilesForSalesDep").Value).Cast<IEntityObject>()
+                .Single(p => (string)p.GetType().GetProperty("PropertyValuesString").GetValue(p, null) == Settings.UserFullName);
+            IEntityObject salesPerson = ((IVisualCollection)Property(grid, "SalesPersonsByName").Value).AddNew();
+            string name = "Sales person " + Guid.NewGuid().ToString("N");
+            salesPerson.GetType().GetProperty("SalesPersonName").SetValue(salesPerson, name, null);
+            salesPerson.GetType().GetProperty("aspnet_Profile").SetValue(salesPerson, profile, null);
+            grid.Save();
+
+            Open(app, "CreateNewShop", null, null);
+
+            object shop = Property(Current(app), "ShopProperty").Value;
+            object preset = shop.GetType().GetProperty("ShopSalesPerson").GetValue(shop, null);
+            Assert.Equal(name, preset.GetType().GetProperty("SalesPersonName").GetValue(preset, null));
+        }
+
+        [Fact]
         public void CloseAllWindowsLeavesOnlyHome()
         {
             IClientApplication app = Start();
@@ -153,7 +174,7 @@ namespace SalesDep.Tests
         }
 
         /// <summary>A minimal .xlsx (one sheet, inline strings).</summary>
-        private static void WriteWorkbook(string path, params string[][] rows)
+        internal static void WriteWorkbook(string path, params string[][] rows)
         {
             using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {

@@ -253,8 +253,7 @@ namespace SalesDep.Tests
             IScreenObject grid = Open(app, "EditableShops");
             string name = Unique("Магазин");
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
-            typeof(HostShellTests).GetMethod("WriteWorkbook", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(null, new object[] { path, new[] { new[] { "ShopName", "ShopDescription" }, new[] { name, "из Excel" } } });
+            HostShellTests.WriteWorkbook(path, new[] { "ShopName", "ShopDescription" }, new[] { name, "из Excel" });
             TextReader stdin = Console.In;
             try
             {

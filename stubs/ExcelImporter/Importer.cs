@@ -2,8 +2,10 @@
 // (the "Import from Excel" commands of the Editable* screens). It asks on the shell (standard input) for the path of
 // a workbook, reads its first sheet with ExcelDataReader (a served NuGet package), matches the header row to the
 // collection's entity properties by name or display name, and adds one entity per sheet row through the
-// collection's AddNew. Columns that match no property are reported and skipped.
+// collection's AddNew. Columns that match no property are reported and skipped. A column of a reference property
+// (e.g. Product, City) holds the related entity's Id.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -52,7 +54,10 @@ namespace ExcelImporter
                 {
                     if (columns[i] != null)
                     {
-                        columns[i].SetValue(entity, ConvertCell(row[i], columns[i].PropertyType), null);
+                        object value = typeof(IEntityObject).IsAssignableFrom(columns[i].PropertyType)
+                            ? FindById(entity, columns[i].PropertyType, row[i])
+                            : ConvertCell(row[i], columns[i].PropertyType);
+                        columns[i].SetValue(entity, value, null);
                     }
                 }
                 added++;
@@ -92,7 +97,7 @@ namespace ExcelImporter
                 string name = displayNames.Where(d => string.Equals(d.Key, title, StringComparison.OrdinalIgnoreCase) || string.Equals(d.Value, title, StringComparison.OrdinalIgnoreCase))
                     .Select(d => d.Key).FirstOrDefault();
                 PropertyInfo property = name == null ? null : entityType.GetProperty(name);
-                if (property == null || !property.CanWrite || property.GetSetMethod() == null || !IsSimple(property.PropertyType))
+                if (property == null || !property.CanWrite || property.GetSetMethod() == null || !(IsSimple(property.PropertyType) || typeof(IEntityObject).IsAssignableFrom(property.PropertyType)))
                 {
                     if (title.Length > 0)
                     {
@@ -124,6 +129,35 @@ namespace ExcelImporter
         {
             Type t = Nullable.GetUnderlyingType(type) ?? type;
             return t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid);
+        }
+
+        /// <summary>The entity of the given type whose Id the cell holds, in the data workspace of the row (none for an empty cell).</summary>
+        private static object FindById(IEntityObject row, Type entityType, object cell)
+        {
+            PropertyInfo id = entityType.GetProperty("Id");
+            object key = id == null ? null : ConvertCell(cell, typeof(int?));
+            if (key == null)
+            {
+                return null;
+            }
+            object set = row.Details.GetType().GetProperty("EntitySet").GetValue(row.Details, null);
+            object setDetails = set.GetType().GetProperty("Details").GetValue(set, null);
+            IDataWorkspace workspace = ((IDataService)setDetails.GetType().GetProperty("DataService").GetValue(setDetails, null)).Details.DataWorkspace;
+            Type setType = typeof(Microsoft.LightSwitch.Framework.EntitySet<>).MakeGenericType(entityType);
+            foreach (PropertyInfo service in workspace.GetType().GetProperties().Where(p => typeof(IDataService).IsAssignableFrom(p.PropertyType)))
+            {
+                PropertyInfo setProperty = service.PropertyType.GetProperties().FirstOrDefault(p => p.PropertyType == setType);
+                if (setProperty != null)
+                {
+                    object found = ((IEnumerable)setProperty.GetValue(service.GetValue(workspace, null), null)).Cast<object>()
+                        .FirstOrDefault(e => key.Equals(id.GetValue(e, null)));
+                    if (found != null)
+                    {
+                        return found;
+                    }
+                }
+            }
+            throw new InvalidOperationException("There is no " + entityType.Name + " with Id " + key + ".");
         }
 
         private static object ConvertCell(object cell, Type type)

@@ -1,6 +1,7 @@
 // Stand-in host program of the LightSwitch client: starts the runtime stand-in (server runtime and client data
-// services, composed from the application's assemblies), signs in the user of the settings file, creates 003's
-// client Application and opens its Home screen, as the Silverlight shell would.
+// services, composed from the application's assemblies), signs in the user of the settings file (writing their
+// membership rows, see MembershipRows), creates 003's client Application and opens its Home screen, as the
+// Silverlight shell would.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,7 @@ namespace LightSwitchHost
             Assembly client = Assembly.Load("Application.Client");
             LightSwitchRuntime.Start(Assembly.Load("Application.Common"), Assembly.Load("Application.Server"), client);
             SignIn(user);
+            MembershipRows.Ensure(user);
             Type applicationType = client.GetType("LightSwitchApplication.Application", true);
             IClientApplication application = (IClientApplication)Activator.CreateInstance(applicationType, new object[] { null });
             application.GetShowMethods().Single(m => m.Name == "ShowHome").Invoke();

@@ -26,6 +26,7 @@ namespace LightSwitchHost
             "  set <Property>[.<Field>...] <value>\n" +
             "                                 set a screen property, or a field of its entity (of a collection: of the selected row);\n" +
             "                                 an entity value is row:<Collection>[:<n>] (a row, default the selected one) or key:<Id>\n" +
+            "                                 (a picture or file field, byte[], reads the file the value names)\n" +
             "  select <Collection> <n>        select row n\n" +
             "  add <Collection>               add a new row and select it\n" +
             "  delete <Collection>            delete the selected row\n" +
@@ -145,6 +146,11 @@ namespace LightSwitchHost
                     break;
                 case "save":
                     IScreenObject saved = Screen;
+                    if (!saved.FindControl("Save").IsEnabled)
+                    {
+                        output.WriteLine("Save cannot run now; nothing done.");
+                        break;
+                    }
                     saved.Save();
                     output.WriteLine("saved " + saved.Name + ".");
                     ShowCurrentName();
@@ -450,6 +456,10 @@ namespace LightSwitchHost
             {
                 return bool.Parse(text);
             }
+            if (target == typeof(byte[]))
+            {
+                return File.ReadAllBytes(text);
+            }
             return Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
         }
 
@@ -466,7 +476,7 @@ namespace LightSwitchHost
                 {
                     return false;
                 }
-                return value == null || value is string || !(value is IEnumerable);
+                return value == null || value is string || value is byte[] || !(value is IEnumerable);
             });
         }
 

@@ -28,7 +28,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         private TValue lastValue;
 
         /// <summary>The current value; a value equal by content to the one read before is returned as that same object.</summary>
@@ -169,7 +169,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public TValue Value { get { return entry.Get(details); } }
         object IEntityProperty.Value { get { return Value; } }
 
@@ -231,7 +231,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public TValue Value { get { return entry.Get(details); } set { entry.Set(details, value); } }
         object IEntityProperty.Value { get { return Value; } }
 
@@ -340,7 +340,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public EntityCollection<TValue> Value { get { return entry.GetCollection(details); } }
         object IEntityProperty.Value { get { return Value; } }
 
@@ -412,7 +412,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public TValue Value { get { return entry.Get(details); } set { entry.Set(details, value); } }
         object IEntityProperty.Value { get { return Value; } }
 
@@ -520,7 +520,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         public string Name { get { return entry.Name; } }
-        public string DisplayName { get { return entry.Name; } }
+        public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public EntityCollection<TValue> Value { get { return entry.GetCollection(details); } }
         object IEntityProperty.Value { get { return Value; } }
 

@@ -3,8 +3,9 @@
 // method object lives in its generated Data field, reached through the entry's stub.
 // Query parameters are bound the way the screen designer binds them by name: a parameter takes the value of
 // the screen property of that name, else of the property whose name ends with the parameter's name, else with
-// that name without a trailing "Id" (an entity then gives its Id). A reference property whose query is null is loaded by key from
-// the screen property "<Name>Id".
+// that name without a trailing "Id" (an entity then gives its Id; not an entity whose type name is longer and ends the
+// property's name: TypeId does not bind SelectedVisitType, a VisitType's would be VisitTypeId). A reference property whose
+// query is null is loaded by key from the screen property "<Name>Id".
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -204,7 +205,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             if (item == null)
             {
                 string stem = wantsId ? name.Substring(0, name.Length - 2) : name;
-                item = items.Where(i => i.Name.EndsWith(stem, StringComparison.OrdinalIgnoreCase)).OrderBy(i => i.Name.Length).FirstOrDefault();
+                item = items.Where(i => i.Name.EndsWith(stem, StringComparison.OrdinalIgnoreCase)
+                    && !(i.PropertyType.Name.Length > stem.Length && i.Name.EndsWith(i.PropertyType.Name, StringComparison.OrdinalIgnoreCase)))
+                    .OrderBy(i => i.Name.Length).FirstOrDefault();
             }
             if (item == null)
             {

@@ -234,6 +234,14 @@ namespace Microsoft.LightSwitch.Runtime.Data
             return attribute != null ? attribute.DisplayName : entityType.Name;
         }
 
+        /// <summary>A property's display name: its [DisplayName] on the entity class, else its name.</summary>
+        public static string DisplayName(Type entityType, string propertyName)
+        {
+            System.Reflection.PropertyInfo property = entityType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            DisplayNameAttribute attribute = property == null ? null : (DisplayNameAttribute)Attribute.GetCustomAttribute(property, typeof(DisplayNameAttribute));
+            return attribute != null ? attribute.DisplayName : propertyName;
+        }
+
         /// <summary>The details type D of an entity type E : EntityObject&lt;E, D&gt; (or of any ObjectWithDetails).</summary>
         public static Type DetailsType(Type type)
         {

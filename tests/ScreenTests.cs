@@ -226,6 +226,25 @@ namespace SalesDep.Tests
         }
 
         [Fact]
+        public void Job05_CreateNewShopFromHomePresetsTheCustomerOfTheUsersProfile()
+        {
+            IClientApplication app = Start();
+            aspnet_Profile profile = Rows(Open(app, "EditableSalesPersons"), "UserProfilesForSalesDep").Cast<aspnet_Profile>()
+                .Single(p => p.PropertyValuesString == HostSettings.Load(HostSettings.DefaultPath).UserFullName);
+            Customer customer = NewCustomer(app);
+            customer.aspnet_Profile_UserId = profile.UserId;
+            Current(app).Save();
+
+            IClientApplication user = Start("LightSwitchApplication:CanEditCustomer");
+            Run(Current(user), "CreateNewShop");
+
+            IScreenObject create = Current(user);
+            Assert.Equal(customer.Id, ((Shop)Get(create, "ShopProperty")).ShopCustomer.Id);
+            Assert.Equal(customer.Id, Get(create, "CustomerId"));
+            Assert.True(create.FindControl("ShopCustomer").IsReadOnly);
+        }
+
+        [Fact]
         public void Job06_ShopDetailOpensCreateScreensPresetWithTheShop()
         {
             IClientApplication app = Start();

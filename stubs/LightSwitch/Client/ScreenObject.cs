@@ -147,6 +147,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         private readonly IScreenCollectionOwner owner;
         private readonly List<T> rows = new List<T>();
         private bool loaded;
+        private bool follows;
         private T selectedItem;
 
         internal VisualCollection(IScreenCollectionOwner owner)
@@ -201,6 +202,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             try
             {
                 IDataServiceQueryable query = owner.CreateQuery();
+                follows = FollowsScreen(query);
                 if (query != null)
                 {
                     rows.AddRange(query.Cast<T>().Where(e => e.Details.EntityState != EntityState.Deleted));
@@ -276,6 +278,33 @@ namespace Microsoft.LightSwitch.Framework.Client
             {
                 Load();
             }
+            else if (follows)
+            {
+                Follow();
+            }
+        }
+
+        /// <summary>A query that reads another row's navigation collection (or none while no row is selected)
+        /// follows the screen: the row it reads from can change, and so can that row's collection.</summary>
+        private static bool FollowsScreen(IDataServiceQueryable query)
+        {
+            return query == null || !(Microsoft.LightSwitch.Runtime.Data.QueryOrigins.Of(query) is IDataServiceQueryable);
+        }
+
+        /// <summary>Takes the rows the query reads now, keeping the selected row while it is among them.</summary>
+        private void Follow()
+        {
+            IDataServiceQueryable query = owner.CreateQuery();
+            follows = FollowsScreen(query);
+            List<T> now = query == null ? new List<T>() : query.Cast<T>().Where(e => e.Details.EntityState != EntityState.Deleted).ToList();
+            if (now.SequenceEqual(rows))
+            {
+                return;
+            }
+            rows.Clear();
+            rows.AddRange(now);
+            owner.OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+            this.SelectedItem = rows.Contains(selectedItem) ? selectedItem : rows.FirstOrDefault();
         }
     }
 

@@ -594,13 +594,20 @@ namespace Microsoft.LightSwitch.Runtime.Data
         /// <summary>A new entity in the entity set or navigation collection the query reads, or null when that is unknown.</summary>
         public static IEntityObject AddNew(IDataServiceQueryable query)
         {
+            IQueryOrigin origin = Of(query);
+            return origin == null ? null : origin.AddNewEntity();
+        }
+
+        /// <summary>The entity set or navigation collection the query reads, or null when that is unknown.</summary>
+        public static IQueryOrigin Of(IDataServiceQueryable query)
+        {
             IQueryOrigin origin = query as IQueryOrigin;
             if (origin == null && query != null)
             {
                 System.Reflection.PropertyInfo property = query.GetType().GetProperty("Origin");
                 origin = property == null ? null : property.GetValue(query, null) as IQueryOrigin;
             }
-            return origin == null ? null : origin.AddNewEntity();
+            return origin;
         }
     }
 

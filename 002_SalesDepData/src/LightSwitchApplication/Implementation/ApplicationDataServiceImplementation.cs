@@ -77,11 +77,12 @@ namespace LightSwitchApplication.Implementation
         
         public System.Linq.IQueryable<AD.Customer> CustomersForSearch(global::System.Nullable<int> CustomerId, string FilterTerm)
         {
+            // FilteredCustomers, and FilterTerm in the name, codes, VAT number or description.
             string t = Term(FilterTerm);
-            System.Linq.IQueryable<AD.Customer> returnValue = this.GetQuery<AD.Customer>("Customers").Where((c) => (CustomerId == null || c.Id == CustomerId)
-                && (t == null || (c.CustomerName != null && c.CustomerName.ToLower().Contains(t)) || (c.CustomerCode != null && c.CustomerCode.ToLower().Contains(t))
-                    || (c.CustomerCodeTax != null && c.CustomerCodeTax.ToLower().Contains(t)) || (c.CustomerVatNo != null && c.CustomerVatNo.ToLower().Contains(t))
-                    || (c.CustomerDescription != null && c.CustomerDescription.ToLower().Contains(t)))).OrderBy((c) => c.CustomerName);
+            System.Linq.IQueryable<AD.Customer> returnValue = this.FilteredCustomers(CustomerId).Where((c) => t == null
+                || (c.CustomerName != null && c.CustomerName.ToLower().Contains(t)) || (c.CustomerCode != null && c.CustomerCode.ToLower().Contains(t))
+                || (c.CustomerCodeTax != null && c.CustomerCodeTax.ToLower().Contains(t)) || (c.CustomerVatNo != null && c.CustomerVatNo.ToLower().Contains(t))
+                || (c.CustomerDescription != null && c.CustomerDescription.ToLower().Contains(t)));
             return returnValue;
         }
         

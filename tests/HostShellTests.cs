@@ -23,13 +23,13 @@ namespace SalesDep.Tests
             get { return HostSettings.Load(HostSettings.DefaultPath); }
         }
 
-        private static IClientApplication Start(params string[] withoutPermissions)
+        internal static IClientApplication Start(params string[] withoutPermissions)
         {
             HostSettings settings = Settings;
             return ClientHost.Start(settings, LightSwitchRuntime.CreateUser(settings.UserName, settings.UserFullName, settings.Permissions.Except(withoutPermissions)));
         }
 
-        private static IScreenObject Current(IClientApplication app)
+        internal static IScreenObject Current(IClientApplication app)
         {
             return app.ActiveScreen.Screen;
         }
@@ -44,9 +44,10 @@ namespace SalesDep.Tests
             return screen.Details.GetCommands().Single(c => c.Name == name);
         }
 
-        private static void Open(IClientApplication app, string screen, params object[] args)
+        internal static IScreenObject Open(IClientApplication app, string screen, params object[] args)
         {
             app.GetShowMethods().Single(m => m.Name == "Show" + screen).Invoke(args);
+            return Current(app);
         }
 
         private static List<string> CustomerNames(IScreenObject screen)

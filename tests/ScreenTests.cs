@@ -9,25 +9,14 @@ using LightSwitchHost;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Client;
 using Microsoft.LightSwitch.Details.Client;
-using Microsoft.LightSwitch.Runtime.Hosting;
 using Xunit;
+using static SalesDep.Tests.HostShellTests;
 
 namespace SalesDep.Tests
 {
     [Collection("LightSwitch runtime")]
     public class ScreenTests
     {
-        private static IClientApplication Start(params string[] withoutPermissions)
-        {
-            HostSettings settings = HostSettings.Load(HostSettings.DefaultPath);
-            return ClientHost.Start(settings, LightSwitchRuntime.CreateUser(settings.UserName, settings.UserFullName, settings.Permissions.Except(withoutPermissions)));
-        }
-
-        private static IScreenObject Current(IClientApplication app)
-        {
-            return app.ActiveScreen.Screen;
-        }
-
         private static object Get(IScreenObject screen, string name)
         {
             return screen.Details.GetProperties().Single(p => p.Name == name).Value;
@@ -51,12 +40,6 @@ namespace SalesDep.Tests
         private static bool CanRun(IScreenObject screen, string command)
         {
             return screen.Details.GetCommands().Single(c => c.Name == command).CanExecute;
-        }
-
-        private static IScreenObject Open(IClientApplication app, string screen, params object[] args)
-        {
-            app.GetShowMethods().Single(m => m.Name == "Show" + screen).Invoke(args);
-            return Current(app);
         }
 
         private static string Unique(string prefix)

@@ -4,9 +4,7 @@
 // Entry reaches its per-instance Data through its DetailsStub, and the runtime works through those.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
-using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
@@ -194,11 +192,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         // ---- runtime side ----
 
-        internal void SetEntityState(EntityState state)
-        {
-            entityState = state;
-        }
-
         internal void Touch(ITrackedData data)
         {
             touched.Add(data);
@@ -360,39 +353,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public void RefreshNavigationProperty<TRelated>(EntityReferenceProperty<TEntity, TDetails, TRelated>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TRelated>.Data data)
         {
             // the reference is read from the implementation on every get, so there is nothing cached to drop
-        }
-
-        public TValue GetValue<TValue>(EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry)
-        {
-            return entry.Get((TDetails)this);
-        }
-
-        public void SetValue<TValue>(EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry, TValue value)
-        {
-            entry.Set((TDetails)this, value);
-        }
-
-        public EntityCollection<TValue> GetValue<TValue>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry)
-            where TValue : class, IEntityObject
-        {
-            return entry.GetCollection((TDetails)this);
-        }
-
-        public IDataServiceQueryable<TValue> GetQuery<TValue>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry)
-            where TValue : class, IEntityObject
-        {
-            return entry.GetQuery((TDetails)this);
-        }
-    }
-
-    /// <summary>Lets code call Initialize on a details instance (this.Details.Initialize(this)).</summary>
-    public static class EntityDetailsInstanceExtensions
-    {
-        public static void Initialize<TEntity, TDetails>(this EntityDetails<TEntity, TDetails> details, TEntity entity)
-            where TEntity : EntityObject<TEntity, TDetails>
-            where TDetails : EntityDetails<TEntity, TDetails>, new()
-        {
-            EntityDetails<TEntity, TDetails>.Initialize(entity);
         }
     }
 

@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Framework;
@@ -79,7 +78,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsSetEntry<TEntity, TDetails>, IEntityEntry
         {
             private readonly DetailsStub<TDetails, Data> stub;
-            private readonly Func<TEntity, bool> computeIsReadOnly;
             private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             private readonly Func<TDetails, TValue> getImplementationValue;
             private readonly Action<TDetails, TValue> setImplementationValue;
@@ -89,7 +87,6 @@ namespace Microsoft.LightSwitch.Details.Framework
                 : base(name)
             {
                 this.stub = stub;
-                this.computeIsReadOnly = computeIsReadOnly;
                 this.validate = validate;
                 this.getImplementationValue = getImplementationValue;
                 this.setImplementationValue = setImplementationValue;
@@ -251,24 +248,20 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsSetEntry<TEntity, TDetails>, IEntityEntry
         {
             private readonly DetailsStub<TDetails, Data> stub;
-            private readonly Func<TEntity, bool> computeIsReadOnly;
             private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             internal readonly Func<TDetails, IEntityImplementation> getCoreImplementationValue;
             private readonly Func<TDetails, TValue> getImplementationValue;
             private readonly Action<TDetails, TValue> setImplementationValue;
-            private readonly Action<TDetails> refresh;
             private readonly Action<TEntity> onValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, IEntityImplementation> getCoreImplementationValue, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
                 : base(name)
             {
                 this.stub = stub;
-                this.computeIsReadOnly = computeIsReadOnly;
                 this.validate = validate;
                 this.getCoreImplementationValue = getCoreImplementationValue;
                 this.getImplementationValue = getImplementationValue;
                 this.setImplementationValue = setImplementationValue;
-                this.refresh = refresh;
                 this.onValueChanged = onValueChanged;
             }
 
@@ -426,7 +419,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Entry : DetailsSetEntry<TEntity, TDetails>, IEntityEntry
         {
             private readonly DetailsStub<TDetails, Data> stub;
-            private readonly Func<TEntity, bool> computeIsReadOnly;
             private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             private readonly Action<TEntity> onValueChanged;
 
@@ -434,7 +426,6 @@ namespace Microsoft.LightSwitch.Details.Framework
                 : base(name)
             {
                 this.stub = stub;
-                this.computeIsReadOnly = computeIsReadOnly;
                 this.validate = validate;
                 this.onValueChanged = onValueChanged;
             }

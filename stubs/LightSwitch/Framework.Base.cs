@@ -1,11 +1,9 @@
 // Stand-in for the LightSwitch 2012 runtime (namespace Microsoft.LightSwitch.Framework.Base): written from the
 // calls that this application's code makes, not from the product. Base classes of the generated entities,
 // data services, data workspace and applications, and the provider of the current application.
-using System;
 using System.ComponentModel;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework.Base;
-using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Runtime.Data;
 using Microsoft.LightSwitch.Security;
@@ -19,8 +17,6 @@ namespace Microsoft.LightSwitch.Framework.Base
         internal TDetails details;
 
         public TDetails Details { get { return details; } }
-
-        protected object DetailsProperty { get { return details; } }
 
         internal void SetDetails(TDetails value)
         {

@@ -40,7 +40,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         where T : class
     {
         private readonly EntityBase owner;
-        private readonly string name;
         private readonly string[] keyProperties;
         private readonly Func<T, bool> isMatch;
         private readonly Func<T> getValue;
@@ -49,7 +48,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         public EntityRef(EntityBase owner, string name, string[] keyProperties, Func<T, bool> isMatch, Func<T> getValue, Action<T> setValue)
         {
             this.owner = owner;
-            this.name = name;
             this.keyProperties = keyProperties;
             this.isMatch = isMatch;
             this.getValue = getValue;
@@ -90,7 +88,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         where T : class
     {
         private readonly EntityBase owner;
-        private readonly string name;
         private readonly Func<IEnumerable<T>> getCollection;
         private readonly Func<T, bool> isMatch;
         private bool initialized;
@@ -98,7 +95,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         public EntityRefCollection(EntityBase owner, string name, Func<IEnumerable<T>> getCollection, Func<T, bool> isMatch)
         {
             this.owner = owner;
-            this.name = name;
             this.getCollection = getCollection;
             this.isMatch = isMatch;
         }
@@ -133,6 +129,9 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
 
     public abstract class DataServiceFactory : IDataServiceFactory, IRuntimeDataServiceFactory
     {
+        private static readonly System.Reflection.MethodInfo createDataServiceImplementation = typeof(DataServiceFactory)
+            .GetMethod("CreateDataServiceImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
         protected virtual IDataService CreateDataService(Type dataServiceType)
         {
             throw new NotSupportedException("No data service of type " + dataServiceType.Name + ".");
@@ -150,9 +149,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
 
         IDataServiceImplementation IRuntimeDataServiceFactory.CreateImplementation(Type dataServiceType, IDataService dataService)
         {
-            return (IDataServiceImplementation)Reflect.Invoke(typeof(DataServiceFactory)
-                .GetMethod("CreateDataServiceImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .MakeGenericMethod(dataServiceType), this, new object[] { dataService });
+            return (IDataServiceImplementation)Reflect.Invoke(createDataServiceImplementation.MakeGenericMethod(dataServiceType), this, new object[] { dataService });
         }
     }
 

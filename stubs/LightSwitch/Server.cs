@@ -1,7 +1,6 @@
 // Stand-in for the LightSwitch 2012 runtime (namespaces Microsoft.LightSwitch.Server and .Framework.Server):
 // written from the calls that this application's code makes, not from the product. The server application and
 // the factory (exported through MEF by the server assembly) that creates it.
-using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Runtime.Data;

@@ -31,6 +31,9 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     public abstract class DataServiceImplementation<TObjectContext> : IDataServiceImplementation, IServerDataSource
         where TObjectContext : ObjectContext
     {
+        private static readonly System.Reflection.MethodInfo createEntityImplementation = typeof(DataServiceImplementation<TObjectContext>)
+            .GetMethod("CreateEntityImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
         private readonly IDataService dataService;
         private StoreSession session;
 
@@ -75,9 +78,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
 
         IEntityImplementation IServerDataSource.CreateImplementation(Type entityType)
         {
-            IEntityImplementation implementation = (IEntityImplementation)Reflect.Invoke(typeof(DataServiceImplementation<TObjectContext>)
-                .GetMethod("CreateEntityImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .MakeGenericMethod(entityType), this, null);
+            IEntityImplementation implementation = (IEntityImplementation)Reflect.Invoke(createEntityImplementation.MakeGenericMethod(entityType), this, null);
             if (implementation == null)
             {
                 throw new InvalidOperationException("The data service has no implementation of " + entityType.Name + ".");
@@ -86,12 +87,13 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         }
 
         StoreSession IServerDataSource.Session { get { return Session; } }
-
-        object IServerDataSource.Implementation { get { return this; } }
     }
 
     public abstract class DataServiceFactory : IDataServiceFactory, IRuntimeDataServiceFactory
     {
+        private static readonly System.Reflection.MethodInfo createDataServiceImplementation = typeof(DataServiceFactory)
+            .GetMethod("CreateDataServiceImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
         protected virtual IDataService CreateDataService(Type dataServiceType)
         {
             throw new NotSupportedException("No data service of type " + dataServiceType.Name + ".");
@@ -109,9 +111,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
 
         IDataServiceImplementation IRuntimeDataServiceFactory.CreateImplementation(Type dataServiceType, IDataService dataService)
         {
-            return (IDataServiceImplementation)Reflect.Invoke(typeof(DataServiceFactory)
-                .GetMethod("CreateDataServiceImplementation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .MakeGenericMethod(dataServiceType), this, new object[] { dataService });
+            return (IDataServiceImplementation)Reflect.Invoke(createDataServiceImplementation.MakeGenericMethod(dataServiceType), this, new object[] { dataService });
         }
     }
 }

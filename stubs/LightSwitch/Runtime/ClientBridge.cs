@@ -4,7 +4,6 @@
 // as a request to the service would get), with its pipeline; entities cross by their property values and keys.
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
 using Microsoft.LightSwitch.ClientGenerated.Implementation;
@@ -37,7 +36,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
             List<IEntityObject> result = new List<IEntityObject>();
             foreach (IEntityDetailsInternal server in serverEntities)
             {
-                string key = server.EntityType.FullName + "#" + EntityKeys.KeyString(server.Implementation);
+                string key = IndexKey(server);
                 IEntityDetailsInternal existing;
                 if (known.TryGetValue(key, out existing))
                 {
@@ -66,9 +65,15 @@ namespace Microsoft.LightSwitch.Runtime.Data
             Dictionary<string, IEntityDetailsInternal> index = new Dictionary<string, IEntityDetailsInternal>();
             foreach (IEntityDetailsInternal d in client.Tracked.Where(d => d.State != EntityState.Added))
             {
-                index[d.EntityType.FullName + "#" + EntityKeys.KeyString(d.Implementation)] = d;
+                index[IndexKey(d)] = d;
             }
             return index;
+        }
+
+        /// <summary>An entity's type and key, as text: the same on client and server.</summary>
+        private static string IndexKey(IEntityDetailsInternal details)
+        {
+            return InMemoryStore.IdentityKey(details.EntityType, EntityKeys.KeyString(details.Implementation));
         }
 
         /// <summary>Copies the stored columns (keys, foreign keys, values, row version) of a server object onto a client object.</summary>
@@ -82,17 +87,14 @@ namespace Microsoft.LightSwitch.Runtime.Data
                 {
                     continue;
                 }
-                object value = scalar.Property.GetValue(from, null);
-                byte[] bytes = value as byte[];
-                property.SetValue(to, bytes != null ? bytes.Clone() : value, null);
+                property.SetValue(to, InMemoryStore.Copy(scalar.Property.GetValue(from, null)), null);
             }
         }
 
         /// <summary>Sends the client's changes to the server data service, saves them there, takes the stored values back.</summary>
         public static void Save(DataServiceRuntime client)
         {
-            List<IEntityDetailsInternal> changes = client.Tracked
-                .Where(d => d.State == EntityState.Added || d.State == EntityState.Modified || d.State == EntityState.Deleted).ToList();
+            List<IEntityDetailsInternal> changes = client.PendingChanges();
             if (changes.Count == 0)
             {
                 return;
@@ -172,7 +174,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
                     IEntityDetailsInternal c = counterparts.Where(p => p.Value == s).Select(p => p.Key).FirstOrDefault();
                     if (c == null)
                     {
-                        known.TryGetValue(s.EntityType.FullName + "#" + EntityKeys.KeyString(s.Implementation), out c);
+                        known.TryGetValue(IndexKey(s), out c);
                     }
                     if (c != null && c.State != EntityState.Deleted)
                     {

@@ -174,7 +174,6 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
     internal interface IDataWorkspaceEntry
     {
-        string Name { get; }
         Type DataServiceType { get; }
         IDataService GetService(object details);
         IDataService CreatedService(object details);
@@ -196,7 +195,6 @@ namespace Microsoft.LightSwitch.Runtime.Data
     {
         IEntityImplementation CreateImplementation(Type entityType);
         StoreSession Session { get; }
-        object Implementation { get; }
     }
 
     internal interface IClientDataSource
@@ -228,6 +226,8 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
     internal static class EntityTypeInfo
     {
+        private static readonly Dictionary<Type, MethodInfo> createNewMethods = new Dictionary<Type, MethodInfo>();
+
         public static string DisplayName(Type entityType)
         {
             DisplayNameAttribute attribute = (DisplayNameAttribute)Attribute.GetCustomAttribute(entityType, typeof(DisplayNameAttribute));
@@ -270,8 +270,15 @@ namespace Microsoft.LightSwitch.Runtime.Data
         /// <summary>Creates a new entity of the given type in the given entity set (the generated CreateNew).</summary>
         public static IEntityObject CreateNew(Type entityType, object entitySet)
         {
-            Type detailsBase = typeof(EntityDetails<,>).MakeGenericType(entityType, DetailsType(entityType));
-            MethodInfo createNew = detailsBase.GetMethod("CreateNew", BindingFlags.Static | BindingFlags.NonPublic);
+            MethodInfo createNew;
+            lock (createNewMethods)
+            {
+                if (!createNewMethods.TryGetValue(entityType, out createNew))
+                {
+                    Type detailsBase = typeof(EntityDetails<,>).MakeGenericType(entityType, DetailsType(entityType));
+                    createNewMethods[entityType] = createNew = detailsBase.GetMethod("CreateNew", BindingFlags.Static | BindingFlags.NonPublic);
+                }
+            }
             return (IEntityObject)Reflect.Invoke(createNew, null, new object[] { entitySet });
         }
     }
@@ -461,17 +468,6 @@ namespace Microsoft.LightSwitch.Runtime.Data
             }
             throw new InvalidOperationException("No data service of the workspace has an entity set of " + entityType.Name + ".");
         }
-
-        public static DataServiceRuntime ServiceNamed(IDataWorkspace workspace, string name)
-        {
-            object details = Details(workspace);
-            IDataWorkspaceEntry entry = Entries(workspace).FirstOrDefault(e => e.DataServiceType.Name == name || e.Name == name);
-            if (entry == null)
-            {
-                throw new InvalidOperationException("The data workspace has no data service " + name + ".");
-            }
-            return ((IDataServiceDetailsInternal)entry.GetService(details).Details).Runtime;
-        }
     }
 
     /// <summary>Maps entity types to their implementation types, per tier, through the MEF-exported __TypeMapping classes.</summary>
@@ -540,8 +536,13 @@ namespace Microsoft.LightSwitch.Runtime.Data
         IEntityObject AddNewEntity();
     }
 
+    internal interface IComposedQuery
+    {
+        IQueryOrigin Origin { get; }
+    }
+
     /// <summary>A query that runs when enumerated: a source, then the operators composed on it (Where, OrderBy).</summary>
-    internal sealed class ComposedQuery<T> : IDataServiceQueryable<T>
+    internal sealed class ComposedQuery<T> : IDataServiceQueryable<T>, IComposedQuery
     {
         private readonly Func<IEnumerable<T>> source;
         private readonly Func<IQueryable<T>, IQueryable<T>>[] operators;
@@ -574,7 +575,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
         public IEnumerator<T> GetEnumerator()
         {
-            IQueryable<T> query = NullSafeQuery.Over(source().ToList());
+            IQueryable<T> query = NullSafeQuery.Over(source());
             foreach (Func<IQueryable<T>, IQueryable<T>> op in operators)
             {
                 query = op(query);
@@ -601,13 +602,8 @@ namespace Microsoft.LightSwitch.Runtime.Data
         /// <summary>The entity set or navigation collection the query reads, or null when that is unknown.</summary>
         public static IQueryOrigin Of(IDataServiceQueryable query)
         {
-            IQueryOrigin origin = query as IQueryOrigin;
-            if (origin == null && query != null)
-            {
-                System.Reflection.PropertyInfo property = query.GetType().GetProperty("Origin");
-                origin = property == null ? null : property.GetValue(query, null) as IQueryOrigin;
-            }
-            return origin;
+            IComposedQuery composed = query as IComposedQuery;
+            return composed != null ? composed.Origin : query as IQueryOrigin;
         }
     }
 

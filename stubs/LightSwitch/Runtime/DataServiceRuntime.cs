@@ -146,7 +146,18 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
         public bool HasChanges
         {
-            get { return tracked.Any(d => d.State == EntityState.Added || d.State == EntityState.Modified || d.State == EntityState.Deleted); }
+            get { return tracked.Any(IsPending); }
+        }
+
+        /// <summary>The tracked entities that a save inserts, updates or deletes.</summary>
+        public List<IEntityDetailsInternal> PendingChanges()
+        {
+            return tracked.Where(IsPending).ToList();
+        }
+
+        private static bool IsPending(IEntityDetailsInternal details)
+        {
+            return details.State == EntityState.Added || details.State == EntityState.Modified || details.State == EntityState.Deleted;
         }
 
         /// <summary>An entity set (by its name) or a modelled query, run when enumerated.</summary>

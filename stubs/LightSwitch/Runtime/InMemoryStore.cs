@@ -306,7 +306,8 @@ namespace Microsoft.LightSwitch.Runtime.Data
             return row;
         }
 
-        private static object Copy(object value)
+        /// <summary>A value as stored: byte arrays (row versions, images) are copied.</summary>
+        internal static object Copy(object value)
         {
             byte[] bytes = value as byte[];
             return bytes != null ? bytes.Clone() : value;

@@ -6,20 +6,28 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
 
 namespace Microsoft.LightSwitch.Runtime.Data
 {
     internal static class NullSafeQuery
     {
+        private static readonly MethodInfo overItems = typeof(NullSafeQuery).GetMethod("OverItems", BindingFlags.Static | BindingFlags.NonPublic);
+
         public static IQueryable<T> Over<T>(IEnumerable<T> items)
         {
             return new NullSafeQueryable<T>(Expression.Constant(items.ToList().AsQueryable()));
         }
 
+        /// <summary>Items of the given element type (seen untyped) as a query of that element type.</summary>
         public static IQueryable Over(Type elementType, IEnumerable items)
         {
-            return (IQueryable)typeof(NullSafeQuery).GetMethods().First(m => m.IsGenericMethod && m.Name == "Over")
-                .MakeGenericMethod(elementType).Invoke(null, new object[] { items });
+            return (IQueryable)overItems.MakeGenericMethod(elementType).Invoke(null, new object[] { items });
+        }
+
+        private static IQueryable<T> OverItems<T>(IEnumerable items)
+        {
+            return Over(items.Cast<T>());
         }
 
         internal static Expression Rewrite(Expression expression)
@@ -93,7 +101,8 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
         public object Execute(Expression e)
         {
-            return ((IQueryProvider)new EnumerableQuery<T>(NullSafeQuery.Rewrite(e))).Execute(NullSafeQuery.Rewrite(e));
+            Expression rewritten = NullSafeQuery.Rewrite(e);
+            return ((IQueryProvider)new EnumerableQuery<T>(rewritten)).Execute(rewritten);
         }
 
         public TResult Execute<TResult>(Expression e)

@@ -55,6 +55,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
     internal static class ServerEntries
     {
         private static readonly Dictionary<Type, List<object>> entries = new Dictionary<Type, List<object>>();
+        private static readonly HashSet<Type> initialized = new HashSet<Type>();
 
         public static void Register(Type dataServiceType, object entry)
         {
@@ -75,11 +76,18 @@ namespace Microsoft.LightSwitch.Runtime.Data
             List<object> result = new List<object>();
             for (Type type = dataServiceType; type != null && type != typeof(object); type = type.BaseType)
             {
-                foreach (Type nested in type.GetNestedTypes(BindingFlags.Public | BindingFlags.NonPublic))
+                lock (initialized)
                 {
-                    if (!nested.ContainsGenericParameters)
+                    if (!initialized.Contains(type))
                     {
-                        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(nested.TypeHandle);
+                        foreach (Type nested in type.GetNestedTypes(BindingFlags.Public | BindingFlags.NonPublic))
+                        {
+                            if (!nested.ContainsGenericParameters)
+                            {
+                                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(nested.TypeHandle);
+                            }
+                        }
+                        initialized.Add(type);
                     }
                 }
                 lock (entries)
@@ -137,7 +145,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
                 }
                 List<IEntityObject> entities = rows.Cast<IEntityImplementation>().Select(service.Wrap)
                     .Where(e => e.Details.EntityState != EntityState.Deleted).ToList();
-                IQueryable queryable = Typed(entityType, entities);
+                IQueryable queryable = NullSafeQuery.Over(entityType, entities);
                 if (set != null)
                 {
                     queryable = set.ApplyFilter(ds, queryable);
@@ -174,7 +182,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
         /// <summary>The body of a modelled query: the data service implementation's public method of that name, if any.</summary>
         private static IEnumerable QuerySource(DataServiceRuntime service, string name, object[] args)
         {
-            object implementation = ((IServerDataSource)service.Implementation).Implementation;
+            object implementation = service.Implementation;
             MethodInfo method = implementation.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)
                 .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length && typeof(IQueryable).IsAssignableFrom(m.ReturnType));
             if (method == null)
@@ -198,12 +206,6 @@ namespace Microsoft.LightSwitch.Runtime.Data
             }
             Type target = Nullable.GetUnderlyingType(type) ?? type;
             return System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
-        }
-
-        private static IQueryable Typed(Type entityType, IEnumerable<IEntityObject> entities)
-        {
-            IEnumerable typed = (IEnumerable)typeof(Enumerable).GetMethod("Cast").MakeGenericMethod(entityType).Invoke(null, new object[] { entities });
-            return NullSafeQuery.Over(entityType, typed);
         }
 
         /// <summary>Saves the changes of a server data service through its pipeline; returns the entities it stored.</summary>
@@ -252,8 +254,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
 
         private static void SaveRound(DataServiceRuntime service, object ds, IList<object> entries, StoreSession session, List<IEntityDetailsInternal> stored)
         {
-            List<IEntityDetailsInternal> changes = service.Tracked
-                .Where(d => d.State == EntityState.Added || d.State == EntityState.Modified || d.State == EntityState.Deleted).ToList();
+            List<IEntityDetailsInternal> changes = service.PendingChanges();
             List<string> refused = new List<string>();
             List<string> errors = new List<string>();
             foreach (IEntityDetailsInternal change in changes)

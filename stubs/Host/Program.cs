@@ -1,6 +1,5 @@
 // Stand-in host program of the LightSwitch client (see ClientHost and Shell): LightSwitchHost.exe [settings file].
 using System;
-using System.IO;
 using System.Text;
 
 namespace LightSwitchHost

@@ -2,8 +2,6 @@
 // System.Windows.Browser.HtmlPage/HtmlWindow and System.Runtime.InteropServices.Automation.AutomationFactory.
 // Written from those callers. The client runs as if in a browser page: navigations are printed as the
 // absolute address a browser would open; COM automation is not available.
-using System;
-
 namespace System.Windows
 {
     /// <summary>The running client application (stand-in): it runs inside a browser page.</summary>

@@ -9,9 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Client;
-using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Client;
-using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework.Client;
 using Microsoft.LightSwitch.Framework.Base;
@@ -22,10 +20,6 @@ namespace Microsoft.LightSwitch.Framework.Client
     /// <summary>What screens need from the running client application.</summary>
     internal interface IClientApplicationRuntime
     {
-        IDataWorkspace CreateDataWorkspace();
-
-        void OpenScreen(IScreenObject screen);
-
         void RemoveScreen(IActiveScreen screen);
     }
 
@@ -104,22 +98,12 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         internal abstract IDataWorkspace CreateDataWorkspace();
 
-        IDataWorkspace IClientApplicationRuntime.CreateDataWorkspace()
-        {
-            return CreateDataWorkspace();
-        }
-
         internal void OpenScreen(IScreenObject screen)
         {
             ((IScreenLifecycle)screen.Details).Open(CreateDataWorkspace());
             IActiveScreen active = (IActiveScreen)screen;
             activeScreens.Add(active);
             Activate(active);
-        }
-
-        void IClientApplicationRuntime.OpenScreen(IScreenObject screen)
-        {
-            OpenScreen(screen);
         }
 
         void IClientApplicationRuntime.RemoveScreen(IActiveScreen screen)
@@ -203,12 +187,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public new sealed class Entry : ApplicationDetails<TApplication, TDetails>.Entry
         {
-            internal readonly Action<TApplication> LoggedIn;
-
             public Entry(Action<TApplication> initialized, Action<TApplication> loggedIn)
                 : base(initialized)
             {
-                LoggedIn = loggedIn;
             }
         }
     }

@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Client;
 using Microsoft.LightSwitch.Presentation;
 
@@ -44,11 +43,7 @@ namespace Microsoft.LightSwitch.Client
     {
         Type EntityType { get; }
 
-        int Count { get; }
-
         IEntityObject SelectedItem { get; set; }
-
-        void Load();
 
         /// <summary>Adds a new entity of the collection's type to the screen's data workspace and selects it.</summary>
         IEntityObject AddNew();
@@ -69,8 +64,6 @@ namespace Microsoft.LightSwitch.Client
 
         /// <summary>The application's Show methods (one per screen), with whether the current user may run each.</summary>
         IEnumerable<IApplicationMethodView> GetShowMethods();
-
-        void ShowDefaultScreen(IEntityObject entityObject);
     }
 
     public interface IApplicationMethodView
@@ -93,13 +86,9 @@ namespace Microsoft.LightSwitch.Client.Internal { internal static class Namespac
 
 namespace Microsoft.LightSwitch.Details.Client
 {
-    using Microsoft.LightSwitch.Client;
-
     public interface IScreenDetails
     {
         IDataWorkspace DataWorkspace { get; }
-
-        IScreenObject Screen { get; }
 
         /// <summary>The modal window the screen has open (OpenModalWindow), or null.</summary>
         string ModalWindow { get; }

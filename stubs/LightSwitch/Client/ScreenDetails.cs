@@ -8,8 +8,6 @@
 // query is null is loaded by key from the screen property "<Name>Id".
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -81,11 +79,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         public IDataWorkspace DataWorkspace
         {
             get { return dataWorkspace; }
-        }
-
-        IScreenObject IScreenDetails.Screen
-        {
-            get { return screen; }
         }
 
         string IScreenDetails.ModalWindow
@@ -192,19 +185,18 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
 
         /// <summary>The value of the screen property that binds to a query parameter of that name (see the file's top).</summary>
-        internal object ArgumentFor(ParameterInfo parameter)
+        private static object ArgumentFor(ParameterInfo parameter, List<ScreenItem> items)
         {
             string name = parameter.Name;
-            List<ScreenItem> items = PropertyItems.Where(i => !i.IsCollection).ToList();
             ScreenItem item = items.FirstOrDefault(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase));
             bool wantsId = name.Length > 2 && name.EndsWith("Id", StringComparison.Ordinal);
             if (item == null)
             {
                 item = items.Where(i => i.Name.EndsWith(name, StringComparison.OrdinalIgnoreCase)).OrderBy(i => i.Name.Length).FirstOrDefault();
             }
-            if (item == null)
+            if (item == null && wantsId)
             {
-                string stem = wantsId ? name.Substring(0, name.Length - 2) : name;
+                string stem = name.Substring(0, name.Length - 2);
                 item = items.Where(i => i.Name.EndsWith(stem, StringComparison.OrdinalIgnoreCase)
                     && !(i.PropertyType.Name.Length > stem.Length && i.Name.EndsWith(i.PropertyType.Name, StringComparison.OrdinalIgnoreCase)))
                     .OrderBy(i => i.Name.Length).FirstOrDefault();
@@ -231,7 +223,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             {
                 return new object[0];
             }
-            return helper.GetParameters().Select(p => ArgumentFor(p)).ToArray();
+            List<ScreenItem> items = PropertyItems.Where(i => !i.IsCollection).ToList();
+            return helper.GetParameters().Select(p => ArgumentFor(p, items)).ToArray();
         }
 
         internal void ScreenValueChanged()

@@ -1,7 +1,6 @@
 // Stand-in for the LightSwitch 2012 client runtime: screen reference and collection properties, screen commands
 // and methods, and the method invocation they run through. Written from the generated screens of 003/004.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;

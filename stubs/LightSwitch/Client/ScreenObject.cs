@@ -198,17 +198,11 @@ namespace Microsoft.LightSwitch.Framework.Client
         public void Load()
         {
             loaded = true;
-            List<T> oldRows = rows.ToList();
             rows.Clear();
             bool succeeded = false;
             try
             {
-                IDataServiceQueryable query = owner.CreateQuery();
-                follows = FollowsScreen(query);
-                if (query != null)
-                {
-                    rows.AddRange(query.Cast<T>().Where(e => e.Details.EntityState != EntityState.Deleted));
-                }
+                rows.AddRange(ReadQuery());
                 succeeded = true;
             }
             finally
@@ -286,19 +280,20 @@ namespace Microsoft.LightSwitch.Framework.Client
             }
         }
 
-        /// <summary>A query that reads another row's navigation collection (or none while no row is selected)
-        /// follows the screen: the row it reads from can change, and so can that row's collection.</summary>
-        private static bool FollowsScreen(IDataServiceQueryable query)
+        /// <summary>The rows the collection's query reads now (none without a query), not the deleted ones. A query that
+        /// reads another row's navigation collection (or none while no row is selected) follows the screen: the row it
+        /// reads from can change, and so can that row's collection.</summary>
+        private IEnumerable<T> ReadQuery()
         {
-            return query == null || !(Microsoft.LightSwitch.Runtime.Data.QueryOrigins.Of(query) is IDataServiceQueryable);
+            IDataServiceQueryable query = owner.CreateQuery();
+            follows = query == null || !(Microsoft.LightSwitch.Runtime.Data.QueryOrigins.Of(query) is IDataServiceQueryable);
+            return query == null ? Enumerable.Empty<T>() : query.Cast<T>().Where(e => e.Details.EntityState != EntityState.Deleted);
         }
 
         /// <summary>Takes the rows the query reads now, keeping the selected row while it is among them.</summary>
         private void Follow()
         {
-            IDataServiceQueryable query = owner.CreateQuery();
-            follows = FollowsScreen(query);
-            List<T> now = query == null ? new List<T>() : query.Cast<T>().Where(e => e.Details.EntityState != EntityState.Deleted).ToList();
+            List<T> now = ReadQuery().ToList();
             if (now.SequenceEqual(rows))
             {
                 return;

@@ -102,6 +102,10 @@ namespace SalesDep.Tests
             Assert.False(createShop.CanExecute);
             Assert.ThrowsAny<Exception>(() => createShop.Execute());
             Assert.Equal(new[] { "Home" }, app.ActiveScreens.Select(s => s.GetName()));
+
+            StringWriter printed = new StringWriter();
+            new Shell(app, new StringReader("open CreateNewSalesOrder 1\nset SalesOrderProperty.OrderShop null\n"), printed).Run();
+            Assert.Contains("error: OrderShop [read-only] cannot be changed.", printed.ToString());
         }
 
         [Fact]

@@ -77,11 +77,18 @@ namespace SalesDep.Tests
             Customer customer = ws.ApplicationData.Customers.AddNew();
             customer.CustomerName = "Old " + tag;
             customer.CustomerCode = "K" + tag;
+            string typeTag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            SystemParameter wholesale = ws.ApplicationData.SystemParameters.AddNew();
+            wholesale.Name = "Wholesale " + typeTag;
+            customer.CustomerType = ws.ApplicationData.SystemParameters.AddNew();
+            customer.CustomerType.Name = "Retail " + typeTag;
             LightSwitchRuntime.SaveChanges(ws);
             int id = customer.Id;
 
             var ws2 = new DataWorkspace();
-            ws2.ApplicationData.Customers.Where(c => c.Id == id).Single().CustomerName = "New " + tag;
+            Customer changing = ws2.ApplicationData.Customers.Where(c => c.Id == id).Single();
+            changing.CustomerName = "New " + tag;
+            changing.CustomerType = ws2.ApplicationData.SystemParameters.Where(p => p.Id == wholesale.Id).Single();
             LightSwitchRuntime.SaveChanges(ws2);
             var ws3 = new DataWorkspace();
             ws3.ApplicationData.Customers.Where(c => c.Id == id).Single().Delete();
@@ -91,16 +98,20 @@ namespace SalesDep.Tests
                 .Where(a => (a.NewValues ?? "").Contains(tag) || (a.OriginalValues ?? "").Contains(tag)).ToList();
             AuditLog inserted = log.Single(a => a.ChangeType == "Вставка");
             Assert.Contains("Old " + tag, inserted.NewValues);
+            Assert.Contains("Retail " + typeTag, inserted.NewValues);
             Assert.Equal("Test User", inserted.ChangedBy);
             AuditLog changed = log.Single(a => a.ChangeType == "Изменение");
             Assert.Equal(id, changed.EntityId);
             Assert.Contains("Old " + tag, changed.OriginalValues);
             Assert.Contains("New " + tag, changed.NewValues);
+            Assert.Contains("CustomerType: Retail " + typeTag, changed.OriginalValues);
+            Assert.Contains("CustomerType: Wholesale " + typeTag, changed.NewValues);
             Assert.DoesNotContain("K" + tag, changed.NewValues);
             AuditLog deleted = log.Single(a => a.ChangeType == "Удаление");
             Assert.Equal(id, deleted.EntityId);
             Assert.Contains("New " + tag, deleted.OriginalValues);
             Assert.Contains("K" + tag, deleted.OriginalValues);
+            Assert.Contains("Wholesale " + typeTag, deleted.OriginalValues);
         }
 
         [Fact]

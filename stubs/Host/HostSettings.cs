@@ -1,5 +1,6 @@
 // Stand-in host program of the LightSwitch client: its settings file (host.settings, "Key=Value" lines, '#' comments):
-// the signed-in user (UserName, UserFullName, Permissions) and the web app's address (WebAppAddress).
+// the signed-in user (UserName, UserFullName, Permissions), the web app's address (WebAppAddress) and the file the
+// host program keeps the databases in (DataFile, relative to the settings file; empty: in memory only).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,6 +18,8 @@ namespace LightSwitchHost
         public IList<string> Permissions { get; private set; }
 
         public Uri WebAppAddress { get; private set; }
+
+        public string DataFile { get; private set; }
 
         /// <summary>The settings file next to the host program.</summary>
         public static string DefaultPath
@@ -39,12 +42,15 @@ namespace LightSwitchHost
             }
             string permissions;
             values.TryGetValue("Permissions", out permissions);
+            string dataFile;
+            values.TryGetValue("DataFile", out dataFile);
             return new HostSettings
             {
                 UserName = Required(values, "UserName", path),
                 UserFullName = Required(values, "UserFullName", path),
                 Permissions = (permissions ?? string.Empty).Split(',').Select(p => p.Trim()).Where(p => p.Length > 0).ToList(),
                 WebAppAddress = new Uri(Required(values, "WebAppAddress", path), UriKind.Absolute),
+                DataFile = string.IsNullOrEmpty(dataFile) ? null : Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), dataFile),
             };
         }
 

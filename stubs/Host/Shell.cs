@@ -261,7 +261,7 @@ namespace LightSwitchHost
                 {
                     foreach (IEntityProperty field in Fields(entity))
                     {
-                        output.WriteLine("      " + field.Name + " = " + Format(field.Value));
+                        output.WriteLine("      " + field.Name + Flags(screen, field.Name) + " = " + Format(field.Value));
                     }
                 }
             }
@@ -274,7 +274,7 @@ namespace LightSwitchHost
                 for (int i = 0; i < list.Count; i++)
                 {
                     output.WriteLine((list[i] == rows.SelectedItem ? "    > " : "      ") + (i + 1) + ". " +
-                        string.Join(", ", Fields(list[i]).Select(f => f.Name + "=" + Format(f.Value))));
+                        string.Join(", ", Fields(list[i]).Select(f => f.Name + Flags(screen, f.Name) + "=" + Format(f.Value))));
                 }
             }
             output.WriteLine("commands:");
@@ -371,6 +371,7 @@ namespace LightSwitchHost
             IScreenPropertyView property = Property(path[0]);
             if (path.Length == 1)
             {
+                Editable(property.Name);
                 property.Value = ConvertValue(text, property.PropertyType);
                 output.WriteLine(property.Name + " = " + Format(property.Value));
                 return;
@@ -396,8 +397,19 @@ namespace LightSwitchHost
                 {
                     throw new InvalidOperationException(path[i] + " is read-only.");
                 }
+                Editable(field.Name);
                 field.SetValue(target, ConvertValue(text, field.PropertyType), null);
                 output.WriteLine(words[0] + " = " + Format(field.GetValue(target, null)));
+            }
+        }
+
+        /// <summary>As in the UI, a control the screen made read-only, hidden or disabled cannot be changed.</summary>
+        private void Editable(string controlName)
+        {
+            string flags = Flags(Screen, controlName);
+            if (flags.Length > 0)
+            {
+                throw new InvalidOperationException(controlName + flags + " cannot be changed.");
             }
         }
 

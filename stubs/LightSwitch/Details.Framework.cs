@@ -214,7 +214,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public class EntityReferenceProperty<TEntity, TDetails, TValue> : IEntityProperty
+    public class EntityReferenceProperty<TEntity, TDetails, TValue> : IEntityTrackedProperty
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
@@ -230,7 +230,9 @@ namespace Microsoft.LightSwitch.Details.Framework
         public string Name { get { return entry.Name; } }
         public string DisplayName { get { return EntityTypeInfo.DisplayName(typeof(TEntity), entry.Name); } }
         public TValue Value { get { return entry.Get(details); } set { entry.Set(details, value); } }
+        public TValue OriginalValue { get { return entry.Original(details); } }
         object IEntityProperty.Value { get { return Value; } }
+        object IEntityTrackedProperty.OriginalValue { get { return OriginalValue; } }
 
         public sealed class Data : ITrackedData
         {
@@ -274,6 +276,12 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal TValue Get(TDetails details)
             {
                 return getImplementationValue(details);
+            }
+
+            internal TValue Original(TDetails details)
+            {
+                Data data = DetailsData<TDetails, Data>.Get(stub, details);
+                return data.hasOriginal ? data.original : Get(details);
             }
 
             internal void Set(TDetails details, TValue value, bool raiseChanged = true)

@@ -2,6 +2,7 @@
 // calls that this application's code makes, not from the product. Base classes of the generated entities,
 // data services, data workspace and applications, and the provider of the current application.
 using System.ComponentModel;
+using System.Linq;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Model;
@@ -54,6 +55,14 @@ namespace Microsoft.LightSwitch.Framework.Base
         public void Delete()
         {
             Details.Delete();
+        }
+
+        /// <summary>The entity's summary: its first stored text (the model that would name it is absent).</summary>
+        public override string ToString()
+        {
+            IEntityDetails details = ((IEntityObject)this).Details;
+            return details.Properties.All().OfType<IEntityTrackedProperty>()
+                .Select(p => p.Value as string).FirstOrDefault(v => !string.IsNullOrEmpty(v)) ?? details.DisplayName;
         }
     }
 

@@ -78,9 +78,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         {
             if (entityObject != null)
             {
-                // The entity's summary: its first stored text (the model that would name it is absent).
-                this.DisplayName = entityObject.Details.Properties.All().OfType<Microsoft.LightSwitch.Details.IEntityTrackedProperty>()
-                    .Select(p => p.Value as string).FirstOrDefault(v => !string.IsNullOrEmpty(v)) ?? entityObject.Details.DisplayName;
+                this.DisplayName = entityObject.ToString();
             }
         }
 

@@ -1,7 +1,9 @@
 // Stand-in for SQL Server (not a LightSwitch API): the databases behind the server data services are kept in
-// memory, for the life of the process. SQL Server, which LightSwitch's intrinsic and attached databases need,
-// cannot be had here, and EF4 has no provider for this machine's databases. One store per EF4 object context
-// type of 002 (ApplicationData, SalesDepData); its rows are the scalar values of 002's EF4 entity classes, which
+// memory and, once UseFile names a file, in it too: every store, with its identity counters and row versions, is
+// written there (BinaryFormatter) after each save that commits and read at the start, so what was saved is there at
+// the next start. SQL Server, which LightSwitch's intrinsic and attached databases need, cannot be had here, and
+// EF4 has no provider for this machine's databases. One store per EF4 object context type of 002 (ApplicationData,
+// SalesDepData); its rows are the scalar values of 002's EF4 entity classes, which
 // the server runtime uses detached. As the database would, the store gives identity keys and row versions,
 // refuses a null where the EF class's EdmScalarPropertyAttribute says IsNullable=false, refuses a row changed
 // since it was read (row version), and writes a save all or nothing.
@@ -10,15 +12,19 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Objects.DataClasses;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using Microsoft.LightSwitch.Internal;
 
 namespace Microsoft.LightSwitch.Runtime.Data
 {
+    [Serializable]
     internal sealed class InMemoryStore
     {
         private static readonly Dictionary<Type, InMemoryStore> stores = new Dictionary<Type, InMemoryStore>();
+        private static string file;
 
         private readonly Dictionary<Type, Table> tables = new Dictionary<Type, Table>();
         private readonly Type[] entityTypes;
@@ -59,11 +65,47 @@ namespace Microsoft.LightSwitch.Runtime.Data
             }
         }
 
+        /// <summary>Keeps every store in the file from now on (none: in memory only): reads it, when it exists, in place of the stores.</summary>
+        public static void UseFile(string path)
+        {
+            lock (stores)
+            {
+                file = path;
+                stores.Clear();
+                if (File.Exists(path))
+                {
+                    using (FileStream stream = File.OpenRead(path))
+                    {
+                        foreach (KeyValuePair<Type, InMemoryStore> store in (Dictionary<Type, InMemoryStore>)new BinaryFormatter().Deserialize(stream))
+                        {
+                            stores.Add(store.Key, store.Value);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>Writes every store to the file, if there is one (after a save commits).</summary>
+        public static void WriteFile()
+        {
+            lock (stores)
+            {
+                if (file != null)
+                {
+                    using (FileStream stream = File.Create(file))
+                    {
+                        new BinaryFormatter().Serialize(stream, stores);
+                    }
+                }
+            }
+        }
+
         public StoreSession OpenSession()
         {
             return new StoreSession(this);
         }
 
+        [Serializable]
         private sealed class Table
         {
             public readonly Dictionary<string, Dictionary<string, object>> Rows = new Dictionary<string, Dictionary<string, object>>();

@@ -17,6 +17,8 @@
 //   using (LightSwitchRuntime.UseDataWorkspace(workspace)) { ... new Customer() ... }   entities made with new E() join it.
 //   LightSwitchRuntime.ClientAddress                    the client's address that "../X.svc" resolves against.
 //   LightSwitchRuntime.ClearStore()                     empties the in-memory databases.
+//   LightSwitchRuntime.UseDataFile(path)                keeps the databases in the file (null: in memory only): reads
+//                                                       it now, when it exists, and writes it after each committed save.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -114,6 +116,11 @@ namespace Microsoft.LightSwitch.Runtime.Hosting
         public static void ClearStore()
         {
             InMemoryStore.Clear();
+        }
+
+        public static void UseDataFile(string path)
+        {
+            InMemoryStore.UseFile(path);
         }
 
         private sealed class RuntimeUser : IUser

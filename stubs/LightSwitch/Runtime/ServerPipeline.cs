@@ -238,6 +238,7 @@ namespace Microsoft.LightSwitch.Runtime.Data
                     {
                         save.Executed(ds, args);
                     }
+                    InMemoryStore.WriteFile();
                 }
                 catch (Exception ex)
                 {

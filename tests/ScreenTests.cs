@@ -305,6 +305,7 @@ namespace SalesDep.Tests
             IClientApplication app = Start();
             SalesPerson salesPerson;
             StateProvince state = NewStateWithSalesPerson(app, out salesPerson);
+            NewStateWithSalesPerson(app, out SalesPerson other); // a city of another state, which the address's list leaves out
             Shop shop = NewShop(app);
             Assert.Null(shop.ShopSalesPerson);
             Run(Current(app), "ShopAddressesAddAndEditNew");
@@ -323,6 +324,7 @@ namespace SalesDep.Tests
             Assert.Equal(address.Id, ((Address)Get(detail, "Address")).Id);
             Shop reloaded = (Shop)Get(Open(app, "ShopDetail", shop.Id), "Shop");
             Assert.Equal(salesPerson.Id, reloaded.ShopSalesPerson.Id);
+            Assert.Equal(new[] { address.City.Id }, Rows(Current(app), "FilteredCitiesByState").Cast<City>().Select(c => c.Id));
             Assert.Contains(state.Name, reloaded.ShopAddressFullName);
         }
 
@@ -414,6 +416,9 @@ namespace SalesDep.Tests
             item.ItemQty = 2;
             SalesOrderItemRecipe row = item.ItemRecipes.Single();
             Assert.Equal(dough.Id, row.RecipeGroup.Id);
+            Assert.Equal(new[] { margherita.Id }, Rows(detail, "FilteredProductsByGroup").Cast<Product>().Select(p => p.Id));
+            Assert.Equal(new[] { dough.Id }, Rows(detail, "RecipeGroupsByName").Cast<ProductGroup>().Select(g => g.Id));
+            Assert.Equal(new[] { recipe.Id }, Rows(detail, "FilteredRecipeDependenciesByChildGroupAndParentProduct").Cast<RecipeDependency>().Select(r => r.Id));
             row.RecipeDependency = (RecipeDependency)detail.Details.FindEntity(typeof(RecipeDependency), recipe.Id);
             detail.Save();
             Assert.Equal(100m, item.ItemPrice);

@@ -1,13 +1,13 @@
 // Stand-in for the LightSwitch 2012 client runtime: screen details (ScreenDetails, the property, command and
 // method sets and descriptors), written from the generated screens of 003/004. Each property, command and
 // method object lives in its generated Data field, reached through the entry's stub.
-// Query parameters are bound the way the screen designer binds them by name: a parameter takes the value of
-// the screen property of that name, else of the property whose name ends with the parameter's name, else with
-// that name without a trailing "Id" (an entity then gives its Id; not an entity whose type name is longer and ends the
-// property's name: TypeId does not bind SelectedVisitType, a VisitType's would be VisitTypeId). A reference property whose
-// query is null is loaded by key from the screen property "<Name>Id".
+// Query parameters are bound as the absent screen models bind them: the client assembly's ScreenBindings.txt gives
+// each parameter a path read from the screen (a screen property, then properties of its value, e.g. a collection's
+// SelectedItem), or null. A reference property whose query is null is loaded by key from the screen property "<Name>Id".
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -66,6 +66,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     {
         internal static Entry entry;
         private static List<DetailsSetEntry<TScreen, TDetails>> entries;
+        private static Dictionary<string, string> bindings;
         private TScreen screen;
         private IDataWorkspace dataWorkspace;
         private List<IDataService> saveChangesTo = new List<IDataService>();
@@ -184,38 +185,67 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             }
         }
 
-        /// <summary>The value of the screen property that binds to a query parameter of that name (see the file's top).</summary>
-        private static object ArgumentFor(ParameterInfo parameter, List<ScreenItem> items)
+        /// <summary>The bindings of ScreenBindings.txt: "&lt;Screen&gt;.&lt;Name&gt;.&lt;Parameter&gt;" to its path.</summary>
+        private static Dictionary<string, string> Bindings
         {
-            string name = parameter.Name;
-            ScreenItem item = items.FirstOrDefault(i => string.Equals(i.Name, name, StringComparison.OrdinalIgnoreCase));
-            bool wantsId = name.Length > 2 && name.EndsWith("Id", StringComparison.Ordinal);
-            if (item == null)
+            get
             {
-                item = items.Where(i => i.Name.EndsWith(name, StringComparison.OrdinalIgnoreCase)).OrderBy(i => i.Name.Length).FirstOrDefault();
+                if (bindings == null)
+                {
+                    Dictionary<string, string> read = new Dictionary<string, string>();
+                    using (StreamReader reader = new StreamReader(typeof(TScreen).Assembly.GetManifestResourceStream("ScreenBindings.txt")))
+                    {
+                        string line;
+                        while ((line = reader.ReadLine()) != null)
+                        {
+                            int equals = line.IndexOf('=');
+                            if (!line.StartsWith("#", StringComparison.Ordinal) && equals > 0)
+                            {
+                                read[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim();
+                            }
+                        }
+                    }
+                    bindings = read;
+                }
+                return bindings;
             }
-            if (item == null && wantsId)
+        }
+
+        /// <summary>The value the parameter's path reads from the screen (null for none). An entity on the path is watched:
+        /// a change of it lets the screen's collections check their arguments again.</summary>
+        private object ArgumentFor(string propertyName, ParameterInfo parameter)
+        {
+            string path;
+            Bindings.TryGetValue(typeof(TScreen).Name + "." + propertyName + "." + parameter.Name, out path);
+            object value = null;
+            if (path != null && path != "null")
             {
-                string stem = name.Substring(0, name.Length - 2);
-                item = items.Where(i => i.Name.EndsWith(stem, StringComparison.OrdinalIgnoreCase)
-                    && !(i.PropertyType.Name.Length > stem.Length && i.Name.EndsWith(i.PropertyType.Name, StringComparison.OrdinalIgnoreCase)))
-                    .OrderBy(i => i.Name.Length).FirstOrDefault();
-            }
-            if (item == null)
-            {
-                return null;
-            }
-            object value = item.UntypedValue;
-            if (value is IEntityObject && wantsId)
-            {
-                PropertyInfo id = value.GetType().GetProperty("Id");
-                value = id == null ? null : id.GetValue(value, null);
+                string[] names = path.Split('.');
+                value = PropertyItems.First(i => i.Name == names[0]).UntypedValue;
+                for (int n = 1; n < names.Length && value != null; n++)
+                {
+                    INotifyPropertyChanged entity = value as INotifyPropertyChanged;
+                    if (entity != null)
+                    {
+                        entity.PropertyChanged -= EntityChanged;
+                        entity.PropertyChanged += EntityChanged;
+                    }
+                    value = value.GetType().GetProperty(names[n]).GetValue(value, null);
+                }
             }
             Type target = Nullable.GetUnderlyingType(parameter.ParameterType) ?? parameter.ParameterType;
             return value != null && target.IsInstanceOfType(value) ? value : null;
         }
 
-        /// <summary>The arguments of the query helper "&lt;name&gt;Query" of the screen's details, bound by name.</summary>
+        private void EntityChanged(object sender, PropertyChangedEventArgs e)
+        {
+            using (Scope())
+            {
+                ScreenValueChanged();
+            }
+        }
+
+        /// <summary>The arguments of the query helper "&lt;name&gt;Query" of the screen's details, as ScreenBindings.txt binds them.</summary>
         internal object[] QueryArguments(string propertyName)
         {
             MethodInfo helper = typeof(TDetails).GetMethod(propertyName + "Query", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
@@ -223,8 +253,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             {
                 return new object[0];
             }
-            List<ScreenItem> items = PropertyItems.Where(i => !i.IsCollection).ToList();
-            return helper.GetParameters().Select(p => ArgumentFor(p, items)).ToArray();
+            return helper.GetParameters().Select(p => ArgumentFor(propertyName, p)).ToArray();
         }
 
         internal void ScreenValueChanged()

@@ -26,7 +26,8 @@ namespace LightSwitchApplication
 				+ (this.City != null ? ", " + this.City.Name : "")
 				+ (this.StateProvince != null ? ", " + this.StateProvince.Name : "")
 				+ (string.IsNullOrEmpty(this.PostalCode) ? "" : ", " + this.PostalCode)
-				+ (this.StateProvince != null && this.StateProvince.CountryRegion != null ? ", " + this.StateProvince.CountryRegion.Name : "");
+				+ (this.CountryRegion != null ? ", " + this.CountryRegion.Name
+					: (this.StateProvince != null && this.StateProvince.CountryRegion != null ? ", " + this.StateProvince.CountryRegion.Name : ""));
 		}
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]

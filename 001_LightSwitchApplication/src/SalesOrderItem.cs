@@ -269,7 +269,7 @@ namespace LightSwitchApplication
 
                 if(RootItem == null) 
                 {
-                    foreach (var r in  ItemRecipes)
+                    foreach (var r in  ItemRecipes.ToList())
                         r.Delete();
 
                     if(ItemProduct != null)

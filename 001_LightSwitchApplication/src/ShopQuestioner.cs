@@ -19,7 +19,7 @@ namespace LightSwitchApplication
                 // enumerating it directly would break the loop.
                 foreach (ShopQuestionerAnswer s in ShopQuestionerAnswers.ToList())
                 {
-                    this.ShopQuestionerAnswers.Remove(s);
+                    s.Delete();
                 }
             }
 

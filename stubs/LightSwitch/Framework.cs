@@ -76,12 +76,6 @@ namespace Microsoft.LightSwitch.Framework
             return AddNew();
         }
 
-        /// <summary>Takes the entity out of this collection: its reference to the owner is cleared.</summary>
-        public void Remove(TEntity entity)
-        {
-            Relationships.Unlink(owner, this, (IEntityDetailsInternal)entity.Details);
-        }
-
         public IEnumerator<TEntity> GetEnumerator()
         {
             return load().ToList().GetEnumerator();

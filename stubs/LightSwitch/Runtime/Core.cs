@@ -667,21 +667,5 @@ namespace Microsoft.LightSwitch.Runtime.Data
             }
             throw new InvalidOperationException("No reference of " + child.EntityType.Name + " belongs to this collection of " + owner.EntityType.Name + ".");
         }
-
-        public static void Unlink(IEntityDetailsInternal owner, IEnumerable collection, IEntityDetailsInternal child)
-        {
-            foreach (IEntityEntry reference in child.Entries.Where(e => e.Kind == EntityEntryKind.Reference && e.ValueType == owner.EntityType))
-            {
-                if (object.ReferenceEquals(reference.GetValue(child), owner.Entity))
-                {
-                    reference.SetValue(child, null, true);
-                    if (!collection.Cast<object>().Contains(child.Entity))
-                    {
-                        return;
-                    }
-                    reference.SetValue(child, owner.Entity, true);
-                }
-            }
-        }
     }
 }

@@ -21,7 +21,7 @@ namespace LightSwitchApplication
         private void VisitGoalFullName_Compute(ref string result)
         {
             /* Specify value to be returned */
-            result = this.VisitType.VisitTypeName + ". " + VisitGoalName; ;
+            result = (this.VisitType != null ? this.VisitType.VisitTypeName + ". " : "") + VisitGoalName; ;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

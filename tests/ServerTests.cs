@@ -216,19 +216,9 @@ namespace SalesDep.Tests
         /// <summary>Returns the content-disposition header and the body (UTF-16, as the page writes it).</summary>
         public string[] Get(string query)
         {
-            // DownloadFile loads SalesOrder.xsl from the current directory, as it does in the started web app.
-            string cwd = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(HttpRuntime.AppDomainAppPath);
-            try
-            {
-                var request = new Request("DownloadFile.aspx", query);
-                HttpRuntime.ProcessRequest(request);
-                return new[] { request.Disposition, Encoding.Unicode.GetString(request.Body.ToArray()).TrimStart('\uFEFF') };
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(cwd);
-            }
+            var request = new Request("DownloadFile.aspx", query);
+            HttpRuntime.ProcessRequest(request);
+            return new[] { request.Disposition, Encoding.Unicode.GetString(request.Body.ToArray()).TrimStart('\uFEFF') };
         }
 
         public AppDomain Domain()

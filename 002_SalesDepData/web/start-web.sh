@@ -31,8 +31,6 @@ for f in nginx.conf salesdep.webapp; do
     sed -e "s|@APP_DIR@|$APP|g" -e "s|@PORT@|$PORT|g" -e "s|@FCGI_PORT@|$FCGI_PORT|g" "$HERE/$f" > "$APP/$f"
 done
 
-# DownloadFile loads SalesOrder.xsl from the current directory, so the server runs in the app's folder.
-cd "$APP"
 nohup fastcgi-mono-server4 /appconfigfile="$APP/salesdep.webapp" /socket=tcp:127.0.0.1:"$FCGI_PORT" \
     > "$APP/logs/fastcgi.log" 2>&1 &
 echo $! > "$APP/fastcgi.pid"

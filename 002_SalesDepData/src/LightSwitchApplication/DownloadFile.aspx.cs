@@ -174,9 +174,9 @@ namespace LightSwitchApplication
                         // Compile the stylesheet and set up a
                         // transformation.
                         XslCompiledTransform xslt1 = new XslCompiledTransform();
-                        // The stylesheet path is relative, so the file is resolved against the
-                        // process's current directory, not the page's folder.
-                        xslt1.Load("SalesOrder.xsl");
+                        // The stylesheet path is mapped through the server, so the file is
+                        // resolved against the page's folder, not the process's current directory.
+                        xslt1.Load(Server.MapPath("SalesOrder.xsl"));
 
                         using (MemoryStream memoryStream = new MemoryStream())
                         {

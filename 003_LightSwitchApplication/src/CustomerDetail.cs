@@ -1454,8 +1454,8 @@ namespace LightSwitchApplication
         {
             // Either of the two permissions is enough; a user who holds neither sees the edit-shop
             // command disabled.
-            result = this.Application.User.HasPermission("LightSwitchApplication:CanEditSalesOrder")
-                || this.Application.User.HasPermission("LightSwitchApplication:CanManageMySalesOrder");
+            result = this.Application.User.HasPermission("LightSwitchApplication:CanEditShop")
+                || this.Application.User.HasPermission("LightSwitchApplication:CanManageMyShop");
         }
 
         /// <summary>

@@ -136,9 +136,9 @@ namespace LightSwitchApplication
             catch (Exception)
             {
             }
-            // LblVersion ends up as the assembly version string and replaces whatever the loop
-            // above appended.
-            this.LblVersion = GetVersionNr();
+            // The assembly version string is added after whatever role lines the loop above
+            // appended.
+            this.LblVersion = this.LblVersion + GetVersionNr();
         }
 
         private string GetVersionNr()

@@ -62,7 +62,7 @@ using System.Diagnostics;
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         private void ShopDetail_Activated()
         {
-            this.DisplayName = this.Shop.ShopName + " (Магазин)";
+            if (this.Shop != null) this.DisplayName = this.Shop.ShopName + " (Магазин)";
             try { this.FindControl("Save").IsEnabled = this.Application.User.HasPermission(LightSwitchApplication.Permissions.CanEditShop) || this.Application.User.HasPermission(LightSwitchApplication.Permissions.CanManageMyShop); }catch(System.Exception) {}
         }
 

@@ -79,15 +79,15 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// Closing is cancelled for users with neither CanEditVisit nor CanManageMyVisit, so only
-        /// users who can edit may close this screen.
+        /// For users with neither CanEditVisit nor CanManageMyVisit, pending changes to the visit
+        /// are discarded so the screen closes without saving.
         /// </summary>
         partial void VisitDetail_Closing(ref bool cancel)
         {
             if (!this.Application.User.HasPermission("LightSwitchApplication:CanEditVisit")
                && !this.Application.User.HasPermission("LightSwitchApplication:CanManageMyVisit"))
             {
-                cancel = true;
+                this.Visit.Details.DiscardChanges();
             }
         }
     }

@@ -190,6 +190,23 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return result;
         }
 
+        /// <summary>Puts back the values last loaded or saved and leaves the entity unchanged; a new entity is discarded.</summary>
+        public void DiscardChanges()
+        {
+            if (entityState == EntityState.Added)
+            {
+                Delete();
+                return;
+            }
+            IEntityDetailsInternal self = this;
+            foreach (IEntityEntry entry in self.Entries.Where(e => e.IsChanged(this)).ToList())
+            {
+                entry.SetLoadedValue(this, ((IEntityTrackedProperty)self.GetItem((PropertyDescriptor)entry)).OriginalValue);
+            }
+            self.AcceptChanges();
+            entityState = EntityState.Unchanged;
+        }
+
         // ---- runtime side ----
 
         internal void Touch(ITrackedData data)

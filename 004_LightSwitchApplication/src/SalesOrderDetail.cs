@@ -2168,7 +2168,7 @@ namespace LightSwitchApplication
         {
             if(this.DocumentStatusSet.SelectedItem != null)
             {
-                this.OpenModalWindow("DocumentStateList");
+                this.CloseModalWindow("NewStateProperties", this.DocumentStatusSet.SelectedItem);
                 this.FindControlInCollection("NewStateProperties", this.DocumentStatusSet.SelectedItem).IsVisible = false;
             }
 

@@ -61,7 +61,7 @@ namespace LightSwitchApplication
         {
             // Replaces the entity-based title each time the screen is activated, so Id 42 shows as
             // "42 (Контакт)".
-            this.DisplayName = Contact.Id.ToString() + ' ' + '(' + "Контакт" + ')';
+            if (Contact != null) this.DisplayName = Contact.Id.ToString() + ' ' + '(' + "Контакт" + ')';
         }
 
         private void ShowAuditHistory_Execute()

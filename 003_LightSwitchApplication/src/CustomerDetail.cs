@@ -1407,10 +1407,8 @@ namespace LightSwitchApplication
         private void CustomerDetail_Activated()
         {
             // Activation overwrites the title with the customer name plus a fixed suffix,
-            // replacing whatever SetDisplayNameFromEntity produced. The line dereferences
-            // Customer, so it relies on the customer already being loaded when the screen
-            // activates.
-            DisplayName = Customer.CustomerName + " (Клиент)";
+            // replacing whatever SetDisplayNameFromEntity produced, when the customer is there.
+            if (Customer != null) DisplayName = Customer.CustomerName + " (Клиент)";
         }
 
         /// <summary>

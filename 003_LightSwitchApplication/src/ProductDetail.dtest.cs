@@ -32,7 +32,7 @@ namespace LightSwitchApplication
         {
             // Runs each time the screen becomes active and replaces the title set by
             // SetDisplayNameFromEntity with the product name plus a fixed suffix.
-            this.DisplayName = Product.ProductName + " (товар)";
+            if (Product != null) this.DisplayName = Product.ProductName + " (товар)";
         }
 
 		private void ShowAuditHistory_Execute()

@@ -63,8 +63,11 @@ namespace LightSwitchApplication
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         private void SalesPersonDetail_Activated()
         {
-            string[] textArray = new string[] { this.SalesPerson.SalesPersonName.ToString(), " (", "Торговый", " ", "представитель", ")" };
-            base.DisplayName = string.Concat(textArray);
+            if (this.SalesPerson != null)
+            {
+                string[] textArray = new string[] { this.SalesPerson.SalesPersonName.ToString(), " (", "Торговый", " ", "представитель", ")" };
+                base.DisplayName = string.Concat(textArray);
+            }
             try
             {
                 this.FindControl("Save").IsEnabled = this.Application.User.HasPermission("LightSwitchApplication:CanEditSalesPerson");

@@ -109,6 +109,10 @@ namespace SalesDep.Tests
             address.City = null;
             address.PostalCode = null;
             Assert.Equal("1 Main St, Floor 2, State, Country", address.FullAddress);
+
+            address.StateProvince = null;
+            address.CountryRegion = country;
+            Assert.Equal("1 Main St, Floor 2, Country", address.FullAddress);
         }
 
         [Theory, InlineData("client"), InlineData("server")]
@@ -373,8 +377,10 @@ namespace SalesDep.Tests
             questioner.ShopQuestionerAnswers.Single(a => a.Questioner == questions[1]).QuestionerChoice = choices[1];
             Assert.Equal(4m, questioner.ShopQuestionerValue);
 
+            ShopQuestionerAnswer[] oldAnswers = questioner.ShopQuestionerAnswers.ToArray();
             questioner.ShopQuestionerGroup = groupTwo;
             Assert.Equal(new[] { questions[2] }, questioner.ShopQuestionerAnswers.Select(a => a.Questioner).ToArray());
+            Assert.All(oldAnswers, a => Assert.Equal(Microsoft.LightSwitch.EntityState.Discarded, a.Details.EntityState));
             Assert.Equal(0m, questioner.ShopQuestionerValue);
         }
     }

@@ -104,8 +104,9 @@ namespace SalesDep.Tests
             Assert.Equal(new[] { "Home" }, app.ActiveScreens.Select(s => s.GetName()));
 
             StringWriter printed = new StringWriter();
-            new Shell(app, new StringReader("open CreateNewSalesOrder 1\nset SalesOrderProperty.OrderShop null\n"), printed).Run();
+            new Shell(app, new StringReader("open CreateNewSalesOrder 1\nset SalesOrderProperty.OrderShop null\nopen CustomerDetail 1\nshow\n"), printed).Run();
             Assert.Contains("error: OrderShop [read-only] cannot be changed.", printed.ToString());
+            Assert.Contains("ShopsEditSelected: cannot run", printed.ToString());
         }
 
         [Fact]

@@ -357,6 +357,11 @@ namespace SalesDep.Tests
             Assert.Equal(type.Id, ((VisitType)Get(detail, "SelectedVisitType")).Id);
             string printed = Printed(() => Run(detail, "DownloadAppointment"));
             Assert.Contains("http://127.0.0.1:8080/DownloadFile.aspx?VisitId=" + visit.Id + "&VisitTimeFrom=" + Utils.SimpleEncoder("20261220T100000"), printed);
+
+            IClientApplication reader = Start("LightSwitchApplication:CanEditVisit", "LightSwitchApplication:CanManageMyVisit");
+            IScreenObject readOnly = Open(reader, "VisitDetail", visit.Id);
+            readOnly.Close(false);
+            Assert.DoesNotContain(readOnly, reader.ActiveScreens.Select(s => s.Screen));
         }
 
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 namespace SalesDep.Tests
 {
     /// <summary>
-    /// Issue 7: a client data workspace works through 003's client entity implementations (found through its __TypeMapping
+    /// A client data workspace works through 003's client entity implementations (found through its __TypeMapping
     /// and DataServiceFactory) and reaches the server runtime (002's pipeline and store).
     /// </summary>
     [Collection("LightSwitch runtime")]

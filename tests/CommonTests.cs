@@ -1,4 +1,4 @@
-// Issue 5 / job 22: the entity rules of Common (001), run through the real entity classes in a data workspace
+// The entity rules of Common (001), run through the real entity classes in a data workspace
 // on the runtime stand-in, in both tiers: a client workspace (003's client entity implementations, queries and
 // saves on 002's server pipeline) and a workspace of the server application (002's entity classes).
 using System;

@@ -1,4 +1,4 @@
-// Issue 3 (data half of the runtime): a client data workspace saves through the server data service of the same
+// The data half of the runtime: a client data workspace saves through the server data service of the same
 // name (002's pipeline: audit trail in SaveChanges_Executing, Addresses_Inserted) into the in-memory store, and a
 // fresh workspace reads the rows back through Common's query and navigation properties; the store refuses a null
 // where 002's EF classes say IsNullable=false, and then nothing of that save is stored.

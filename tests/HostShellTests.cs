@@ -1,4 +1,4 @@
-// Tests of the client jobs through the host's start (settings file, sign-in) and the same stand-in API the shell
+// Tests of the client through the host's start (settings file, sign-in) and the same stand-in API the shell
 // uses: the application's Show methods, the screens' properties, collections and commands, Save.
 using System;
 using System.Collections.Generic;

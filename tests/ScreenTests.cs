@@ -1,4 +1,4 @@
-// Tests of the client screen jobs 1-16 (shared/JOBS.md) through the API the host shell uses: the application's Show
+// Tests of the client screens through the API the host shell uses: the application's Show
 // methods, the screens' properties, collections and commands, Save; data is entered through the screens themselves.
 using System;
 using System.Collections.Generic;
@@ -110,7 +110,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job01_HomeCommandsOpenCreateScreensAndNavigate()
+        public void HomeCommandsOpenCreateScreensAndNavigate()
         {
             IClientApplication app = Start();
             IScreenObject home = Current(app);
@@ -133,7 +133,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job02_CreateNewCustomerWithoutNameIsNotSaved()
+        public void CreateNewCustomerWithoutNameIsNotSaved()
         {
             IClientApplication app = Start();
             IScreenObject create = Open(app, "CreateNewCustomer");
@@ -146,7 +146,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job03_CustomerDetailLoadsTheCustomerAndPresetsItsCreateScreens()
+        public void CustomerDetailLoadsTheCustomerAndPresetsItsCreateScreens()
         {
             IClientApplication app = Start();
             Customer customer = NewCustomer(app);
@@ -170,7 +170,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job04_EditableCustomersOpensTheSelectedCustomerAndSearchFindsIt()
+        public void EditableCustomersOpensTheSelectedCustomerAndSearchFindsIt()
         {
             IClientApplication app = Start();
             Customer customer = NewCustomer(app);
@@ -188,7 +188,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job05_CreateNewShopSavedOpensShopDetail()
+        public void CreateNewShopSavedOpensShopDetail()
         {
             IClientApplication app = Start();
             Customer customer = NewCustomer(app);
@@ -209,7 +209,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job05_CreateNewShopFromHomePresetsTheCustomerOfTheUsersProfile()
+        public void CreateNewShopFromHomePresetsTheCustomerOfTheUsersProfile()
         {
             IClientApplication app = Start();
             aspnet_Profile profile = Rows(Open(app, "EditableSalesPersons"), "UserProfilesForSalesDep").Cast<aspnet_Profile>()
@@ -228,7 +228,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job06_ShopDetailOpensCreateScreensPresetWithTheShop()
+        public void ShopDetailOpensCreateScreensPresetWithTheShop()
         {
             IClientApplication app = Start();
             Shop shop = NewShop(app);
@@ -249,7 +249,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job07_ShopsImportedIntoEditableShopsAreFoundBySearchFilteredShops()
+        public void ShopsImportedIntoEditableShopsAreFoundBySearchFilteredShops()
         {
             IClientApplication app = Start();
             IScreenObject grid = Open(app, "EditableShops");
@@ -279,7 +279,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job08_ContactCreatedForAShopOpensContactDetail()
+        public void ContactCreatedForAShopOpensContactDetail()
         {
             IClientApplication app = Start();
             Shop shop = NewShop(app);
@@ -300,7 +300,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job09_AddressOfAShopOpensAddressDetailAndGivesTheShopItsRegionsSalesPerson()
+        public void AddressOfAShopOpensAddressDetailAndGivesTheShopItsRegionsSalesPerson()
         {
             IClientApplication app = Start();
             SalesPerson salesPerson;
@@ -329,7 +329,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job10_VisitCreatedForAShopOpensVisitDetailWithItsAppointmentAddress()
+        public void VisitCreatedForAShopOpensVisitDetailWithItsAppointmentAddress()
         {
             IClientApplication app = Start();
             IScreenObject types = Open(app, "VisitTypesListDetail");
@@ -365,7 +365,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job11_SalesOrderWithARecipeIsPricedAcceptedPaidAndPrinted()
+        public void SalesOrderWithARecipeIsPricedAcceptedPaidAndPrinted()
         {
             IClientApplication app = Start();
             IScreenObject parameters = Open(app, "EditableSystemParameters");
@@ -440,7 +440,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job12_ProductOfAGroupOpensProductDetailWithItsPrices()
+        public void ProductOfAGroupOpensProductDetailWithItsPrices()
         {
             IClientApplication app = Start();
             IScreenObject groups = Open(app, "EditableProductGroups");
@@ -470,7 +470,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job13_EditableSalesPersonsOpensSalesPersonDetail()
+        public void EditableSalesPersonsOpensSalesPersonDetail()
         {
             IClientApplication app = Start();
             IScreenObject grid = Open(app, "EditableSalesPersons");
@@ -486,7 +486,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job14_StatesEnteredInEditableGeographyAreListedBySearchFilteredStates()
+        public void StatesEnteredInEditableGeographyAreListedBySearchFilteredStates()
         {
             IClientApplication app = Start();
             SalesPerson salesPerson;
@@ -499,7 +499,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job15_ReferenceDataScreensNeedTheirPermissionAndTodaysEventsReachHome()
+        public void ReferenceDataScreensNeedTheirPermissionAndTodaysEventsReachHome()
         {
             IClientApplication app = Start();
             IScreenObject events = Open(app, "EditableSystemEvents");
@@ -521,7 +521,7 @@ namespace SalesDep.Tests
         }
 
         [Fact]
-        public void Job16_ACustomersChangesAreInItsAuditHistory()
+        public void ACustomersChangesAreInItsAuditHistory()
         {
             IClientApplication app = Start();
             Customer customer = NewCustomer(app);

@@ -1,4 +1,4 @@
-// Issue 6, Server (002): the save pipeline's hooks (Addresses_Updated, SaveChanges_Executing -> createAuditTrail),
+// Server (002): the save pipeline's hooks (Addresses_Updated, SaveChanges_Executing -> createAuditTrail),
 // a query body of ApplicationDataServiceImplementation, and the web page DownloadFile.aspx run through ASP.NET
 // in-process (ApplicationHost + SimpleWorkerRequest) with the web app's files from 002_SalesDepData/web.
 using System;
@@ -180,7 +180,7 @@ namespace SalesDep.Tests
                 Assert.Contains("<tdclass=\"num\">2</td><tdcolspan=\"4\">R-02</td>", body);
                 Assert.Contains("Итого</b></td><tdclass=\"num\"><b>1250,00</b>", body);
 
-                // DataAccess (job 21) under the web app's web.config: no connection string set, so no database is touched.
+                // DataAccess under the web app's web.config: no connection string set, so no database is touched.
                 Assert.Equal(string.Empty, host.SystemParameterValue("Version"));
             }
             finally

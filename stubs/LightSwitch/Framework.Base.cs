@@ -72,8 +72,7 @@ namespace Microsoft.LightSwitch.Framework.Base
     {
         protected DataService()
         {
-            TDetails details = new TDetails();
-            SetDetails(details);
+            SetDetails(new TDetails());
         }
 
         IDataServiceDetails IDataService.Details { get { return Details; } }

@@ -186,10 +186,9 @@ namespace LightSwitchApplication
                             {
                                 xslt1.Transform(doc.CreateReader(), writer);
                             }
-                            byte[] array = memoryStream.ToArray();
                             // The bytes are decoded with the same encoding the writer used. The
                             // string is then re-encoded as UTF-16 on output.
-                            Response.Write(xslt1.OutputSettings.Encoding.GetString(array));
+                            Response.Write(xslt1.OutputSettings.Encoding.GetString(memoryStream.ToArray()));
                         }
 
                         // Response.End stops the page there. On this framework it raises

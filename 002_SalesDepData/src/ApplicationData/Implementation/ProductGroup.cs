@@ -176,8 +176,7 @@ namespace ApplicationData.Implementation
         {
             get
             {
-                global::ApplicationData.Implementation.ProductGroup value = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.ProductGroup>("LightSwitchApplication.ProductGroup_ProductGroup", "ProductGroup2").Value;
-                return value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.ProductGroup>("LightSwitchApplication.ProductGroup_ProductGroup", "ProductGroup2").Value;
             }
             set
             {
@@ -323,8 +322,7 @@ namespace ApplicationData.Implementation
         {
             get
             {
-                global::ApplicationData.Implementation.SystemParameter value = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.SystemParameter>("LightSwitchApplication.ProductGroup_SystemParameter", "SystemParameter").Value;
-                return value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.SystemParameter>("LightSwitchApplication.ProductGroup_SystemParameter", "SystemParameter").Value;
             }
             set
             {

@@ -606,11 +606,11 @@ namespace LightSwitchApplication.Implementation
         
         protected override global::ApplicationData.Implementation.ApplicationDataObjectContext CreateObjectContext()
         {
-            string ns = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            string assemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
             return new global::ApplicationData.Implementation.ApplicationDataObjectContext(
                 base.GetEntityConnectionString(
                             "_IntrinsicData", 
-                            "res://" + ns + "/ApplicationData.csdl|res://" + ns + "/ApplicationData.ssdl|res://" + ns + "/ApplicationData.msl", 
+                            "res://" + assemblyName + "/ApplicationData.csdl|res://" + assemblyName + "/ApplicationData.ssdl|res://" + assemblyName + "/ApplicationData.msl", 
                             "System.Data.SqlClient"));
         }
         

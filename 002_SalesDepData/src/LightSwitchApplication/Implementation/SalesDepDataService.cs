@@ -118,13 +118,13 @@ namespace LightSwitchApplication.Implementation
             // The metadata resources are embedded in this assembly, so the resource paths are
             // built from its own name; renaming the assembly without rebuilding would break the
             // connection string.
-            string ns = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            string assemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
             // Each call builds a new object context over SQL Server using the csdl, ssdl and msl
             // model parts, so contexts are not shared between calls.
             return new global::SalesDepData.Implementation.SalesDepDataObjectContext(
                 base.GetEntityConnectionString(
                             "SalesDepData", 
-                            "res://" + ns + "/SalesDepData.csdl|res://" + ns + "/SalesDepData.ssdl|res://" + ns + "/SalesDepData.msl", 
+                            "res://" + assemblyName + "/SalesDepData.csdl|res://" + assemblyName + "/SalesDepData.ssdl|res://" + assemblyName + "/SalesDepData.msl", 
                             "System.Data.SqlClient"));
         }
         

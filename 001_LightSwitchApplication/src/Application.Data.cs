@@ -511,9 +511,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.DocumentStatus>.Entry DocumentStatusSet = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.DocumentStatus>.Entry("DocumentStatusSet", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.DocumentStatus>.Data>(_DocumentStatusSet_Stub), new System.Func<LightSwitchApplication.Visit.DetailsClass, System.Collections.Generic.IEnumerable<LightSwitchApplication.DocumentStatus>>(_DocumentStatusSet_GetReferencedEntities), new System.Func<LightSwitchApplication.Visit.DetailsClass, System.Collections.IEnumerable>(_DocumentStatusSet_GetEntityCollection));
 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, int>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, int>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Id, sender);
+                    callback(details, ref details._Id, state);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -540,9 +540,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitTimeFrom_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.DateTime>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitTimeFrom_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.DateTime>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitTimeFrom, sender);
+                    callback(details, ref details._VisitTimeFrom, state);
                 }
 
                 private static bool _VisitTimeFrom_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -570,9 +570,9 @@ namespace LightSwitchApplication
                     e.VisitTimeFrom_Changed();
                 }
 
-                private static void _VisitTimeTo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitTimeTo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitTimeTo, sender);
+                    callback(details, ref details._VisitTimeTo, state);
                 }
 
                 private static bool _VisitTimeTo_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -599,9 +599,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitDescription, sender);
+                    callback(details, ref details._VisitDescription, state);
                 }
 
                 private static bool _VisitDescription_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -628,9 +628,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitGoalAchieved_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<bool>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitGoalAchieved_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<bool>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitGoalAchieved, sender);
+                    callback(details, ref details._VisitGoalAchieved, state);
                 }
 
                 private static bool _VisitGoalAchieved_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -657,9 +657,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitCurrentState_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitCurrentState_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitCurrentState, sender);
+                    callback(details, ref details._VisitCurrentState, state);
                 }
 
                 private static void _VisitCurrentState_Validate(LightSwitchApplication.Visit e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -673,9 +673,9 @@ namespace LightSwitchApplication
                     return result;
                 }
 
-                private static void _ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ModifiedDate, sender);
+                    callback(details, ref details._ModifiedDate, state);
                 }
 
                 private static bool _ModifiedDate_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -702,9 +702,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ModifiedBy, sender);
+                    callback(details, ref details._ModifiedBy, state);
                 }
 
                 private static bool _ModifiedBy_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -731,9 +731,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, byte[]>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, byte[]>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._RowVersion, sender);
+                    callback(details, ref details._RowVersion, state);
                 }
 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -760,9 +760,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitTypeName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitTypeName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, string>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitTypeName, sender);
+                    callback(details, ref details._VisitTypeName, state);
                 }
 
                 private static void _VisitTypeName_Validate(LightSwitchApplication.Visit e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -776,9 +776,9 @@ namespace LightSwitchApplication
                     return result;
                 }
 
-                private static void _VisitShop_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.Shop>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitShop_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.Shop>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitShop, sender);
+                    callback(details, ref details._VisitShop, state);
                 }
 
                 private static bool _VisitShop_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -803,7 +803,7 @@ namespace LightSwitchApplication
 
                 private static void _VisitShop_SetImplementationValue(LightSwitchApplication.Visit.DetailsClass d, LightSwitchApplication.Shop v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.Shop, LightSwitchApplication.Shop.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitShop, ref d._VisitShop, (b, ev) => b.VisitShop = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.Shop, LightSwitchApplication.Shop.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitShop, ref d._VisitShop, (i, ev) => i.VisitShop = ev, v);
                 }
 
                 private static void _VisitShop_Refresh(LightSwitchApplication.Visit.DetailsClass d)
@@ -815,9 +815,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitGoal_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.VisitGoal>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitGoal_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.VisitGoal>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitGoal, sender);
+                    callback(details, ref details._VisitGoal, state);
                 }
 
                 private static bool _VisitGoal_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -842,7 +842,7 @@ namespace LightSwitchApplication
 
                 private static void _VisitGoal_SetImplementationValue(LightSwitchApplication.Visit.DetailsClass d, LightSwitchApplication.VisitGoal v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.VisitGoal, LightSwitchApplication.VisitGoal.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitGoal, ref d._VisitGoal, (b, ev) => b.VisitGoal = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.VisitGoal, LightSwitchApplication.VisitGoal.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitGoal, ref d._VisitGoal, (i, ev) => i.VisitGoal = ev, v);
                 }
 
                 private static void _VisitGoal_Refresh(LightSwitchApplication.Visit.DetailsClass d)
@@ -854,9 +854,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _VisitSalesPerson_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.SalesPerson>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _VisitSalesPerson_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.SalesPerson>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._VisitSalesPerson, sender);
+                    callback(details, ref details._VisitSalesPerson, state);
                 }
 
                 private static bool _VisitSalesPerson_ComputeIsReadOnly(LightSwitchApplication.Visit e)
@@ -881,7 +881,7 @@ namespace LightSwitchApplication
 
                 private static void _VisitSalesPerson_SetImplementationValue(LightSwitchApplication.Visit.DetailsClass d, LightSwitchApplication.SalesPerson v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitSalesPerson, ref d._VisitSalesPerson, (b, ev) => b.VisitSalesPerson = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass>(LightSwitchApplication.Visit.DetailsClass.PropertySetProperties.VisitSalesPerson, ref d._VisitSalesPerson, (i, ev) => i.VisitSalesPerson = ev, v);
                 }
 
                 private static void _VisitSalesPerson_Refresh(LightSwitchApplication.Visit.DetailsClass d)
@@ -893,9 +893,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _DocumentStatusSet_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.DocumentStatus>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object sender)
+                private static void _DocumentStatusSet_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Visit.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Visit, LightSwitchApplication.Visit.DetailsClass, LightSwitchApplication.DocumentStatus>.Data> callback, LightSwitchApplication.Visit.DetailsClass details, object state)
                 {
-                    callback(details, ref details._DocumentStatusSet, sender);
+                    callback(details, ref details._DocumentStatusSet, state);
                 }
 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.DocumentStatus> _DocumentStatusSet_GetReferencedEntities(LightSwitchApplication.Visit.DetailsClass d)

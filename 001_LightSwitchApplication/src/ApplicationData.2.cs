@@ -1,11 +1,10 @@
 using System;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Base;
-using ME = LightSwitchApplication.ApplicationData;
 
 namespace LightSwitchApplication
 {
-    public partial class ApplicationData : DataService<ME, ME.DetailsClass>
+    public partial class ApplicationData : DataService<ApplicationData, ApplicationData.DetailsClass>
     {
         /// <summary>
         /// Every query here only builds an invocation of the matching registered query method and

@@ -137,13 +137,13 @@ namespace LightSwitchApplication {
             
             public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Competitor, Competitor.DetailsClass> Commands {
                 get {
-                    return ((Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Competitor, Competitor.DetailsClass>)(base.Commands));
+                    return base.Commands;
                 }
             }
             
             public Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Competitor, Competitor.DetailsClass> Methods {
                 get {
-                    return ((Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Competitor, Competitor.DetailsClass>)(base.Methods));
+                    return base.Methods;
                 }
             }
             
@@ -197,8 +197,8 @@ namespace LightSwitchApplication {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             internal class PropertySetProperties {
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, int>.Data> callback, Competitor.DetailsClass details, object session) {
-                    callback(details, ref details._Id, session);
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, int>.Data> callback, Competitor.DetailsClass details, object state) {
+                    callback(details, ref details._Id, state);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(Competitor e) {
@@ -220,8 +220,8 @@ namespace LightSwitchApplication {
                 private static void _Id_OnValueChanged(Competitor e) {
                 }
                 
-                private static void _CompetitorName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, string>.Data> callback, Competitor.DetailsClass details, object session) {
-                    callback(details, ref details._CompetitorName, session);
+                private static void _CompetitorName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, string>.Data> callback, Competitor.DetailsClass details, object state) {
+                    callback(details, ref details._CompetitorName, state);
                 }
                 
                 private static bool _CompetitorName_ComputeIsReadOnly(Competitor e) {
@@ -243,8 +243,8 @@ namespace LightSwitchApplication {
                 private static void _CompetitorName_OnValueChanged(Competitor e) {
                 }
                 
-                private static void _CompetitorDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, string>.Data> callback, Competitor.DetailsClass details, object session) {
-                    callback(details, ref details._CompetitorDescription, session);
+                private static void _CompetitorDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, string>.Data> callback, Competitor.DetailsClass details, object state) {
+                    callback(details, ref details._CompetitorDescription, state);
                 }
                 
                 private static bool _CompetitorDescription_ComputeIsReadOnly(Competitor e) {
@@ -266,8 +266,8 @@ namespace LightSwitchApplication {
                 private static void _CompetitorDescription_OnValueChanged(Competitor e) {
                 }
                 
-                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, byte[]>.Data> callback, Competitor.DetailsClass details, object session) {
-                    callback(details, ref details._RowVersion, session);
+                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Competitor, Competitor.DetailsClass, byte[]>.Data> callback, Competitor.DetailsClass details, object state) {
+                    callback(details, ref details._RowVersion, state);
                 }
                 
                 private static bool _RowVersion_ComputeIsReadOnly(Competitor e) {
@@ -289,8 +289,8 @@ namespace LightSwitchApplication {
                 private static void _RowVersion_OnValueChanged(Competitor e) {
                 }
                 
-                private static void _CompetitorShops_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Competitor, Competitor.DetailsClass, ShopCompetitor>.Data> callback, Competitor.DetailsClass details, object session) {
-                    callback(details, ref details._CompetitorShops, session);
+                private static void _CompetitorShops_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Competitor.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Competitor, Competitor.DetailsClass, ShopCompetitor>.Data> callback, Competitor.DetailsClass details, object state) {
+                    callback(details, ref details._CompetitorShops, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<ShopCompetitor> _CompetitorShops_GetReferencedEntities(Competitor.DetailsClass d) {

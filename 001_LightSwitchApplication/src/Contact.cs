@@ -732,13 +732,13 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, int>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, int>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, int>.Data>(Id_Stub), Id_ComputeIsReadOnly, Id_Validate, Id_GetImplementationValue, Id_SetImplementationValue, Id_OnValueChanged);
                 
-                private static void Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, int>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, int>.Data> callback, Contact.DetailsClass d, object state)
                 {
                     // Every *_Stub hands the framework a ref to its own storage field, so the
                     // framework can assign the field itself rather than a copy. Each stub must
                     // point at its matching field. Pointing two Entries at one field would make
                     // the two properties share storage.
-                    callback.Invoke(d, ref d._Id, @__stubFlag);
+                    callback.Invoke(d, ref d._Id, state);
                 }
 
                 /// <summary>
@@ -788,9 +788,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactName = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactName", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactName_Stub), ContactName_ComputeIsReadOnly, ContactName_Validate, ContactName_GetImplementationValue, ContactName_SetImplementationValue, ContactName_OnValueChanged);
                 
-                private static void ContactName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactName, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactName, state);
                 }
 
                 /// <summary>
@@ -838,9 +838,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactJob = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactJob", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactJob_Stub), ContactJob_ComputeIsReadOnly, ContactJob_Validate, ContactJob_GetImplementationValue, ContactJob_SetImplementationValue, ContactJob_OnValueChanged);
                 
-                private static void ContactJob_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactJob_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactJob, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactJob, state);
                 }
 
                 /// <summary>
@@ -888,9 +888,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactEmail = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactEmail", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactEmail_Stub), ContactEmail_ComputeIsReadOnly, ContactEmail_Validate, ContactEmail_GetImplementationValue, ContactEmail_SetImplementationValue, ContactEmail_OnValueChanged);
                 
-                private static void ContactEmail_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactEmail_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactEmail, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactEmail, state);
                 }
 
                 /// <summary>
@@ -938,9 +938,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactPhone = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactPhone", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactPhone_Stub), ContactPhone_ComputeIsReadOnly, ContactPhone_Validate, ContactPhone_GetImplementationValue, ContactPhone_SetImplementationValue, ContactPhone_OnValueChanged);
                 
-                private static void ContactPhone_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactPhone_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactPhone, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactPhone, state);
                 }
 
                 /// <summary>
@@ -988,9 +988,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactFax = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactFax", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactFax_Stub), ContactFax_ComputeIsReadOnly, ContactFax_Validate, ContactFax_GetImplementationValue, ContactFax_SetImplementationValue, ContactFax_OnValueChanged);
                 
-                private static void ContactFax_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactFax_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactFax, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactFax, state);
                 }
 
                 /// <summary>
@@ -1038,9 +1038,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactWebSite = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactWebSite", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactWebSite_Stub), ContactWebSite_ComputeIsReadOnly, ContactWebSite_Validate, ContactWebSite_GetImplementationValue, ContactWebSite_SetImplementationValue, ContactWebSite_OnValueChanged);
                 
-                private static void ContactWebSite_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactWebSite_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactWebSite, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactWebSite, state);
                 }
 
                 /// <summary>
@@ -1088,9 +1088,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<bool>>.Entry ContactIsPrimary = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<bool>>.Entry("ContactIsPrimary", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<bool>>.Data>(ContactIsPrimary_Stub), ContactIsPrimary_ComputeIsReadOnly, ContactIsPrimary_Validate, ContactIsPrimary_GetImplementationValue, ContactIsPrimary_SetImplementationValue, ContactIsPrimary_OnValueChanged);
                 
-                private static void ContactIsPrimary_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<bool>>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactIsPrimary_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<bool>>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactIsPrimary, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactIsPrimary, state);
                 }
 
                 /// <summary>
@@ -1138,9 +1138,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ContactDescription = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ContactDescription", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ContactDescription_Stub), ContactDescription_ComputeIsReadOnly, ContactDescription_Validate, ContactDescription_GetImplementationValue, ContactDescription_SetImplementationValue, ContactDescription_OnValueChanged);
                 
-                private static void ContactDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactDescription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactDescription, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactDescription, state);
                 }
 
                 /// <summary>
@@ -1188,9 +1188,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Entry ContactImage = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Entry("ContactImage", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data>(ContactImage_Stub), ContactImage_ComputeIsReadOnly, ContactImage_Validate, ContactImage_GetImplementationValue, ContactImage_SetImplementationValue, ContactImage_OnValueChanged);
                 
-                private static void ContactImage_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactImage_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactImage, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactImage, state);
                 }
 
                 /// <summary>
@@ -1238,9 +1238,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<System.DateTime>>.Entry ModifiedDate = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<System.DateTime>>.Entry("ModifiedDate", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<System.DateTime>>.Data>(ModifiedDate_Stub), ModifiedDate_ComputeIsReadOnly, ModifiedDate_Validate, ModifiedDate_GetImplementationValue, ModifiedDate_SetImplementationValue, ModifiedDate_OnValueChanged);
                 
-                private static void ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<System.DateTime>>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, global::System.Nullable<System.DateTime>>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ModifiedDate, @__stubFlag);
+                    callback.Invoke(d, ref d._ModifiedDate, state);
                 }
 
                 /// <summary>
@@ -1293,9 +1293,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry ModifiedBy = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Entry("ModifiedBy", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data>(ModifiedBy_Stub), ModifiedBy_ComputeIsReadOnly, ModifiedBy_Validate, ModifiedBy_GetImplementationValue, ModifiedBy_SetImplementationValue, ModifiedBy_OnValueChanged);
                 
-                private static void ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, string>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ModifiedBy, @__stubFlag);
+                    callback.Invoke(d, ref d._ModifiedBy, state);
                 }
 
                 /// <summary>
@@ -1343,9 +1343,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Entry RowVersion = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Entry("RowVersion", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data>(RowVersion_Stub), RowVersion_ComputeIsReadOnly, RowVersion_Validate, RowVersion_GetImplementationValue, RowVersion_SetImplementationValue, RowVersion_OnValueChanged);
                 
-                private static void RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Contact, Contact.DetailsClass, byte[]>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._RowVersion, @__stubFlag);
+                    callback.Invoke(d, ref d._RowVersion, state);
                 }
 
                 /// <summary>
@@ -1393,9 +1393,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Customer>.Entry ContactCustomer = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Customer>.Entry("ContactCustomer", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Customer>.Data>(ContactCustomer_Stub), ContactCustomer_ComputeIsReadOnly, ContactCustomer_Validate, ContactCustomer_GetCoreImplementationValue, ContactCustomer_GetImplementationValue, ContactCustomer_SetImplementationValue, ContactCustomer_Refresh, ContactCustomer_OnValueChanged);
                 
-                private static void ContactCustomer_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Customer>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactCustomer_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Customer>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactCustomer, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactCustomer, state);
                 }
 
                 /// <summary>
@@ -1471,9 +1471,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Shop>.Entry ContactShop = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Shop>.Entry("ContactShop", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Shop>.Data>(ContactShop_Stub), ContactShop_ComputeIsReadOnly, ContactShop_Validate, ContactShop_GetCoreImplementationValue, ContactShop_GetImplementationValue, ContactShop_SetImplementationValue, ContactShop_Refresh, ContactShop_OnValueChanged);
                 
-                private static void ContactShop_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Shop>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactShop_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, Shop>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactShop, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactShop, state);
                 }
 
                 /// <summary>
@@ -1539,9 +1539,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Contact, Contact.DetailsClass, Address>.Entry ContactAddresses = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Contact, Contact.DetailsClass, Address>.Entry("ContactAddresses", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Contact, Contact.DetailsClass, Address>.Data>(ContactAddresses_Stub), ContactAddresses_GetReferencedEntities, ContactAddresses_GetEntityCollection);
                 
-                private static void ContactAddresses_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Contact, Contact.DetailsClass, Address>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactAddresses_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Contact, Contact.DetailsClass, Address>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactAddresses, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactAddresses, state);
                 }
                 
                 /// <summary>
@@ -1573,9 +1573,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, SalesPerson>.Entry ContactSalesPerson = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, SalesPerson>.Entry("ContactSalesPerson", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, SalesPerson>.Data>(ContactSalesPerson_Stub), ContactSalesPerson_ComputeIsReadOnly, ContactSalesPerson_Validate, ContactSalesPerson_GetCoreImplementationValue, ContactSalesPerson_GetImplementationValue, ContactSalesPerson_SetImplementationValue, ContactSalesPerson_Refresh, ContactSalesPerson_OnValueChanged);
                 
-                private static void ContactSalesPerson_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, SalesPerson>.Data> callback, Contact.DetailsClass d, object @__stubFlag)
+                private static void ContactSalesPerson_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Contact.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Contact, Contact.DetailsClass, SalesPerson>.Data> callback, Contact.DetailsClass d, object state)
                 {
-                    callback.Invoke(d, ref d._ContactSalesPerson, @__stubFlag);
+                    callback.Invoke(d, ref d._ContactSalesPerson, state);
                 }
 
                 /// <summary>

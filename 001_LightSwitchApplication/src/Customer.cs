@@ -43,10 +43,9 @@ namespace LightSwitchApplication
             {
                 // The workspace is reached only through the entity's own set and its data service,
                 // so it reflects the set this entity belongs to, not a global one.
-                global::Microsoft.LightSwitch.Framework.EntitySet<Customer> temp = this.Details.EntitySet;
                 // This is a hard cast, so it throws if the data service's workspace is of some
                 // other type.
-                return (global::LightSwitchApplication.DataWorkspace)temp.Details.DataService.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -469,14 +468,11 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.Id;
                         // The item is fetched by entry identity, so the entry used here must be
                         // the same static instance registered in PropertySetProperties.
-                        object item = GetItem(entry);
                         // The as cast yields null, not an exception, if the stored item is of
                         // another property kind.
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, int> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, int>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.Id) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, int>;
                     }
                 }
                 
@@ -484,10 +480,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerName;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerName) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -495,10 +488,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerCode;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerCode) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -506,10 +496,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerCodeTax;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerCodeTax) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -517,10 +504,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerVatNo;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerVatNo) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -528,10 +512,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerDescription;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerDescription) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -539,10 +520,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerDiscountPercent;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, decimal?> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, decimal?>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerDiscountPercent) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, decimal?>;
                     }
                 }
                 
@@ -550,10 +528,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.aspnet_Profile_UserId;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.Guid?> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.Guid?>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.aspnet_Profile_UserId) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.Guid?>;
                     }
                 }
                 
@@ -561,10 +536,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.ModifiedDate;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.DateTime?> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.DateTime?>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.ModifiedDate) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.DateTime?>;
                     }
                 }
                 
@@ -572,10 +544,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.ModifiedBy;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.ModifiedBy) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, string>;
                     }
                 }
                 
@@ -583,10 +552,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.RowVersion;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, byte[]> entityStorageProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, byte[]>;
-                        return entityStorageProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.RowVersion) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, byte[]>;
                     }
                 }
                 
@@ -594,10 +560,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerShops;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Shop> entityCollectionProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Shop>;
-                        return entityCollectionProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerShops) as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Shop>;
                     }
                 }
                 
@@ -605,10 +568,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerContacts;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Contact> entityCollectionProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Contact>;
-                        return entityCollectionProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerContacts) as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Contact>;
                     }
                 }
                 
@@ -616,10 +576,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerAddresses;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Address> entityCollectionProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Address>;
-                        return entityCollectionProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerAddresses) as global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.Address>;
                     }
                 }
                 
@@ -627,10 +584,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.aspnet_Profile;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityVirtualReferenceProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.aspnet_Profile> entityVirtualReferenceProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityVirtualReferenceProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.aspnet_Profile>;
-                        return entityVirtualReferenceProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.aspnet_Profile) as global::Microsoft.LightSwitch.Details.Framework.EntityVirtualReferenceProperty<Customer, Customer.DetailsClass, global::LightSwitchApplication.aspnet_Profile>;
                     }
                 }
                 
@@ -638,10 +592,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Customer, Customer.DetailsClass> entry = Customer.DetailsClass.PropertySetProperties.CustomerType;
-                        object item = GetItem(entry);
-                        global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Customer, Customer.DetailsClass, SystemParameter> entityReferenceProperty = item as global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Customer, Customer.DetailsClass, SystemParameter>;
-                        return entityReferenceProperty;
+                        return GetItem(Customer.DetailsClass.PropertySetProperties.CustomerType) as global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Customer, Customer.DetailsClass, SystemParameter>;
                     }
                 }
             }
@@ -694,20 +645,16 @@ namespace LightSwitchApplication
                 
                 private static int _Id_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    // The cast is redundant but harmless. The value comes straight from the
-                    // backing implementation, bypassing the entity-level checks.
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.Id;
+                    // The value comes straight from the backing implementation, bypassing the
+                    // entity-level checks.
+                    return d.ImplementationEntity.Id;
                 }
                 
                 private static void _Id_SetImplementationValue(Customer.DetailsClass d, int v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
                     // This writes the backing store directly. Read-only and validation hooks run
                     // in the EntityDetails path, not here.
-                    implementationEntity.Id = v;
+                    d.ImplementationEntity.Id = v;
                 }
                 
                 /// <summary>
@@ -743,16 +690,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerName_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerName;
+                    return d.ImplementationEntity.CustomerName;
                 }
                 
                 private static void _CustomerName_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerName = v;
+                    d.ImplementationEntity.CustomerName = v;
                 }
                 
                 private static void _CustomerName_OnValueChanged(Customer e)
@@ -786,16 +729,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerCode_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerCode;
+                    return d.ImplementationEntity.CustomerCode;
                 }
                 
                 private static void _CustomerCode_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerCode = v;
+                    d.ImplementationEntity.CustomerCode = v;
                 }
                 
                 private static void _CustomerCode_OnValueChanged(Customer e)
@@ -825,16 +764,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerCodeTax_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerCodeTax;
+                    return d.ImplementationEntity.CustomerCodeTax;
                 }
                 
                 private static void _CustomerCodeTax_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerCodeTax = v;
+                    d.ImplementationEntity.CustomerCodeTax = v;
                 }
                 
                 private static void _CustomerCodeTax_OnValueChanged(Customer e)
@@ -864,16 +799,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerVatNo_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerVatNo;
+                    return d.ImplementationEntity.CustomerVatNo;
                 }
                 
                 private static void _CustomerVatNo_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerVatNo = v;
+                    d.ImplementationEntity.CustomerVatNo = v;
                 }
                 
                 private static void _CustomerVatNo_OnValueChanged(Customer e)
@@ -900,16 +831,12 @@ namespace LightSwitchApplication
                 
                 private static string _CustomerDescription_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerDescription;
+                    return d.ImplementationEntity.CustomerDescription;
                 }
                 
                 private static void _CustomerDescription_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerDescription = v;
+                    d.ImplementationEntity.CustomerDescription = v;
                 }
                 
                 private static void _CustomerDescription_OnValueChanged(Customer e)
@@ -942,16 +869,12 @@ namespace LightSwitchApplication
                 
                 private static decimal? _CustomerDiscountPercent_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerDiscountPercent;
+                    return d.ImplementationEntity.CustomerDiscountPercent;
                 }
                 
                 private static void _CustomerDiscountPercent_SetImplementationValue(Customer.DetailsClass d, decimal? v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.CustomerDiscountPercent = v;
+                    d.ImplementationEntity.CustomerDiscountPercent = v;
                 }
                 
                 private static void _CustomerDiscountPercent_OnValueChanged(Customer e)
@@ -982,16 +905,12 @@ namespace LightSwitchApplication
                 
                 private static System.Guid? _aspnet_Profile_UserId_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.aspnet_Profile_UserId;
+                    return d.ImplementationEntity.aspnet_Profile_UserId;
                 }
                 
                 private static void _aspnet_Profile_UserId_SetImplementationValue(Customer.DetailsClass d, System.Guid? v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.aspnet_Profile_UserId = v;
+                    d.ImplementationEntity.aspnet_Profile_UserId = v;
                 }
                 
                 private static void _aspnet_Profile_UserId_OnValueChanged(Customer e)
@@ -1022,19 +941,15 @@ namespace LightSwitchApplication
                 
                 private static System.DateTime? _ModifiedDate_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.ModifiedDate;
+                    return d.ImplementationEntity.ModifiedDate;
                 }
                 
                 private static void _ModifiedDate_SetImplementationValue(Customer.DetailsClass d, System.DateTime? v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
                     // ClearDateTimeKind runs before the value is stored, so a Utc or Local Kind on
                     // the incoming value is dropped. Code reading ModifiedDate back should not
                     // rely on the Kind surviving.
-                    implementationEntity.ModifiedDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<Customer, Customer.DetailsClass>.ClearDateTimeKind(v);
+                    d.ImplementationEntity.ModifiedDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<Customer, Customer.DetailsClass>.ClearDateTimeKind(v);
                 }
                 
                 private static void _ModifiedDate_OnValueChanged(Customer e)
@@ -1065,16 +980,12 @@ namespace LightSwitchApplication
                 
                 private static string _ModifiedBy_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.ModifiedBy;
+                    return d.ImplementationEntity.ModifiedBy;
                 }
                 
                 private static void _ModifiedBy_SetImplementationValue(Customer.DetailsClass d, string v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    implementationEntity.ModifiedBy = v;
+                    d.ImplementationEntity.ModifiedBy = v;
                 }
                 
                 private static void _ModifiedBy_OnValueChanged(Customer e)
@@ -1104,18 +1015,14 @@ namespace LightSwitchApplication
                 
                 private static byte[] _RowVersion_GetImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.RowVersion;
+                    return d.ImplementationEntity.RowVersion;
                 }
                 
                 private static void _RowVersion_SetImplementationValue(Customer.DetailsClass d, byte[] v)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
                     // The array reference is stored as given. Later changes to the caller's array
                     // are not blocked here.
-                    implementationEntity.RowVersion = v;
+                    d.ImplementationEntity.RowVersion = v;
                 }
                 
                 private static void _RowVersion_OnValueChanged(Customer e)
@@ -1148,9 +1055,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static global::System.Collections.IEnumerable _CustomerShops_GetEntityCollection(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerShops;
+                    return d.ImplementationEntity.CustomerShops;
                 }
 
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1168,9 +1073,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.IEnumerable _CustomerContacts_GetEntityCollection(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerContacts;
+                    return d.ImplementationEntity.CustomerContacts;
                 }
 
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1188,9 +1091,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.IEnumerable _CustomerAddresses_GetEntityCollection(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerAddresses;
+                    return d.ImplementationEntity.CustomerAddresses;
                 }
 
                 /// <summary>
@@ -1253,9 +1154,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static global::Microsoft.LightSwitch.Internal.IEntityImplementation _CustomerType_GetCoreImplementationValue(Customer.DetailsClass d)
                 {
-                    Customer.DetailsClass d1 = ((Customer.DetailsClass)(d));
-                    Customer.DetailsClass.IImplementation implementationEntity = d1.ImplementationEntity;
-                    return implementationEntity.CustomerType;
+                    return d.ImplementationEntity.CustomerType;
                 }
                 
                 private static SystemParameter _CustomerType_GetImplementationValue(Customer.DetailsClass d)
@@ -1270,9 +1169,8 @@ namespace LightSwitchApplication
                 {
                     // The lambda writes the referenced entity's implementation into the backing
                     // store's CustomerType slot. The store holds the reference as
-                    // IEntityImplementation, not as SystemParameter, which is why the cast is
-                    // needed.
-                    d.SetImplementationValue<SystemParameter, SystemParameter.DetailsClass>(global::LightSwitchApplication.Customer.DetailsClass.PropertySetProperties.CustomerType, ref d._CustomerType, (c, ev) => c.CustomerType = ((Microsoft.LightSwitch.Internal.IEntityImplementation)(ev)), v);
+                    // IEntityImplementation, not as SystemParameter.
+                    d.SetImplementationValue<SystemParameter, SystemParameter.DetailsClass>(global::LightSwitchApplication.Customer.DetailsClass.PropertySetProperties.CustomerType, ref d._CustomerType, (i, ev) => i.CustomerType = ev, v);
                 }
                 
                 private static void _CustomerType_Refresh(Customer.DetailsClass d)

@@ -48,7 +48,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.Entry _entry_57 = DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
+                Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.Entry initializeEntry = DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
             }
             
             public DetailsClass() : 

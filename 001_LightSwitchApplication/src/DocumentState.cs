@@ -168,7 +168,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DocumentState, LightSwitchApplication.DocumentState.DetailsClass, int>.Entry __temp1 = LightSwitchApplication.DocumentState.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DocumentState, LightSwitchApplication.DocumentState.DetailsClass, int>.Entry initializeEntry = LightSwitchApplication.DocumentState.DetailsClass.PropertySetProperties.Id;
             }
             
             private static LightSwitchApplication.DocumentState __DocumentState_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.DocumentState> es)

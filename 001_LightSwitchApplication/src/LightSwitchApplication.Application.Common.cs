@@ -46,7 +46,7 @@ namespace LightSwitchApplication
         {
             if (OrderShop != null &&
                 OrderShop.ShopCustomer != null &&
-                (decimal?)OrderShop.ShopCustomer.CustomerDiscountPercent != null)
+                OrderShop.ShopCustomer.CustomerDiscountPercent != null)
             {
                 result = (decimal)OrderShop.ShopCustomer.CustomerDiscountPercent * .01M;
             }
@@ -113,7 +113,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace>)(LightSwitchApplication.Application.Current));
+                return LightSwitchApplication.Application.Current;
             }
         }
         
@@ -406,8 +406,7 @@ namespace LightSwitchApplication
 
             private static LightSwitchApplication.SalesOrder __SalesOrder_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesOrder> es)
             {
-                var result = new LightSwitchApplication.SalesOrder(es);
-                return result;
+                return new LightSwitchApplication.SalesOrder(es);
             }
 
             private static void __SalesOrder_Created(LightSwitchApplication.SalesOrder e)
@@ -756,9 +755,9 @@ namespace LightSwitchApplication
 
                 private static short _OrderCount_ComputeValue(LightSwitchApplication.SalesOrder e)
                 {
-                    var c = (short)0;
-                    e.OrderCount_Compute(ref c);
-                    return c;
+                    var result = (short)0;
+                    e.OrderCount_Compute(ref result);
+                    return result;
                 }
 
                 private static void _OrderQty_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SalesOrder.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass, decimal>.Data> c, LightSwitchApplication.SalesOrder.DetailsClass d, object sf)
@@ -772,9 +771,9 @@ namespace LightSwitchApplication
 
                 private static decimal _OrderQty_ComputeValue(LightSwitchApplication.SalesOrder e)
                 {
-                    var c = (decimal)0;
-                    e.OrderQty_Compute(ref c);
-                    return c;
+                    var result = (decimal)0;
+                    e.OrderQty_Compute(ref result);
+                    return result;
                 }
 
                 private static void _OrderDiscount_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SalesOrder.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass, decimal>.Data> c, LightSwitchApplication.SalesOrder.DetailsClass d, object sf)
@@ -788,9 +787,9 @@ namespace LightSwitchApplication
 
                 private static decimal _OrderDiscount_ComputeValue(LightSwitchApplication.SalesOrder e)
                 {
-                    var c = (decimal)0;
-                    e.OrderDiscount_Compute(ref c);
-                    return c;
+                    var result = (decimal)0;
+                    e.OrderDiscount_Compute(ref result);
+                    return result;
                 }
 
                 private static void _OrderAmount_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SalesOrder.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass, decimal>.Data> c, LightSwitchApplication.SalesOrder.DetailsClass d, object sf)
@@ -804,9 +803,9 @@ namespace LightSwitchApplication
 
                 private static decimal _OrderAmount_ComputeValue(LightSwitchApplication.SalesOrder e)
                 {
-                    var c = (decimal)0;
-                    e.OrderAmount_Compute(ref c);
-                    return c;
+                    var result = (decimal)0;
+                    e.OrderAmount_Compute(ref result);
+                    return result;
                 }
 
                 private static void _InvoiceNumber_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SalesOrder.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass, string>.Data> c, LightSwitchApplication.SalesOrder.DetailsClass d, object sf)
@@ -878,9 +877,9 @@ namespace LightSwitchApplication
 
                 private static string _OrderCurrentState_ComputeValue(LightSwitchApplication.SalesOrder e)
                 {
-                    var c = (string)null;
-                    e.OrderCurrentState_Compute(ref c);
-                    return c;
+                    var result = (string)null;
+                    e.OrderCurrentState_Compute(ref result);
+                    return result;
                 }
 
                 private static void _ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SalesOrder.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesOrder, LightSwitchApplication.SalesOrder.DetailsClass, System.Nullable<System.DateTime>>.Data> c, LightSwitchApplication.SalesOrder.DetailsClass d, object sf)
@@ -997,7 +996,7 @@ namespace LightSwitchApplication
 
                 private static void _OrderShop_SetImplementationValue(LightSwitchApplication.SalesOrder.DetailsClass d, LightSwitchApplication.Shop v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.Shop, LightSwitchApplication.Shop.DetailsClass>(LightSwitchApplication.SalesOrder.DetailsClass.PropertySetProperties.OrderShop, ref d._OrderShop, (dm, ev) => dm.OrderShop = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.Shop, LightSwitchApplication.Shop.DetailsClass>(LightSwitchApplication.SalesOrder.DetailsClass.PropertySetProperties.OrderShop, ref d._OrderShop, (i, ev) => i.OrderShop = ev, v);
                 }
 
                 private static void _OrderShop_Refresh(LightSwitchApplication.SalesOrder.DetailsClass d)

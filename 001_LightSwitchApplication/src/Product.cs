@@ -736,9 +736,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, int>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, int>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._Id, argument);
+                    callback(details, ref details._Id, state);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(Product entity)
@@ -764,9 +764,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductName, argument);
+                    callback(details, ref details._ProductName, state);
                 }
                 
                 private static bool _ProductName_ComputeIsReadOnly(Product entity)
@@ -792,9 +792,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductCode_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductCode_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductCode, argument);
+                    callback(details, ref details._ProductCode, state);
                 }
                 
                 private static bool _ProductCode_ComputeIsReadOnly(Product entity)
@@ -820,9 +820,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductDecription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductDecription_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductDecription, argument);
+                    callback(details, ref details._ProductDecription, state);
                 }
                 
                 private static bool _ProductDecription_ComputeIsReadOnly(Product entity)
@@ -848,9 +848,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductImage_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, byte[]>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductImage_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, byte[]>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductImage, argument);
+                    callback(details, ref details._ProductImage, state);
                 }
                 
                 private static bool _ProductImage_ComputeIsReadOnly(Product entity)
@@ -877,9 +877,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _RecipeDependenciesList_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<Product, Product.DetailsClass, string>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _RecipeDependenciesList_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<Product, Product.DetailsClass, string>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._RecipeDependenciesList, argument);
+                    callback(details, ref details._RecipeDependenciesList, state);
                 }
                 
                 private static void _RecipeDependenciesList_Validate(Product entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -893,9 +893,9 @@ namespace LightSwitchApplication
                     return result;
                 }
                 
-                private static void _ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<System.DateTime>>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ModifiedDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ModifiedDate, argument);
+                    callback(details, ref details._ModifiedDate, state);
                 }
                 
                 private static bool _ModifiedDate_ComputeIsReadOnly(Product entity)
@@ -921,9 +921,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ModifiedBy_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ModifiedBy, argument);
+                    callback(details, ref details._ModifiedBy, state);
                 }
                 
                 private static bool _ModifiedBy_ComputeIsReadOnly(Product entity)
@@ -949,9 +949,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, byte[]>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, byte[]>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._RowVersion, argument);
+                    callback(details, ref details._RowVersion, state);
                 }
                 
                 private static bool _RowVersion_ComputeIsReadOnly(Product entity)
@@ -977,9 +977,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductGroup_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, LightSwitchApplication.ProductGroup>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductGroup_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, LightSwitchApplication.ProductGroup>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductGroup, argument);
+                    callback(details, ref details._ProductGroup, state);
                 }
                 
                 private static bool _ProductGroup_ComputeIsReadOnly(Product entity)
@@ -1015,9 +1015,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ParentRecipeDependencies_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.RecipeDependency>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ParentRecipeDependencies_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.RecipeDependency>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ParentRecipeDependencies, argument);
+                    callback(details, ref details._ParentRecipeDependencies, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.RecipeDependency> _ParentRecipeDependencies_GetReferencedEntities(Product.DetailsClass details)
@@ -1030,9 +1030,9 @@ namespace LightSwitchApplication
                     return details.ImplementationEntity.ParentRecipeDependencies;
                 }
                 
-                private static void _RecipeDependencies_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.RecipeDependency>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _RecipeDependencies_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.RecipeDependency>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._RecipeDependencies, argument);
+                    callback(details, ref details._RecipeDependencies, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.RecipeDependency> _RecipeDependencies_GetReferencedEntities(Product.DetailsClass details)
@@ -1045,9 +1045,9 @@ namespace LightSwitchApplication
                     return details.ImplementationEntity.RecipeDependencies;
                 }
                 
-                private static void _SalesOrderItemRecipesParentProducts_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.SalesOrderItemRecipe>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _SalesOrderItemRecipesParentProducts_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.SalesOrderItemRecipe>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._SalesOrderItemRecipesParentProducts, argument);
+                    callback(details, ref details._SalesOrderItemRecipesParentProducts, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.SalesOrderItemRecipe> _SalesOrderItemRecipesParentProducts_GetReferencedEntities(Product.DetailsClass details)
@@ -1060,9 +1060,9 @@ namespace LightSwitchApplication
                     return details.ImplementationEntity.SalesOrderItemRecipesParentProducts;
                 }
                 
-                private static void _SalesOrderItems_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.SalesOrderItem>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _SalesOrderItems_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.SalesOrderItem>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._SalesOrderItems, argument);
+                    callback(details, ref details._SalesOrderItems, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.SalesOrderItem> _SalesOrderItems_GetReferencedEntities(Product.DetailsClass details)
@@ -1075,9 +1075,9 @@ namespace LightSwitchApplication
                     return details.ImplementationEntity.SalesOrderItems;
                 }
                 
-                private static void _ProductPrices_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.ProductPrice>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _ProductPrices_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Product, Product.DetailsClass, LightSwitchApplication.ProductPrice>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._ProductPrices, argument);
+                    callback(details, ref details._ProductPrices, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.ProductPrice> _ProductPrices_GetReferencedEntities(Product.DetailsClass details)
@@ -1090,9 +1090,9 @@ namespace LightSwitchApplication
                     return details.ImplementationEntity.ProductPrices;
                 }
                 
-                private static void _Unit_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, LightSwitchApplication.SystemParameter>.Data> stub, Product.DetailsClass details, object argument)
+                private static void _Unit_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, LightSwitchApplication.SystemParameter>.Data> callback, Product.DetailsClass details, object state)
                 {
-                    stub(details, ref details._Unit, argument);
+                    callback(details, ref details._Unit, state);
                 }
                 
                 private static bool _Unit_ComputeIsReadOnly(Product entity)

@@ -44,7 +44,7 @@ namespace LightSwitchApplication
                 // Reaches the data workspace through this record's own entity set and its data
                 // service. It depends on Details.EntitySet being set, which the parameterless
                 // constructor does not do.
-                return ((DataWorkspace)(((global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Questioner>)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Questioner>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Questioner>>)(this.Details.EntitySet)).Details)).DataService.Details.DataWorkspace));
+                return ((DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Questioner>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Questioner>>)(this.Details.EntitySet)).Details.DataService.Details.DataWorkspace));
             }
         }
         
@@ -252,8 +252,8 @@ namespace LightSwitchApplication
         /// </summary>
         private static bool _Id_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         /// <summary>
@@ -294,8 +294,8 @@ namespace LightSwitchApplication
         
         private static bool _QuestionerOrder_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         private static void _QuestionerOrder_Validate(Questioner e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -328,8 +328,8 @@ namespace LightSwitchApplication
         
         private static bool _QuestionerName_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         private static void _QuestionerName_Validate(Questioner e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -362,8 +362,8 @@ namespace LightSwitchApplication
         
         private static bool _QuestionerDescription_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         private static void _QuestionerDescription_Validate(Questioner e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -396,8 +396,8 @@ namespace LightSwitchApplication
         
         private static bool _RowVersion_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         private static void _RowVersion_Validate(Questioner e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -430,8 +430,8 @@ namespace LightSwitchApplication
         
         private static bool _QuestionerGroup_ComputeIsReadOnly(Questioner e)
         {
-            bool c = false;
-            return c;
+            bool result = false;
+            return result;
         }
         
         private static void _QuestionerGroup_Validate(Questioner e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -454,7 +454,7 @@ namespace LightSwitchApplication
             // _QuestionerGroup_GetCoreImplementationValue above returns the raw implementation
             // object instead; the framework needs both forms, and they must point at the same
             // reference.
-            return ((QuestionerGroup)(d.GetImplementationValue<QuestionerGroup, QuestionerGroup.DetailsClass>(Questioner.DetailsClass.PropertySetProperties.QuestionerGroup, ref d._QuestionerGroup)));
+            return d.GetImplementationValue<QuestionerGroup, QuestionerGroup.DetailsClass>(Questioner.DetailsClass.PropertySetProperties.QuestionerGroup, ref d._QuestionerGroup);
         }
         
         private static void _QuestionerGroup_SetImplementationValue(Questioner.DetailsClass d, QuestionerGroup v)

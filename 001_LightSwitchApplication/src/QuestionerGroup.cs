@@ -21,7 +21,7 @@ namespace LightSwitchApplication
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
 		DataWorkspace DataWorkspace
 		{
-			get { return (DataWorkspace)((global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<QuestionerGroup>)Details.EntitySet.Details).DataService.Details.DataWorkspace; }
+			get { return (DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]

@@ -295,9 +295,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, int>.Entry Id = new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, int>.Entry("Id", _Id_Stub, _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, _Id_SetImplementationValue, _Id_OnValueChanged);
 
-                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, int>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, int>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Id, stubData);
+                    callback(details, ref details._Id, state);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(RecipeDependency e)
@@ -312,12 +312,12 @@ namespace LightSwitchApplication
 
                 private static int _Id_GetImplementationValue(RecipeDependency.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).Id;
+                    return d.ImplementationEntity.Id;
                 }
 
                 private static void _Id_SetImplementationValue(RecipeDependency.DetailsClass d, int v)
                 {
-                    ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).Id = v;
+                    d.ImplementationEntity.Id = v;
                 }
 
                 private static void _Id_OnValueChanged(RecipeDependency e)
@@ -327,9 +327,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<RecipeDependency, RecipeDependency.DetailsClass, string>.Entry RecipeName = new global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<RecipeDependency, RecipeDependency.DetailsClass, string>.Entry("RecipeName", _RecipeName_Stub, _RecipeName_Validate, _RecipeName_ComputeValue);
 
-                private static void _RecipeName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<RecipeDependency, RecipeDependency.DetailsClass, string>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _RecipeName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<RecipeDependency, RecipeDependency.DetailsClass, string>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._RecipeName, stubData);
+                    callback(details, ref details._RecipeName, state);
                 }
 
                 private static void _RecipeName_Validate(RecipeDependency e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -346,9 +346,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, byte[]>.Entry RowVersion = new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, byte[]>.Entry("RowVersion", _RowVersion_Stub, _RowVersion_ComputeIsReadOnly, _RowVersion_Validate, _RowVersion_GetImplementationValue, _RowVersion_SetImplementationValue, _RowVersion_OnValueChanged);
 
-                private static void _RowVersion_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, byte[]>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _RowVersion_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<RecipeDependency, RecipeDependency.DetailsClass, byte[]>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._RowVersion, stubData);
+                    callback(details, ref details._RowVersion, state);
                 }
 
                 private static bool _RowVersion_ComputeIsReadOnly(RecipeDependency e)
@@ -363,12 +363,12 @@ namespace LightSwitchApplication
 
                 private static byte[] _RowVersion_GetImplementationValue(RecipeDependency.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).RowVersion;
+                    return d.ImplementationEntity.RowVersion;
                 }
 
                 private static void _RowVersion_SetImplementationValue(RecipeDependency.DetailsClass d, byte[] v)
                 {
-                    ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).RowVersion = v;
+                    d.ImplementationEntity.RowVersion = v;
                 }
 
                 private static void _RowVersion_OnValueChanged(RecipeDependency e)
@@ -380,9 +380,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.ProductGroup>.Entry ChildProductGroup = new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.ProductGroup>.Entry("ChildProductGroup", _ChildProductGroup_Stub, _ChildProductGroup_ComputeIsReadOnly, _ChildProductGroup_Validate, _ChildProductGroup_GetCoreImplementationValue, _ChildProductGroup_GetImplementationValue, _ChildProductGroup_SetImplementationValue, _ChildProductGroup_Refresh, _ChildProductGroup_OnValueChanged);
 
-                private static void _ChildProductGroup_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.ProductGroup>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _ChildProductGroup_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.ProductGroup>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ChildProductGroup, stubData);
+                    callback(details, ref details._ChildProductGroup, state);
                 }
 
                 private static bool _ChildProductGroup_ComputeIsReadOnly(RecipeDependency e)
@@ -397,7 +397,7 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.Internal.IEntityImplementation _ChildProductGroup_GetCoreImplementationValue(RecipeDependency.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).ChildProductGroup;
+                    return d.ImplementationEntity.ChildProductGroup;
                 }
 
                 private static global::LightSwitchApplication.ProductGroup _ChildProductGroup_GetImplementationValue(RecipeDependency.DetailsClass d)
@@ -424,9 +424,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Entry ChildProduct = new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Entry("ChildProduct", _ChildProduct_Stub, _ChildProduct_ComputeIsReadOnly, _ChildProduct_Validate, _ChildProduct_GetCoreImplementationValue, _ChildProduct_GetImplementationValue, _ChildProduct_SetImplementationValue, _ChildProduct_Refresh, _ChildProduct_OnValueChanged);
 
-                private static void _ChildProduct_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _ChildProduct_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ChildProduct, stubData);
+                    callback(details, ref details._ChildProduct, state);
                 }
 
                 private static bool _ChildProduct_ComputeIsReadOnly(RecipeDependency e)
@@ -441,7 +441,7 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.Internal.IEntityImplementation _ChildProduct_GetCoreImplementationValue(RecipeDependency.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).ChildProduct;
+                    return d.ImplementationEntity.ChildProduct;
                 }
 
                 private static global::LightSwitchApplication.Product _ChildProduct_GetImplementationValue(RecipeDependency.DetailsClass d)
@@ -468,9 +468,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Entry ParentRecipeProduct = new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Entry("ParentRecipeProduct", _ParentRecipeProduct_Stub, _ParentRecipeProduct_ComputeIsReadOnly, _ParentRecipeProduct_Validate, _ParentRecipeProduct_GetCoreImplementationValue, _ParentRecipeProduct_GetImplementationValue, _ParentRecipeProduct_SetImplementationValue, _ParentRecipeProduct_Refresh, _ParentRecipeProduct_OnValueChanged);
 
-                private static void _ParentRecipeProduct_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _ParentRecipeProduct_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.Product>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._ParentRecipeProduct, stubData);
+                    callback(details, ref details._ParentRecipeProduct, state);
                 }
 
                 private static bool _ParentRecipeProduct_ComputeIsReadOnly(RecipeDependency e)
@@ -485,7 +485,7 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.Internal.IEntityImplementation _ParentRecipeProduct_GetCoreImplementationValue(RecipeDependency.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.RecipeDependency.DetailsClass.IImplementation)d.ImplementationEntity).ParentRecipeProduct;
+                    return d.ImplementationEntity.ParentRecipeProduct;
                 }
 
                 private static global::LightSwitchApplication.Product _ParentRecipeProduct_GetImplementationValue(RecipeDependency.DetailsClass d)
@@ -510,9 +510,9 @@ namespace LightSwitchApplication
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.SalesOrderItemRecipe>.Entry SalesOrderItemRecipes = new global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.SalesOrderItemRecipe>.Entry("SalesOrderItemRecipes", _SalesOrderItemRecipes_Stub, _SalesOrderItemRecipes_GetReferencedEntities, _SalesOrderItemRecipes_GetEntityCollection);
 
-                private static void _SalesOrderItemRecipes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.SalesOrderItemRecipe>.Data> callback, RecipeDependency.DetailsClass details, object stubData)
+                private static void _SalesOrderItemRecipes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<RecipeDependency.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<RecipeDependency, RecipeDependency.DetailsClass, global::LightSwitchApplication.SalesOrderItemRecipe>.Data> callback, RecipeDependency.DetailsClass details, object state)
                 {
-                    callback(details, ref details._SalesOrderItemRecipes, stubData);
+                    callback(details, ref details._SalesOrderItemRecipes, state);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.SalesOrderItemRecipe> _SalesOrderItemRecipes_GetReferencedEntities(RecipeDependency.DetailsClass d)

@@ -255,8 +255,8 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<SalesDepData, DetailsClass, aspnet_Application>.Entry dummy0 = MethodSetProperties.aspnet_Applications_Single;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<SalesDepData, DetailsClass, aspnet_Application>.Entry dummy1 = PropertySetProperties.aspnet_Applications;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<SalesDepData, DetailsClass, aspnet_Application>.Entry initializeMethodEntry = MethodSetProperties.aspnet_Applications_Single;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<SalesDepData, DetailsClass, aspnet_Application>.Entry initializePropertyEntry = PropertySetProperties.aspnet_Applications;
             }
             
             public DetailsClass()

@@ -55,7 +55,7 @@ namespace LightSwitchApplication
                 // the application's DataWorkspace type, and the cast throws if the workspace is of
                 // another type. Every step depends on this.Details.EntitySet, so this property is
                 // only usable once the entity belongs to a set.
-                return ((LightSwitchApplication.DataWorkspace)(((LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesPerson>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.SalesPerson>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass>)this.Details).EntitySet)).Details.DataService.Details.DataWorkspace))));
+                return ((LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesPerson>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.SalesPerson>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass>)this.Details).EntitySet)).Details.DataService.Details.DataWorkspace));
             }
         }
         
@@ -390,7 +390,7 @@ namespace LightSwitchApplication
                 // initializers to run, so every property Entry is built and registered here, right
                 // after the entity Entry. The local itself is never used; removing the read could
                 // delay registration until some other code first touches a property entry.
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass, int>.Entry c = LightSwitchApplication.SalesPerson.DetailsClass.PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesPerson, LightSwitchApplication.SalesPerson.DetailsClass, int>.Entry initializeEntry = LightSwitchApplication.SalesPerson.DetailsClass.PropertySetProperties.Id;
             }
             
             private static LightSwitchApplication.SalesPerson __SalesPerson_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesPerson> es)
@@ -416,8 +416,8 @@ namespace LightSwitchApplication
             {
                 // Always false, so no instance of this type is exempt from its validation errors
                 // when saving.
-                bool c = false;
-                return c;
+                bool result = false;
+                return result;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -634,8 +634,8 @@ namespace LightSwitchApplication
                 {
                     // Id is never reported read-only by this hook. Any restriction on editing the
                     // key has to come from the framework or elsewhere.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// Holds no rules, so Id adds nothing to the validation results builder r. A valid
@@ -688,8 +688,8 @@ namespace LightSwitchApplication
                 private static bool _SalesPersonName_ComputeIsReadOnly(LightSwitchApplication.SalesPerson e)
                 {
                     // The name is never read-only through this hook.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// No rule is added here, so neither a null nor an empty name is rejected by this
@@ -738,8 +738,8 @@ namespace LightSwitchApplication
                 private static bool _SalesPersonImage_ComputeIsReadOnly(LightSwitchApplication.SalesPerson e)
                 {
                     // The image is never reported read-only by this hook.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// No size or content checks. An image array of any length, or null, passes this
@@ -790,8 +790,8 @@ namespace LightSwitchApplication
                 private static bool _aspnet_Profile_UserId_ComputeIsReadOnly(LightSwitchApplication.SalesPerson e)
                 {
                     // The profile key is never read-only through this hook.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// No rule is added here, so a null key, meaning no linked profile id, is accepted.
@@ -840,8 +840,8 @@ namespace LightSwitchApplication
                 {
                     // Not marked read-only by this hook, even though the public property is hidden
                     // from normal editor browsing.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// No rules, so any array or null passes this method.
@@ -967,8 +967,8 @@ namespace LightSwitchApplication
                 private static bool _aspnet_Profile_ComputeIsReadOnly(LightSwitchApplication.SalesPerson e)
                 {
                     // The profile reference is never read-only through this hook.
-                    bool c = false;
-                    return c;
+                    bool result = false;
+                    return result;
                 }
                 /// <summary>
                 /// No rule is added here, so a SalesPerson with no linked profile passes this

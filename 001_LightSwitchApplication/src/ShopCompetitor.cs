@@ -35,7 +35,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<ShopCompetitor>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<ShopCompetitor, ShopCompetitor.DetailsClass>)this.Details).EntitySet.Details).DataService.Details).DataWorkspace);
+                return ((DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<ShopCompetitor, ShopCompetitor.DetailsClass>)this.Details).EntitySet.Details.DataService.Details).DataWorkspace);
             }
         }
         
@@ -490,9 +490,9 @@ namespace LightSwitchApplication
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, int>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Id, stub);
+                    callback(details, ref details._Id, state);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(ShopCompetitor e)
@@ -522,9 +522,9 @@ namespace LightSwitchApplication
                 private static void _RowVersion_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, byte[]>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._RowVersion, stub);
+                    callback(details, ref details._RowVersion, state);
                 }
                 
                 private static bool _RowVersion_ComputeIsReadOnly(ShopCompetitor e)
@@ -554,9 +554,9 @@ namespace LightSwitchApplication
                 private static void _CompetitorDate_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, System.Nullable<System.DateTime>>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._CompetitorDate, stub);
+                    callback(details, ref details._CompetitorDate, state);
                 }
                 
                 private static bool _CompetitorDate_ComputeIsReadOnly(ShopCompetitor e)
@@ -586,9 +586,9 @@ namespace LightSwitchApplication
                 private static void _DisplayQty_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, System.Nullable<int>>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._DisplayQty, stub);
+                    callback(details, ref details._DisplayQty, state);
                 }
                 
                 private static bool _DisplayQty_ComputeIsReadOnly(ShopCompetitor e)
@@ -618,9 +618,9 @@ namespace LightSwitchApplication
                 private static void _Shop_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, LightSwitchApplication.Shop>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Shop, stub);
+                    callback(details, ref details._Shop, state);
                 }
                 
                 private static bool _Shop_ComputeIsReadOnly(ShopCompetitor e)
@@ -660,9 +660,9 @@ namespace LightSwitchApplication
                 private static void _Competitor_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, LightSwitchApplication.Competitor>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._Competitor, stub);
+                    callback(details, ref details._Competitor, state);
                 }
                 
                 private static bool _Competitor_ComputeIsReadOnly(ShopCompetitor e)
@@ -702,9 +702,9 @@ namespace LightSwitchApplication
                 private static void _CompetitorEstimation_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, LightSwitchApplication.SystemParameter>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._CompetitorEstimation, stub);
+                    callback(details, ref details._CompetitorEstimation, state);
                 }
                 
                 private static bool _CompetitorEstimation_ComputeIsReadOnly(ShopCompetitor e)
@@ -744,9 +744,9 @@ namespace LightSwitchApplication
                 private static void _CompetitorState_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, LightSwitchApplication.SystemParameter>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._CompetitorState, stub);
+                    callback(details, ref details._CompetitorState, state);
                 }
                 
                 private static bool _CompetitorState_ComputeIsReadOnly(ShopCompetitor e)
@@ -786,9 +786,9 @@ namespace LightSwitchApplication
                 private static void _CompetitorType_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback <
                         ShopCompetitor.DetailsClass,
                         Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<ShopCompetitor, LightSwitchApplication.ShopCompetitor.DetailsClass, LightSwitchApplication.SystemParameter>.Data>
-                         callback, ShopCompetitor.DetailsClass details, object stub)
+                         callback, ShopCompetitor.DetailsClass details, object state)
                 {
-                    callback(details, ref details._CompetitorType, stub);
+                    callback(details, ref details._CompetitorType, state);
                 }
                 
                 private static bool _CompetitorType_ComputeIsReadOnly(ShopCompetitor e)

@@ -266,7 +266,7 @@ namespace LightSwitchApplication
                 // entity reads or writes a value. The local is never used; the read is only there
                 // for that side effect, and removing it can leave the entries uninitialized when
                 // the framework first looks them up.
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.StateProvince, global::LightSwitchApplication.StateProvince.DetailsClass, System.Int32>.Entry c = global::LightSwitchApplication.StateProvince.DetailsClass.PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.StateProvince, global::LightSwitchApplication.StateProvince.DetailsClass, System.Int32>.Entry initializeEntry = global::LightSwitchApplication.StateProvince.DetailsClass.PropertySetProperties.Id;
             }
 
             public DetailsClass()

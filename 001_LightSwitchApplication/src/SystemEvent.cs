@@ -155,8 +155,8 @@ namespace LightSwitchApplication
             {
                 __SystemEventEntry = new Entry(new Func<EntitySet<LightSwitchApplication.SystemEvent>, LightSwitchApplication.SystemEvent>(LightSwitchApplication.SystemEvent.DetailsClass.__SystemEvent_CreateNew), new Action<LightSwitchApplication.SystemEvent>(LightSwitchApplication.SystemEvent.DetailsClass.__SystemEvent_Created), new Func<LightSwitchApplication.SystemEvent, bool>(LightSwitchApplication.SystemEvent.DetailsClass.__SystemEvent_AllowSaveWithErrors));
                 
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemEvent, LightSwitchApplication.SystemEvent.DetailsClass, int>.Entry p;
-                p = LightSwitchApplication.SystemEvent.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemEvent, LightSwitchApplication.SystemEvent.DetailsClass, int>.Entry initializeEntry;
+                initializeEntry = LightSwitchApplication.SystemEvent.DetailsClass.PropertySetProperties.Id;
             }
 
             private static LightSwitchApplication.SystemEvent __SystemEvent_CreateNew(EntitySet<LightSwitchApplication.SystemEvent> es)
@@ -170,8 +170,8 @@ namespace LightSwitchApplication
             
             private static bool __SystemEvent_AllowSaveWithErrors(LightSwitchApplication.SystemEvent e)
             {
-                bool r = default(bool);
-                return r;
+                bool result = default(bool);
+                return result;
             }
 
             public new PropertySet Properties
@@ -268,8 +268,8 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.SystemEvent e)
                 {
-                    bool r = default(bool);
-                    return r;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.SystemEvent e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -297,8 +297,8 @@ namespace LightSwitchApplication
 
                 private static bool _DateFrom_ComputeIsReadOnly(LightSwitchApplication.SystemEvent e)
                 {
-                    bool r = default(bool);
-                    return r;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _DateFrom_Validate(LightSwitchApplication.SystemEvent e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -326,8 +326,8 @@ namespace LightSwitchApplication
                 
                 private static bool _DateTo_ComputeIsReadOnly(LightSwitchApplication.SystemEvent e)
                 {
-                    bool r = default(bool);
-                    return r;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _DateTo_Validate(LightSwitchApplication.SystemEvent e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -355,8 +355,8 @@ namespace LightSwitchApplication
                 
                 private static bool _Message_ComputeIsReadOnly(LightSwitchApplication.SystemEvent e)
                 {
-                    bool r = default(bool);
-                    return r;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _Message_Validate(LightSwitchApplication.SystemEvent e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -384,8 +384,8 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.SystemEvent e)
                 {
-                    bool r = default(bool);
-                    return r;
+                    bool result = default(bool);
+                    return result;
                 }
                  
                 private static void _RowVersion_Validate(LightSwitchApplication.SystemEvent e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -555,14 +555,14 @@ namespace LightSwitchApplication
             }
 
             /// <summary>
-            /// The cast relies on the base Properties object being this PropertySet. That follows
-            /// from the generic arguments DetailsClass passes to its base.
+            /// The base Properties object is this PropertySet. That follows from the generic
+            /// arguments DetailsClass passes to its base.
             /// </summary>
             public new LightSwitchApplication.SystemParameter.DetailsClass.PropertySet Properties
             {
                 get
                 {
-                    return ((LightSwitchApplication.SystemParameter.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
 
@@ -761,7 +761,7 @@ namespace LightSwitchApplication
                     // therefore create or replace the per-instance Data in place, and the write
                     // lands in this field rather than in a copy. Every stub below follows the same
                     // pattern for its own field.
-                    c(d, ref d._Id, ((object)(sf)));
+                    c(d, ref d._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -802,7 +802,7 @@ namespace LightSwitchApplication
 
                 private static void _Name_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, string>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._Name, ((object)(sf)));
+                    c(d, ref d._Name, sf);
                 }
 
                 private static bool _Name_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -840,7 +840,7 @@ namespace LightSwitchApplication
 
                 private static void _Value_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, string>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._Value, ((object)(sf)));
+                    c(d, ref d._Value, sf);
                 }
 
                 private static bool _Value_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -878,7 +878,7 @@ namespace LightSwitchApplication
 
                 private static void _Description_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, string>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._Description, ((object)(sf)));
+                    c(d, ref d._Description, sf);
                 }
 
                 private static bool _Description_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -912,7 +912,7 @@ namespace LightSwitchApplication
 
                 private static void _RowVersion_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, byte[]>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._RowVersion, ((object)(sf)));
+                    c(d, ref d._RowVersion, sf);
                 }
 
                 private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -951,7 +951,7 @@ namespace LightSwitchApplication
 
                 private static void _SystemParameterGroup_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.SystemParameterGroup>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._SystemParameterGroup, ((object)(sf)));
+                    c(d, ref d._SystemParameterGroup, sf);
                 }
 
                 private static bool _SystemParameterGroup_ComputeIsReadOnly(global::LightSwitchApplication.SystemParameter e)
@@ -989,11 +989,9 @@ namespace LightSwitchApplication
                 {
                     // Setting the group goes through the details layer with two things: the
                     // reference storage field, and a lambda that writes the underlying
-                    // implementation's SystemParameterGroup. The lambda casts to IImplementation
-                    // because at that level the reference is typed only as IEntityImplementation.
-                    // The value is cast to the base EntityObject type that the framework call
-                    // expects.
-                    d.SetImplementationValue<LightSwitchApplication.SystemParameterGroup, LightSwitchApplication.SystemParameterGroup.DetailsClass>(LightSwitchApplication.SystemParameter.DetailsClass.PropertySetProperties.SystemParameterGroup, ref d._SystemParameterGroup, (i, ev) => ((LightSwitchApplication.SystemParameter.DetailsClass.IImplementation)(i)).SystemParameterGroup = ev, ((global::Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.SystemParameterGroup, LightSwitchApplication.SystemParameterGroup.DetailsClass>)(v)));
+                    // implementation's SystemParameterGroup. The value is cast to the base
+                    // EntityObject type that the framework call expects.
+                    d.SetImplementationValue<LightSwitchApplication.SystemParameterGroup, LightSwitchApplication.SystemParameterGroup.DetailsClass>(LightSwitchApplication.SystemParameter.DetailsClass.PropertySetProperties.SystemParameterGroup, ref d._SystemParameterGroup, (i, ev) => i.SystemParameterGroup = ev, ((global::Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.SystemParameterGroup, LightSwitchApplication.SystemParameterGroup.DetailsClass>)(v)));
                 }
 
                 private static void _SystemParameterGroup_Refresh(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1018,7 +1016,7 @@ namespace LightSwitchApplication
 
                 private static void _CityTypes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.City>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._CityTypes, ((object)(sf)));
+                    c(d, ref d._CityTypes, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.City> _CityTypes_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1040,7 +1038,7 @@ namespace LightSwitchApplication
 
                 private static void _ProductGroupTypes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.ProductGroup>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ProductGroupTypes, ((object)(sf)));
+                    c(d, ref d._ProductGroupTypes, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.ProductGroup> _ProductGroupTypes_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1058,7 +1056,7 @@ namespace LightSwitchApplication
 
                 private static void _CustomerTypes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Customer>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._CustomerTypes, ((object)(sf)));
+                    c(d, ref d._CustomerTypes, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Customer> _CustomerTypes_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1076,7 +1074,7 @@ namespace LightSwitchApplication
 
                 private static void _CompetitorEstimattions_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.ShopCompetitor>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._CompetitorEstimattions, ((object)(sf)));
+                    c(d, ref d._CompetitorEstimattions, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.ShopCompetitor> _CompetitorEstimattions_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1094,7 +1092,7 @@ namespace LightSwitchApplication
 
                 private static void _CompetitorStates_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.ShopCompetitor>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._CompetitorStates, ((object)(sf)));
+                    c(d, ref d._CompetitorStates, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.ShopCompetitor> _CompetitorStates_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1112,7 +1110,7 @@ namespace LightSwitchApplication
 
                 private static void _CompetitorTypes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.ShopCompetitor>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._CompetitorTypes, ((object)(sf)));
+                    c(d, ref d._CompetitorTypes, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.ShopCompetitor> _CompetitorTypes_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1130,7 +1128,7 @@ namespace LightSwitchApplication
 
                 private static void _ShopTypes_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Shop>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ShopTypes, ((object)(sf)));
+                    c(d, ref d._ShopTypes, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Shop> _ShopTypes_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1148,7 +1146,7 @@ namespace LightSwitchApplication
 
                 private static void _ShopCategories_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Shop>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ShopCategories, ((object)(sf)));
+                    c(d, ref d._ShopCategories, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Shop> _ShopCategories_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1166,7 +1164,7 @@ namespace LightSwitchApplication
 
                 private static void _ShopStates_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Shop>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ShopStates, ((object)(sf)));
+                    c(d, ref d._ShopStates, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Shop> _ShopStates_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1184,7 +1182,7 @@ namespace LightSwitchApplication
 
                 private static void _ShopAreas_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Shop>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ShopAreas, ((object)(sf)));
+                    c(d, ref d._ShopAreas, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Shop> _ShopAreas_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1202,7 +1200,7 @@ namespace LightSwitchApplication
 
                 private static void _ShopDoorAreas_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Shop>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ShopDoorAreas, ((object)(sf)));
+                    c(d, ref d._ShopDoorAreas, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Shop> _ShopDoorAreas_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1220,7 +1218,7 @@ namespace LightSwitchApplication
 
                 private static void _DocumentStatusSet_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.DocumentStatus>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._DocumentStatusSet, ((object)(sf)));
+                    c(d, ref d._DocumentStatusSet, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.DocumentStatus> _DocumentStatusSet_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)
@@ -1238,7 +1236,7 @@ namespace LightSwitchApplication
 
                 private static void _ProductUnits_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.SystemParameter.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.SystemParameter, LightSwitchApplication.SystemParameter.DetailsClass, global::LightSwitchApplication.Product>.Data> c, LightSwitchApplication.SystemParameter.DetailsClass d, object sf)
                 {
-                    c(d, ref d._ProductUnits, ((object)(sf)));
+                    c(d, ref d._ProductUnits, sf);
                 }
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Product> _ProductUnits_GetReferencedEntities(global::LightSwitchApplication.SystemParameter.DetailsClass d)

@@ -406,7 +406,7 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 
-                private static System.Action<VisitGoal.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation> cr;
+                private static System.Action<VisitGoal.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation> visitTypeWriter;
                 
                 [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.VisitGoal, LightSwitchApplication.VisitGoal.DetailsClass, int>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<VisitGoal, VisitGoal.DetailsClass, int>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<VisitGoal.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<VisitGoal, VisitGoal.DetailsClass, int>.Data>(VisitGoal.DetailsClass.PropertySetProperties._Id_Stub), new System.Func<VisitGoal, bool>(VisitGoal.DetailsClass.PropertySetProperties._Id_ComputeIsReadOnly), new System.Action<VisitGoal, Microsoft.LightSwitch.EntityValidationResultsBuilder>(VisitGoal.DetailsClass.PropertySetProperties._Id_Validate), new System.Func<VisitGoal.DetailsClass, int>(VisitGoal.DetailsClass.PropertySetProperties._Id_GetImplementationValue), new System.Action<VisitGoal.DetailsClass, int>(VisitGoal.DetailsClass.PropertySetProperties._Id_SetImplementationValue), new System.Action<VisitGoal>(VisitGoal.DetailsClass.PropertySetProperties._Id_OnValueChanged));
@@ -582,7 +582,7 @@ namespace LightSwitchApplication
                     d.SetImplementationValue<LightSwitchApplication.VisitType, LightSwitchApplication.VisitType.DetailsClass>(
                                 LightSwitchApplication.VisitGoal.DetailsClass.PropertySetProperties.VisitType, 
                                 ref d._VisitType, 
-                                PropertySetProperties.cr ?? (PropertySetProperties.cr = (i, ev) => i.VisitType = ev), 
+                                PropertySetProperties.visitTypeWriter ?? (PropertySetProperties.visitTypeWriter = (i, ev) => i.VisitType = ev), 
                                 v);
                 }
                 

@@ -151,8 +151,8 @@ private EntityCollectionProperty<VisitType, DetailsClass, VisitGoal>.Data _Visit
             
             private static bool __VisitType_AllowSaveWithErrors(VisitType e)
             {
-                bool manualTransactionMode = default(bool);
-                return manualTransactionMode;
+                bool result = default(bool);
+                return result;
             }
             
             public DetailsClass()
@@ -235,7 +235,7 @@ public sealed class PropertySet : EntityPropertySet<VisitType, DetailsClass>
             
             /// <summary>
             /// Defines the entity property descriptors.  Declared as internal to work around problem where
-            /// the host element is highlighted for IntelliSense in XAML (Bug 437747).
+            /// the host element is highlighted for IntelliSense in XAML.
             /// </summary>
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -250,8 +250,8 @@ internal class PropertySetProperties
                 
                 private static bool _Id_ComputeIsReadOnly(VisitType e)
                 {
-                    bool manualTransactionMode = default(bool);
-                    return manualTransactionMode;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _Id_Validate(VisitType e, EntityValidationResultsBuilder r)
@@ -288,8 +288,8 @@ public static readonly EntityStorageProperty<VisitType, DetailsClass, int>.Entry
                 
                 private static bool _VisitTypeName_ComputeIsReadOnly(VisitType e)
                 {
-                    bool manualTransactionMode = default(bool);
-                    return manualTransactionMode;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _VisitTypeName_Validate(VisitType e, EntityValidationResultsBuilder r)
@@ -326,8 +326,8 @@ public static readonly EntityStorageProperty<VisitType, DetailsClass, string>.En
                 
                 private static bool _RowVersion_ComputeIsReadOnly(VisitType e)
                 {
-                    bool manualTransactionMode = default(bool);
-                    return manualTransactionMode;
+                    bool result = default(bool);
+                    return result;
                 }
                 
                 private static void _RowVersion_Validate(VisitType e, EntityValidationResultsBuilder r)

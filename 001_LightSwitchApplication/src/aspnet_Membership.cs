@@ -406,7 +406,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __aspnet_MembershipEntry = new EntityDetails<aspnet_Membership, aspnet_Membership.DetailsClass>.Entry(new Func<EntitySet<aspnet_Membership>, aspnet_Membership>(aspnet_Membership.DetailsClass.__aspnet_Membership_CreateNew), new Action<aspnet_Membership>(aspnet_Membership.DetailsClass.__aspnet_Membership_Created), new Func<aspnet_Membership, bool>(aspnet_Membership.DetailsClass.__aspnet_Membership_AllowSaveWithErrors));
-                EntityStorageProperty<aspnet_Membership, DetailsClass, Guid>.Entry local = aspnet_Membership.DetailsClass.PropertySetProperties.UserId;
+                EntityStorageProperty<aspnet_Membership, DetailsClass, Guid>.Entry initializeEntry = aspnet_Membership.DetailsClass.PropertySetProperties.UserId;
             }
         
             private static aspnet_Membership __aspnet_Membership_CreateNew(EntitySet<aspnet_Membership> es)
@@ -1338,11 +1338,7 @@ namespace LightSwitchApplication
                 
                 private static void _aspnet_Application_SetImplementationValue(aspnet_Membership.DetailsClass d, aspnet_Application v)
                 {
-                    aspnet_Membership.DetailsClass dS = d;
-                    EntityReferenceProperty<aspnet_Membership, aspnet_Membership.DetailsClass, aspnet_Application>.Entry local = aspnet_Membership.DetailsClass.PropertySetProperties.aspnet_Application;
-                    ref EntityReferenceProperty<aspnet_Membership, aspnet_Membership.DetailsClass, aspnet_Application>.Data dI = ref d._aspnet_Application;
-                    Action<aspnet_Membership.DetailsClass.IImplementation, IEntityImplementation> action = (aspnet_Membership.DetailsClass.IImplementation i, IEntityImplementation ev) => i.aspnet_Application = ev;
-                    dS.SetImplementationValue(local, ref dI, action, v);
+                    d.SetImplementationValue(aspnet_Membership.DetailsClass.PropertySetProperties.aspnet_Application, ref d._aspnet_Application, (aspnet_Membership.DetailsClass.IImplementation i, IEntityImplementation ev) => i.aspnet_Application = ev, v);
                 }
                 
                 private static void _aspnet_Application_Refresh(aspnet_Membership.DetailsClass d)
@@ -1381,11 +1377,7 @@ namespace LightSwitchApplication
                 
                 private static void _aspnet_User_SetImplementationValue(aspnet_Membership.DetailsClass d, aspnet_User v)
                 {
-                    aspnet_Membership.DetailsClass dS = d;
-                    EntityReferenceProperty<aspnet_Membership, aspnet_Membership.DetailsClass, aspnet_User>.Entry local = aspnet_Membership.DetailsClass.PropertySetProperties.aspnet_User;
-                    ref EntityReferenceProperty<aspnet_Membership, aspnet_Membership.DetailsClass, aspnet_User>.Data dI = ref d._aspnet_User;
-                    Action<aspnet_Membership.DetailsClass.IImplementation, IEntityImplementation> action = (aspnet_Membership.DetailsClass.IImplementation i, IEntityImplementation ev) => i.aspnet_User = ev;
-                    dS.SetImplementationValue(local, ref dI, action, v);
+                    d.SetImplementationValue(aspnet_Membership.DetailsClass.PropertySetProperties.aspnet_User, ref d._aspnet_User, (aspnet_Membership.DetailsClass.IImplementation i, IEntityImplementation ev) => i.aspnet_User = ev, v);
                 }
                 
                 private static void _aspnet_User_Refresh(aspnet_Membership.DetailsClass d)

@@ -89,7 +89,7 @@ namespace LightSwitchApplication
                 // initializer to run, so every property Entry is registered before any
                 // DetailsClass instance uses it. Removing this read could leave the entries
                 // unbuilt when the first entity is created.
-                var c = PropertySetProperties.UserId;
+                var initializeEntry = PropertySetProperties.UserId;
             }
             
             private static global::LightSwitchApplication.aspnet_Profile __aspnet_Profile_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.aspnet_Profile> es)
@@ -158,7 +158,7 @@ namespace LightSwitchApplication
                 /// This is the cached writer for the aspnet_User reference. It stays null until the
                 /// first assignment through _aspnet_User_SetImplementationValue fills it.
                 /// </summary>
-                static global::System.Action<IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation> ew;
+                static global::System.Action<IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation> aspnetUserWriter;
 
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Profile, DetailsClass, System.Guid>.Entry UserId =
@@ -388,11 +388,11 @@ namespace LightSwitchApplication
 
                 private static void _aspnet_User_SetImplementationValue(aspnet_Profile.DetailsClass d, LightSwitchApplication.aspnet_User v)
                 {
-                    // The writer delegate is built on first use and cached in the static ew field,
+                    // The writer delegate is built on first use and cached in the static aspnetUserWriter field,
                     // so later assignments reuse the same lambda. The lambda writes the raw
                     // implementation entity to IImplementation.aspnet_User, not the wrapped
                     // aspnet_User entity.
-                    d.SetImplementationValue(aspnet_User, ref d._aspnet_User, ew ?? (ew = (i, ev) => i.aspnet_User = ev), v);
+                    d.SetImplementationValue(aspnet_User, ref d._aspnet_User, aspnetUserWriter ?? (aspnetUserWriter = (i, ev) => i.aspnet_User = ev), v);
                 }
                 
                 private static void _aspnet_User_Refresh(aspnet_Profile.DetailsClass d)

@@ -322,10 +322,10 @@ namespace LightSwitchApplication {
                     _aspnet_UsersInRoles_GetReferencedEntities,
                     _aspnet_UsersInRoles_GetEntityCollection);
                 
-                private static void _RoleId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, System.Guid>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
+                private static void _RoleId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, System.Guid>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
                     // Passes the per-instance storage slot by ref so the callback works on the
                     // field itself, not a copy.
-                    callback(details, ref (details)._RoleId, storageForwardedFrom);
+                    callback(details, ref (details)._RoleId, state);
                 }
                 
                 private static bool _RoleId_ComputeIsReadOnly(LightSwitchApplication.aspnet_Role e) {
@@ -357,8 +357,8 @@ namespace LightSwitchApplication {
                 private static void _RoleId_OnValueChanged(LightSwitchApplication.aspnet_Role e) {
                 }
                 
-                private static void _RoleName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
-                    callback(details, ref (details)._RoleName, storageForwardedFrom);
+                private static void _RoleName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
+                    callback(details, ref (details)._RoleName, state);
                 }
                 
                 private static bool _RoleName_ComputeIsReadOnly(LightSwitchApplication.aspnet_Role e) {
@@ -380,8 +380,8 @@ namespace LightSwitchApplication {
                 private static void _RoleName_OnValueChanged(LightSwitchApplication.aspnet_Role e) {
                 }
                 
-                private static void _LoweredRoleName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
-                    callback(details, ref (details)._LoweredRoleName, storageForwardedFrom);
+                private static void _LoweredRoleName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
+                    callback(details, ref (details)._LoweredRoleName, state);
                 }
                 
                 private static bool _LoweredRoleName_ComputeIsReadOnly(LightSwitchApplication.aspnet_Role e) {
@@ -403,8 +403,8 @@ namespace LightSwitchApplication {
                 private static void _LoweredRoleName_OnValueChanged(LightSwitchApplication.aspnet_Role e) {
                 }
                 
-                private static void _Description_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
-                    callback(details, ref (details)._Description, storageForwardedFrom);
+                private static void _Description_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, string>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
+                    callback(details, ref (details)._Description, state);
                 }
                 
                 private static bool _Description_ComputeIsReadOnly(LightSwitchApplication.aspnet_Role e) {
@@ -426,8 +426,8 @@ namespace LightSwitchApplication {
                 private static void _Description_OnValueChanged(LightSwitchApplication.aspnet_Role e) {
                 }
                 
-                private static void _aspnet_Application_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, LightSwitchApplication.aspnet_Application>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
-                    callback(details, ref (details)._aspnet_Application, storageForwardedFrom);
+                private static void _aspnet_Application_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, LightSwitchApplication.aspnet_Application>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
+                    callback(details, ref (details)._aspnet_Application, state);
                 }
                 
                 private static bool _aspnet_Application_ComputeIsReadOnly(LightSwitchApplication.aspnet_Role e) {
@@ -466,8 +466,8 @@ namespace LightSwitchApplication {
                 private static void _aspnet_Application_OnValueChanged(LightSwitchApplication.aspnet_Role e) {
                 }
                 
-                private static void _aspnet_UsersInRoles_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, LightSwitchApplication.aspnet_UsersInRole>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object storageForwardedFrom) {
-                    callback(details, ref (details)._aspnet_UsersInRoles, storageForwardedFrom);
+                private static void _aspnet_UsersInRoles_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_Role.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass, LightSwitchApplication.aspnet_UsersInRole>.Data> callback, LightSwitchApplication.aspnet_Role.DetailsClass details, object state) {
+                    callback(details, ref (details)._aspnet_UsersInRoles, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.aspnet_UsersInRole> _aspnet_UsersInRoles_GetReferencedEntities(LightSwitchApplication.aspnet_Role.DetailsClass details) {

@@ -585,12 +585,12 @@ namespace LightSwitchApplication {
                 
                 /// <summary>
                 /// A stub gives the framework by-ref access to one backing Data field of a given
-                /// DetailsClass instance. __sd_ is the framework callback, and __sf__ is passed
+                /// DetailsClass instance. c is the framework callback, and sf is passed
                 /// through untouched. The field named must be the one for this property; each stub
                 /// below follows the same rule.
                 /// </summary>
-                private static void _UserId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, System.Guid>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._UserId, __sf__);
+                private static void _UserId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, System.Guid>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._UserId, sf);
                 }
                 
                 /// <summary>
@@ -633,8 +633,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _UserName.
                 /// </summary>
-                private static void _UserName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._UserName, __sf__);
+                private static void _UserName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._UserName, sf);
                 }
                 
                 /// <summary>
@@ -672,8 +672,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _LoweredUserName.
                 /// </summary>
-                private static void _LoweredUserName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._LoweredUserName, __sf__);
+                private static void _LoweredUserName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._LoweredUserName, sf);
                 }
                 
                 /// <summary>
@@ -710,8 +710,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _MobileAlias.
                 /// </summary>
-                private static void _MobileAlias_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._MobileAlias, __sf__);
+                private static void _MobileAlias_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, string>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._MobileAlias, sf);
                 }
                 
                 /// <summary>
@@ -747,8 +747,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _IsAnonymous.
                 /// </summary>
-                private static void _IsAnonymous_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, bool>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._IsAnonymous, __sf__);
+                private static void _IsAnonymous_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, bool>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._IsAnonymous, sf);
                 }
                 
                 /// <summary>
@@ -784,8 +784,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _LastActivityDate.
                 /// </summary>
-                private static void _LastActivityDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, System.DateTime>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._LastActivityDate, __sf__);
+                private static void _LastActivityDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, System.DateTime>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._LastActivityDate, sf);
                 }
                 
                 /// <summary>
@@ -828,8 +828,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _aspnet_Membership.
                 /// </summary>
-                private static void _aspnet_Membership_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Membership>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._aspnet_Membership, __sf__);
+                private static void _aspnet_Membership_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Membership>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._aspnet_Membership, sf);
                 }
                 
                 /// <summary>
@@ -884,8 +884,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _aspnet_Profile.
                 /// </summary>
-                private static void _aspnet_Profile_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Profile>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._aspnet_Profile, __sf__);
+                private static void _aspnet_Profile_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Profile>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._aspnet_Profile, sf);
                 }
                 
                 /// <summary>
@@ -935,8 +935,8 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _aspnet_Application.
                 /// </summary>
-                private static void _aspnet_Application_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Application>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._aspnet_Application, __sf__);
+                private static void _aspnet_Application_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_Application>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._aspnet_Application, sf);
                 }
                 
                 /// <summary>
@@ -984,15 +984,15 @@ namespace LightSwitchApplication {
                 /// <summary>
                 /// This stub is bound to _aspnet_UsersInRoles.
                 /// </summary>
-                private static void _aspnet_UsersInRoles_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_UsersInRole>.Data> __sd_, LightSwitchApplication.aspnet_User.DetailsClass __d_, object __sf__) {
-                    __sd_(__d_, ref __d_._aspnet_UsersInRoles, __sf__);
+                private static void _aspnet_UsersInRoles_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.aspnet_User.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass, LightSwitchApplication.aspnet_UsersInRole>.Data> c, LightSwitchApplication.aspnet_User.DetailsClass d, object sf) {
+                    c(d, ref d._aspnet_UsersInRoles, sf);
                 }
                 
                 private static global::System.Collections.Generic.IEnumerable<LightSwitchApplication.aspnet_UsersInRole> _aspnet_UsersInRoles_GetReferencedEntities(LightSwitchApplication.aspnet_User.DetailsClass d) {
                     // This enumerates the related aspnet_UsersInRole entities, using
                     // d._aspnet_UsersInRoles as the per-instance collection state. The field is
                     // passed by ref so the base class can fill it in.
-                    return ((LightSwitchApplication.aspnet_User.DetailsClass)(d)).GetReferencedEntities<LightSwitchApplication.aspnet_UsersInRole, LightSwitchApplication.aspnet_UsersInRole.DetailsClass>(LightSwitchApplication.aspnet_User.DetailsClass.PropertySetProperties.aspnet_UsersInRoles, ref d._aspnet_UsersInRoles);
+                    return d.GetReferencedEntities<LightSwitchApplication.aspnet_UsersInRole, LightSwitchApplication.aspnet_UsersInRole.DetailsClass>(LightSwitchApplication.aspnet_User.DetailsClass.PropertySetProperties.aspnet_UsersInRoles, ref d._aspnet_UsersInRoles);
                 }
                 
                 private static global::System.Collections.IEnumerable _aspnet_UsersInRoles_GetEntityCollection(global::LightSwitchApplication.aspnet_User.DetailsClass d) {

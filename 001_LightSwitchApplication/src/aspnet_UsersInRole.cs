@@ -142,7 +142,7 @@ namespace LightSwitchApplication
                         __aspnet_UsersInRole_CreateNew, 
                         __aspnet_UsersInRole_Created, 
                         __aspnet_UsersInRole_AllowSaveWithErrors);
-                var __UserIdBinder = aspnet_UsersInRole.DetailsClass.PropertySetProperties.UserId;
+                var initializeEntry = aspnet_UsersInRole.DetailsClass.PropertySetProperties.UserId;
             }
 
             private static aspnet_UsersInRole __aspnet_UsersInRole_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<aspnet_UsersInRole> es)
@@ -252,9 +252,9 @@ namespace LightSwitchApplication
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
             internal class PropertySetProperties
             {
-                private static void _UserId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, System.Guid>.Data> __Callback, aspnet_UsersInRole.DetailsClass __d, object _sender)
+                private static void _UserId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, System.Guid>.Data> c, aspnet_UsersInRole.DetailsClass d, object sf)
                 {
-                    __Callback.Invoke(__d, ref __d._UserId, _sender);
+                    c.Invoke(d, ref d._UserId, sf);
                 }
 
                 private static bool _UserId_ComputeIsReadOnly(aspnet_UsersInRole e)
@@ -280,9 +280,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _RoleId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, System.Guid>.Data> __Callback, aspnet_UsersInRole.DetailsClass __d, object _sender)
+                private static void _RoleId_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, System.Guid>.Data> c, aspnet_UsersInRole.DetailsClass d, object sf)
                 {
-                    __Callback.Invoke(__d, ref __d._RoleId, _sender);
+                    c.Invoke(d, ref d._RoleId, sf);
                 }
 
                 private static bool _RoleId_ComputeIsReadOnly(aspnet_UsersInRole e)
@@ -308,9 +308,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _aspnet_Role_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, LightSwitchApplication.aspnet_Role>.Data> __Callback, aspnet_UsersInRole.DetailsClass __d, object _sender)
+                private static void _aspnet_Role_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, LightSwitchApplication.aspnet_Role>.Data> c, aspnet_UsersInRole.DetailsClass d, object sf)
                 {
-                    __Callback.Invoke(__d, ref __d._aspnet_Role, _sender);
+                    c.Invoke(d, ref d._aspnet_Role, sf);
                 }
 
                 private static bool _aspnet_Role_ComputeIsReadOnly(aspnet_UsersInRole e)
@@ -337,7 +337,7 @@ namespace LightSwitchApplication
                     d.SetImplementationValue<LightSwitchApplication.aspnet_Role, LightSwitchApplication.aspnet_Role.DetailsClass>(
                             aspnet_Role, 
                             ref d._aspnet_Role, 
-                            (__d, __ev)=>__d.aspnet_Role = __ev, 
+                            (i, ev)=>i.aspnet_Role = ev, 
                             v);
                 }
 
@@ -350,9 +350,9 @@ namespace LightSwitchApplication
                 {
                 }
 
-                private static void _aspnet_User_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, LightSwitchApplication.aspnet_User>.Data> __Callback, aspnet_UsersInRole.DetailsClass __d, object _sender)
+                private static void _aspnet_User_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<aspnet_UsersInRole.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<aspnet_UsersInRole, aspnet_UsersInRole.DetailsClass, LightSwitchApplication.aspnet_User>.Data> c, aspnet_UsersInRole.DetailsClass d, object sf)
                 {
-                    __Callback.Invoke(__d, ref __d._aspnet_User, _sender);
+                    c.Invoke(d, ref d._aspnet_User, sf);
                 }
 
                 private static bool _aspnet_User_ComputeIsReadOnly(aspnet_UsersInRole e)
@@ -379,7 +379,7 @@ namespace LightSwitchApplication
                     d.SetImplementationValue<LightSwitchApplication.aspnet_User, LightSwitchApplication.aspnet_User.DetailsClass>(
                             aspnet_User, 
                             ref d._aspnet_User, 
-                            (__d, __ev)=>__d.aspnet_User = __ev, 
+                            (i, ev)=>i.aspnet_User = ev, 
                             v);
                 }
 

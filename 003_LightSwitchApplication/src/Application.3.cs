@@ -41,12 +41,12 @@ namespace LightSwitchApplication
                 /// ShowScreen, and CreateInstance itself takes no arguments.
                 /// </summary>
                 private static void _ShowCreateNewCustomer_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    // gotLine is set to false just before the test, so the if-body always runs and
+                    // canceled is set to false just before the test, so the if-body always runs and
                     // ShowScreen is reached on every invocation.
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The string key and the factory lambda are passed together. The screen
                         // instance is only built when ShowScreen calls the lambda, not here.
                         d.ShowScreen("LightSwitchApplication:CreateNewCustomer", ()=>CreateNewCustomer.CreateInstance(), args);
@@ -69,10 +69,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableVisits_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The same two casts are repeated when the screen is built. args must
                         // still hold the same values and order at invoke time as it did at the
                         // check.
@@ -92,10 +92,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableSalesPersons_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The factory takes no arguments, so any values in args reach only
                         // ShowScreen and are not used to build the screen.
                         d.ShowScreen("LightSwitchApplication:EditableSalesPersons", ()=>EditableSalesPersons.CreateInstance(), args);
@@ -114,10 +114,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableCompetitors_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableCompetitors", ()=>EditableCompetitors.CreateInstance(), args);
                     }
                 }
@@ -134,10 +134,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableContacts_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableContacts", ()=>EditableContacts.CreateInstance(), args);
                     }
                 }
@@ -154,10 +154,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableShops_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableShops", ()=>EditableShops.CreateInstance(), args);
                     }
                 }
@@ -172,10 +172,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowShopDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The cast is to plain int, so a null in args[0] throws
                         // NullReferenceException and a non-int box throws InvalidCastException.
                         // This happens inside the factory lambda, so the error surfaces only when
@@ -196,10 +196,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableCustomers_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableCustomers", ()=>EditableCustomers.CreateInstance(), args);
                     }
                 }
@@ -216,10 +216,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableSalesOrders_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableSalesOrders", ()=>EditableSalesOrders.CreateInstance(), args);
                     }
                 }
@@ -233,10 +233,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowCreateNewSalesOrder_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The single argument is cast to int?, so a null in args[0] is accepted
                         // and passed on to CreateInstance as null.
                         d.ShowScreen("LightSwitchApplication:CreateNewSalesOrder", ()=>CreateNewSalesOrder.CreateInstance((int?)args[0]), args);
@@ -255,10 +255,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredCustomers_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // The factory takes no arguments, so any values in args reach only
                         // ShowScreen and are not used to build the screen.
                         d.ShowScreen("LightSwitchApplication:SearchFilteredCustomers", ()=>SearchFilteredCustomers.CreateInstance(), args);
@@ -275,10 +275,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowHome_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:Home", ()=>Home.CreateInstance(), args);
                     }
                 }
@@ -295,10 +295,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredShops_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredShops", ()=>SearchFilteredShops.CreateInstance(), args);
                     }
                 }
@@ -315,10 +315,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableUnits_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableUnits", ()=>EditableUnits.CreateInstance(), args);
                     }
                 }
@@ -335,10 +335,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableProductGroups_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableProductGroups", ()=>EditableProductGroups.CreateInstance(), args);
                     }
                 }
@@ -352,10 +352,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSalesOrderDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // Plain int cast: args[0] must be a non-null boxed int, otherwise building
                         // the screen throws.
                         d.ShowScreen("LightSwitchApplication:SalesOrderDetail", ()=>SalesOrderDetail.CreateInstance((int)args[0]), args);
@@ -371,10 +371,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowProductDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         // Plain int cast: args[0] must be a non-null boxed int, otherwise building
                         // the screen throws.
                         d.ShowScreen("LightSwitchApplication:ProductDetail", ()=>ProductDetail.CreateInstance((int)args[0]), args);
@@ -393,10 +393,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableGeography_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableGeography", ()=>EditableGeography.CreateInstance(), args);
                     }
                 }
@@ -413,10 +413,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableAddresses_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableAddresses", ()=>EditableAddresses.CreateInstance(), args);
                     }
                 }
@@ -430,10 +430,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredAddresses_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredAddresses", ()=>SearchFilteredAddresses.CreateInstance(), args);
                     }
                 }
@@ -447,10 +447,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowAddressDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:AddressDetail", ()=>AddressDetail.CreateInstance((int)args[0]), args);
                     }
                 }
@@ -461,10 +461,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowAuditLogDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:AuditLogDetail", ()=>AuditLogDetail.CreateInstance((int)args[0]), args);
                     }
                 }
@@ -475,10 +475,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowAuditLogHistory_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:AuditLogHistory", ()=>AuditLogHistory.CreateInstance((string)args[0], (int?)args[1]), args);
                     }
                 }
@@ -489,10 +489,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowContactDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:ContactDetail", ()=>ContactDetail.CreateInstance((int)args[0]), args);
                     }
                 }
@@ -503,10 +503,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowCreateNewAddress_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:CreateNewAddress", ()=>CreateNewAddress.CreateInstance((int)args[0], (int)args[1], (int)args[2], (int)args[3]), args);
                     }
                 }
@@ -517,10 +517,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowCreateNewContact_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:CreateNewContact", ()=>CreateNewContact.CreateInstance((int?)args[0], (int?)args[1], (int?)args[2]), args);
                     }
                 }
@@ -531,10 +531,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowCreateNewShop_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:CreateNewShop", ()=>CreateNewShop.CreateInstance((int?)args[0], (int?)args[1]), args);
                     }
                 }
@@ -545,10 +545,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowCreateNewVisit_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:CreateNewVisit", ()=>CreateNewVisit.CreateInstance((int?)args[0]), args);
                     }
                 }
@@ -561,10 +561,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableProductPrices_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableProductPrices", ()=>EditableProductPrices.CreateInstance(), args);
                     }
                 }
@@ -577,10 +577,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableSystemEvents_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableSystemEvents", ()=>EditableSystemEvents.CreateInstance(), args);
                     }
                 }
@@ -593,10 +593,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowEditableSystemParameters_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:EditableSystemParameters", ()=>EditableSystemParameters.CreateInstance(), args);
                     }
                 }
@@ -609,10 +609,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowQuestionerGroupsListDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:QuestionerGroupsListDetail", ()=>QuestionerGroupsListDetail.CreateInstance(), args);
                     }
                 }
@@ -623,10 +623,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSalesPersonDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SalesPersonDetail", ()=>SalesPersonDetail.CreateInstance((int)args[0]), args);
                     }
                 }
@@ -637,10 +637,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredAuditLog_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredAuditLog", ()=>SearchFilteredAuditLog.CreateInstance(), args);
                     }
                 }
@@ -653,10 +653,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredCompetitors_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredCompetitors", ()=>SearchFilteredCompetitors.CreateInstance(), args);
                     }
                 }
@@ -669,10 +669,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredContacts_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredContacts", ()=>SearchFilteredContacts.CreateInstance(), args);
                     }
                 }
@@ -685,10 +685,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredSalesOrders_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredSalesOrders", ()=>SearchFilteredSalesOrders.CreateInstance(), args);
                     }
                 }
@@ -699,10 +699,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredStates_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredStates", ()=>SearchFilteredStates.CreateInstance(), args);
                     }
                 }
@@ -715,10 +715,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowSearchFilteredVisits_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:SearchFilteredVisits", ()=>SearchFilteredVisits.CreateInstance(), args);
                     }
                 }
@@ -729,10 +729,10 @@ namespace LightSwitchApplication
                     return (result == false) ? ex : null;
                 }
                 private static void _ShowVisitDetail_InvokeMethod(DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args) {
-                    bool gotLine;
+                    bool canceled;
                     
-                    gotLine = false;
-                    if (!gotLine) {
+                    canceled = false;
+                    if (!canceled) {
                         d.ShowScreen("LightSwitchApplication:VisitDetail", ()=>VisitDetail.CreateInstance((int)args[0]), args);
                     }
                 }

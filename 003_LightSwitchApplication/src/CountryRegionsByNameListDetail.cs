@@ -256,9 +256,9 @@ public sealed class CountryRegionsByNameListDetail : Microsoft.LightSwitch.Frame
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         internal sealed class PropertySetProperties
         {
-            private static void _CountryRegionsByName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, CountryRegion>.Data> ____c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass ____d, object ____sf)
+            private static void _CountryRegionsByName_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, CountryRegion>.Data> c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass d, object sf)
             {
-                ____c(____d, ref ____d._CountryRegionsByName, ____sf);
+                c(d, ref d._CountryRegionsByName, sf);
             }
 
             private static void _CountryRegionsByName_Validate(CountryRegionsByNameListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r)
@@ -282,9 +282,9 @@ public sealed class CountryRegionsByNameListDetail : Microsoft.LightSwitch.Frame
             {
             }
 
-            private static void _StateProvinces_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, StateProvince>.Data> ____c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass ____d, object ____sf)
+            private static void _StateProvinces_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, StateProvince>.Data> c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass d, object sf)
             {
-                ____c(____d, ref ____d._StateProvinces, ____sf);
+                c(d, ref d._StateProvinces, sf);
             }
 
             private static void _StateProvinces_Validate(CountryRegionsByNameListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r)
@@ -308,9 +308,9 @@ public sealed class CountryRegionsByNameListDetail : Microsoft.LightSwitch.Frame
             {
             }
 
-            private static void _Cities_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, City>.Data> ____c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass ____d, object ____sf)
+            private static void _Cities_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<CountryRegionsByNameListDetail.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CountryRegionsByNameListDetail, CountryRegionsByNameListDetail.DetailsClass, City>.Data> c, global::LightSwitchApplication.CountryRegionsByNameListDetail.DetailsClass d, object sf)
             {
-                ____c(____d, ref ____d._Cities, ____sf);
+                c(d, ref d._Cities, sf);
             }
 
             private static void _Cities_Validate(CountryRegionsByNameListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r)

@@ -60,16 +60,16 @@ namespace LightSwitchApplication
 			if (this.Application.User.HasPermission("LightSwitchApplication:CanManageMyShop"))
 			{
 				var userName = this.Application.User.FullName;
-				foreach (var manager in this.DataWorkspace.ApplicationData.SalesPersons)
+				foreach (var salesPerson in this.DataWorkspace.ApplicationData.SalesPersons)
 				{
 					// A salesperson matches when the stored profile string equals the signed-in
 					// user's full name exactly. Records with no profile are skipped, and the first
 					// match wins.
-					if (manager.aspnet_Profile != null && manager.aspnet_Profile.PropertyValuesString == userName)
+					if (salesPerson.aspnet_Profile != null && salesPerson.aspnet_Profile.PropertyValuesString == userName)
 					{
 						// Storing the id first lets the query below reuse it, and also leaves
 						// SalesPersonId set for the rest of the screen's life.
-						this.SalesPersonId = manager.Id;
+						this.SalesPersonId = salesPerson.Id;
 						this.ShopProperty.ShopSalesPerson = this.DataWorkspace.ApplicationData.SalesPersons.Where(e => e.Id == this.SalesPersonId).FirstOrDefault();
 						// The control is locked without rechecking the query result, unlike the
 						// parameter path above, which locks only when a record was found.
@@ -79,17 +79,17 @@ namespace LightSwitchApplication
 				}
 				// Only customers with a profile user id are enumerated, so customers without a
 				// linked account are never compared.
-				foreach (var manager in this.DataWorkspace.ApplicationData.Customers.Where(c => c.aspnet_Profile_UserId != null))
+				foreach (var customer in this.DataWorkspace.ApplicationData.Customers.Where(c => c.aspnet_Profile_UserId != null))
 				{
 					// The comparison is the same as for salespersons: an exact match of the
 					// profile string to the full name, and only the first matching customer is
 					// used.
-					if (manager.aspnet_Profile != null && manager.aspnet_Profile.PropertyValuesString == userName)
+					if (customer.aspnet_Profile != null && customer.aspnet_Profile.PropertyValuesString == userName)
 					{
 						// CustomerId, the shop's customer and the lock are set here, as the
 						// sales person branch above does.
-						this.CustomerId = manager.Id;
-						this.ShopProperty.ShopCustomer = manager;
+						this.CustomerId = customer.Id;
+						this.ShopProperty.ShopCustomer = customer;
 						this.FindControl("ShopCustomer").IsReadOnly = true;
 						break;
 					}

@@ -223,13 +223,13 @@ namespace LightSwitchApplication
                     // The new status row is added before the dialogs open. It stays in the
                     // collection until the user either confirms it, which saves it, or cancels it,
                     // which removes it.
-                    DocumentStatus newSatus = this.SalesOrder.DocumentStatusSet.AddNew();
-                    newSatus.StatusDate = DateTime.Now;
-                    newSatus.DocumentState = state;
+                    DocumentStatus newStatus = this.SalesOrder.DocumentStatusSet.AddNew();
+                    newStatus.StatusDate = DateTime.Now;
+                    newStatus.DocumentState = state;
                     this.OpenModalWindow("DocumentStateList");
                     // The new row must be selected before the properties dialog opens, because
                     // that dialog and its title are bound to the selected item.
-                    this.DocumentStatusSet.SelectedItem = newSatus;
+                    this.DocumentStatusSet.SelectedItem = newStatus;
                     this.FindControlInCollection("NewStateProperties"
                         , this.DocumentStatusSet.SelectedItem).DisplayName = "Новое состояние";
                     this.OpenModalWindow("NewStateProperties", this.DocumentStatusSet.SelectedItem);
@@ -328,10 +328,10 @@ namespace LightSwitchApplication
 
             // The whole XML document is encoded into the query string of the download page. Its
             // length therefore grows with the number of items and components.
-            string ulrString = string.Format("DownloadFile.aspx?OrderId={0}&src={1}", this.SalesOrder.Id.ToString(), Utils.SimpleEncoder(xml.ToString()));
+            string urlString = string.Format("DownloadFile.aspx?OrderId={0}&src={1}", this.SalesOrder.Id.ToString(), Utils.SimpleEncoder(xml.ToString()));
                 // Navigation is sent to the main dispatcher, because the browser window can only
                 // be reached from the UI thread.
-                Dispatchers.Main.Invoke(() => { HtmlPage.Window.Navigate(new Uri(ulrString,UriKind.Relative)); });
+                Dispatchers.Main.Invoke(() => { HtmlPage.Window.Navigate(new Uri(urlString,UriKind.Relative)); });
 
             }
         }
@@ -348,25 +348,25 @@ namespace LightSwitchApplication
                     );
         }
 
-        private static XElement LoadCustomerInfo(Customer myCompany,string tagName)
+        private static XElement LoadCustomerInfo(Customer customer,string tagName)
         {
-            XElement xeMyCompany = new XElement(tagName,
-                        new XAttribute("Name", myCompany.CustomerName),
-                        new XAttribute("Code", (myCompany.CustomerCode == null ? "" : myCompany.CustomerCode)),
-                        new XAttribute("CodeTax", (myCompany.CustomerCodeTax == null ? "" : myCompany.CustomerCodeTax)),
-                        new XAttribute("VatNo", (myCompany.CustomerVatNo == null ? "" : myCompany.CustomerVatNo))
+            XElement xeCustomer = new XElement(tagName,
+                        new XAttribute("Name", customer.CustomerName),
+                        new XAttribute("Code", (customer.CustomerCode == null ? "" : customer.CustomerCode)),
+                        new XAttribute("CodeTax", (customer.CustomerCodeTax == null ? "" : customer.CustomerCodeTax)),
+                        new XAttribute("VatNo", (customer.CustomerVatNo == null ? "" : customer.CustomerVatNo))
                         );
             // Phone, Email and Fax are added only when a contact flagged as primary exists.
             // Otherwise the element carries none of these attributes, not even empty ones. If
             // several contacts are flagged, the first one found is used.
-            Contact cnt = myCompany.CustomerContacts.Where(cn => cn.ContactIsPrimary != null && (bool)cn.ContactIsPrimary).FirstOrDefault();
-            if(cnt != null)
+            Contact contact = customer.CustomerContacts.Where(cn => cn.ContactIsPrimary != null && (bool)cn.ContactIsPrimary).FirstOrDefault();
+            if(contact != null)
             {
-                xeMyCompany.Add(new XAttribute("Phone", (cnt.ContactPhone == null ? "" : cnt.ContactPhone)));
-                xeMyCompany.Add(new XAttribute("Email", (cnt.ContactEmail == null ? "" : cnt.ContactEmail)));
-                xeMyCompany.Add(new XAttribute("Fax", (cnt.ContactFax == null ? "" : cnt.ContactFax)));
+                xeCustomer.Add(new XAttribute("Phone", (contact.ContactPhone == null ? "" : contact.ContactPhone)));
+                xeCustomer.Add(new XAttribute("Email", (contact.ContactEmail == null ? "" : contact.ContactEmail)));
+                xeCustomer.Add(new XAttribute("Fax", (contact.ContactFax == null ? "" : contact.ContactFax)));
             }
-            return xeMyCompany;
+            return xeCustomer;
         }
 
         private void ShowPrintOrder_CanExecute(ref bool result)

@@ -173,32 +173,32 @@ namespace LightSwitchApplication.Implementation
         {
             add
             {
-                PropertyChangedEventHandler a = propertyChangedHandler;
-                PropertyChangedEventHandler c;
+                PropertyChangedEventHandler current = propertyChangedHandler;
+                PropertyChangedEventHandler snapshot;
 
                 // Lock-free subscription: the combined delegate is published only if the field
-                // still holds the snapshot c. If another thread changed the field meanwhile, the
+                // still holds the snapshot. If another thread changed the field meanwhile, the
                 // loop retries with the newer value, so no concurrent add or remove is lost.
                 do
                 {
-                    c = a;
-                    PropertyChangedEventHandler d = (PropertyChangedEventHandler)global::System.Delegate.Combine(c, value);
-                    a = global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, d, c);
+                    snapshot = current;
+                    PropertyChangedEventHandler updated = (PropertyChangedEventHandler)global::System.Delegate.Combine(snapshot, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, updated, snapshot);
                 }
-                while ((object)a != (object)c);
+                while ((object)current != (object)snapshot);
             }
             remove
             {
-                PropertyChangedEventHandler a = propertyChangedHandler;
-                PropertyChangedEventHandler c;
+                PropertyChangedEventHandler current = propertyChangedHandler;
+                PropertyChangedEventHandler snapshot;
 
                 do
                 {
-                    c = a;
-                    PropertyChangedEventHandler d = (PropertyChangedEventHandler)global::System.Delegate.Remove(c, value);
-                    a = global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, d, c);
+                    snapshot = current;
+                    PropertyChangedEventHandler updated = (PropertyChangedEventHandler)global::System.Delegate.Remove(snapshot, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, updated, snapshot);
                 }
-                while ((object)a != (object)c);
+                while ((object)current != (object)snapshot);
             }
         }
 

@@ -106,7 +106,7 @@ namespace LightSwitchApplication
                 #region "Methods"
                 private static void _ShowCustomerDetail_Stub(DetailsCallback<Application.DetailsClass, ApplicationMethod<Application, Application.DetailsClass>.Data> c, Application.DetailsClass d, object sf)
                 {
-                    c((Application.DetailsClass)d, ref (d._ShowCustomerDetailMethod), sf);
+                    c(d, ref (d._ShowCustomerDetailMethod), sf);
                 }
                 private static Exception _ShowCustomerDetail_CanInvoke(Application.DetailsClass d, ReadOnlyCollection<object> args , Exception ex)
                 {
@@ -127,7 +127,7 @@ namespace LightSwitchApplication
                 }
                 private static void _ShowVisitTypesListDetail_Stub(DetailsCallback<Application.DetailsClass, ApplicationMethod<Application, Application.DetailsClass>.Data> c, Application.DetailsClass d, object sf)
                 {
-                    c((Application.DetailsClass)d, ref (d._ShowVisitTypesListDetailMethod), sf);
+                    c(d, ref (d._ShowVisitTypesListDetailMethod), sf);
                 }
                 private static Exception _ShowVisitTypesListDetail_CanInvoke(Application.DetailsClass d, ReadOnlyCollection<object> args , Exception ex)
                 {

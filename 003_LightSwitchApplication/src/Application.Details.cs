@@ -141,7 +141,7 @@ namespace LightSwitchApplication {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static new LightSwitchApplication.Application Current {
             get {
-                return ((LightSwitchApplication.Application)(ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current));
+                return ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current;
             }
         }
         

@@ -91,21 +91,21 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ContactAddressesAddAndEditNew()
         {
-            ((MethodInvocation<ContactDetail, DetailsClass>)this.Details.Methods.ContactAddressesAddAndEditNew.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ContactAddressesAddAndEditNew.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ContactAddressesEditSelected()
         {
-            ((MethodInvocation<ContactDetail, DetailsClass>)this.Details.Methods.ContactAddressesEditSelected.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ContactAddressesEditSelected.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShowAuditHistory()
         {
-            ((MethodInvocation<ContactDetail, DetailsClass>)this.Details.Methods.ShowAuditHistory.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ShowAuditHistory.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

@@ -129,7 +129,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Cancel()
         {
-            ((MethodInvocation<CreateNewAddress, DetailsClass>)this.Details.Methods.Cancel.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.Cancel.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

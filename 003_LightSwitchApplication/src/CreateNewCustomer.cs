@@ -110,7 +110,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode]
         public void Cancel()
         {
-            ((MethodInvocation<CreateNewCustomer, DetailsClass>)Details.Methods.Cancel.CreateInvocation(new object[0])).Execute();
+            Details.Methods.Cancel.CreateInvocation(new object[0]).Execute();
         }
 
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]

@@ -68,7 +68,7 @@ try { this.FindControl("Save").IsEnabled = this.Application.User.HasPermission(L
         {
             get
             {
-                return ((LightSwitchApplication.Application)(LightSwitchApplication.Application.Current));
+                return LightSwitchApplication.Application.Current;
             }
         }
 
@@ -462,21 +462,21 @@ try { this.FindControl("Save").IsEnabled = this.Application.User.HasPermission(L
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void SalesOrderItemsAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.CreateNewSalesOrder, LightSwitchApplication.CreateNewSalesOrder.DetailsClass>)this.Details.Methods.SalesOrderItemsAddAndEditNew.CreateInvocation()).Execute();
+            this.Details.Methods.SalesOrderItemsAddAndEditNew.CreateInvocation().Execute();
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Proceed()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.CreateNewSalesOrder, LightSwitchApplication.CreateNewSalesOrder.DetailsClass>)this.Details.Methods.Proceed.CreateInvocation()).Execute();
+            this.Details.Methods.Proceed.CreateInvocation().Execute();
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Cancel()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.CreateNewSalesOrder, LightSwitchApplication.CreateNewSalesOrder.DetailsClass>)this.Details.Methods.Cancel.CreateInvocation()).Execute();
+            this.Details.Methods.Cancel.CreateInvocation().Execute();
         }
 
 

@@ -426,7 +426,7 @@ namespace LightSwitchApplication
 
 				private static Microsoft.LightSwitch.IExecutable _ImportFromExcel_CreateExecutableObject(LightSwitchApplication.EditableAddresses.DetailsClass d)
 				{
-					return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>)(d.Methods.ImportFromExcel.CreateInvocation(new object[0])));
+					return d.Methods.ImportFromExcel.CreateInvocation(new object[0]);
 				}
 
 				private static void _gridAddAndEditNew_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.EditableAddresses.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Data> c, LightSwitchApplication.EditableAddresses.DetailsClass d, object sf)
@@ -436,7 +436,7 @@ namespace LightSwitchApplication
 
 				private static Microsoft.LightSwitch.IExecutable _gridAddAndEditNew_CreateExecutableObject(LightSwitchApplication.EditableAddresses.DetailsClass d)
 				{
-					return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>)(d.Methods.gridAddAndEditNew.CreateInvocation(new object[0])));
+					return d.Methods.gridAddAndEditNew.CreateInvocation(new object[0]);
 				}
 
 				private static void _gridEditSelected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.EditableAddresses.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Data> c, LightSwitchApplication.EditableAddresses.DetailsClass d, object sf)
@@ -446,7 +446,7 @@ namespace LightSwitchApplication
 
 				private static Microsoft.LightSwitch.IExecutable _gridEditSelected_CreateExecutableObject(LightSwitchApplication.EditableAddresses.DetailsClass d)
 				{
-					return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>)(d.Methods.gridEditSelected.CreateInvocation(new object[0])));
+					return d.Methods.gridEditSelected.CreateInvocation(new object[0]);
 				}
 
 				public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Entry ImportFromExcel = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Entry("ImportFromExcel", _ImportFromExcel_Stub, _ImportFromExcel_CreateExecutableObject);
@@ -479,7 +479,7 @@ namespace LightSwitchApplication
 
 				private static void _ImportFromExcel_InvokeMethod(LightSwitchApplication.EditableAddresses.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
 				{
-					((LightSwitchApplication.EditableAddresses.DetailsClass)(d)).Screen.ImportFromExcel_Execute();
+					d.Screen.ImportFromExcel_Execute();
 				}
 
 				private static void _gridAddAndEditNew_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.EditableAddresses.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Data> c, LightSwitchApplication.EditableAddresses.DetailsClass d, object sf)
@@ -503,7 +503,7 @@ namespace LightSwitchApplication
 
 				private static void _gridAddAndEditNew_InvokeMethod(LightSwitchApplication.EditableAddresses.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
 				{
-					((LightSwitchApplication.EditableAddresses.DetailsClass)(d)).Screen.gridAddAndEditNew_Execute();
+					d.Screen.gridAddAndEditNew_Execute();
 				}
 
 				private static void _gridEditSelected_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.EditableAddresses.DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Data> c, LightSwitchApplication.EditableAddresses.DetailsClass d, object sf)
@@ -527,7 +527,7 @@ namespace LightSwitchApplication
 
 				private static void _gridEditSelected_InvokeMethod(LightSwitchApplication.EditableAddresses.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
 				{
-					((LightSwitchApplication.EditableAddresses.DetailsClass)(d)).Screen.gridEditSelected_Execute();
+					d.Screen.gridEditSelected_Execute();
 				}
 
 				public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Entry ImportFromExcel = new Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableAddresses, LightSwitchApplication.EditableAddresses.DetailsClass>.Entry("ImportFromExcel", _ImportFromExcel_Stub, _ImportFromExcel_CanInvoke, _ImportFromExcel_InvokeMethod);

@@ -68,13 +68,13 @@ namespace LightSwitchApplication
 		[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0"), DebuggerNonUserCode]
 		public void gridAddAndEditNew()
 		{
-			((EditableCompetitors.DetailsClass.MethodSet)base.Details.Methods).gridAddAndEditNew.CreateInvocation(new object[0]).Execute();
+			base.Details.Methods.gridAddAndEditNew.CreateInvocation(new object[0]).Execute();
 		}
 
 		[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0"), DebuggerNonUserCode]
 		public void ImportFromExcel()
 		{
-			((EditableCompetitors.DetailsClass.MethodSet)base.Details.Methods).ImportFromExcel.CreateInvocation(new object[0]).Execute();
+			base.Details.Methods.ImportFromExcel.CreateInvocation(new object[0]).Execute();
 		}
 
 		[GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0"), DebuggerNonUserCode]

@@ -200,7 +200,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -208,7 +208,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -216,7 +216,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

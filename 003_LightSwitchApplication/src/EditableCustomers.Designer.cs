@@ -68,21 +68,21 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridAddAndEditNew()
         {
-            ((MethodInvocation<EditableCustomers, DetailsClass>)this.Details.Methods.gridAddAndEditNew.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.gridAddAndEditNew.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridEditSelected()
         {
-            ((MethodInvocation<EditableCustomers, DetailsClass>)this.Details.Methods.gridEditSelected.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.gridEditSelected.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ImportFromExcel()
         {
-            ((MethodInvocation<EditableCustomers, DetailsClass>)this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

@@ -83,14 +83,14 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ProductsEditSelected()
         {
-            ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<global::LightSwitchApplication.EditableProductGroups, global::LightSwitchApplication.EditableProductGroups.DetailsClass>)this.Details.Methods.ProductsEditSelected.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ProductsEditSelected.CreateInvocation(new object[0]).Execute();
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ProductsAddAndEditNew()
         {
-            ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<global::LightSwitchApplication.EditableProductGroups, global::LightSwitchApplication.EditableProductGroups.DetailsClass>)this.Details.Methods.ProductsAddAndEditNew.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ProductsAddAndEditNew.CreateInvocation(new object[0]).Execute();
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -108,7 +108,7 @@ namespace LightSwitchApplication
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::LightSwitchApplication.EditableProductGroups CreateInstance()
         {
-            return (global::LightSwitchApplication.EditableProductGroups)new global::LightSwitchApplication.EditableProductGroups();
+            return new global::LightSwitchApplication.EditableProductGroups();
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -318,7 +318,7 @@ namespace LightSwitchApplication
                 // The selected group's Products navigation property supplies the query through its
                 // Loader. The cast goes through object because Loader is not typed as a product
                 // query. The list therefore holds only the selected group's products.
-                global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Product> query = (global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Product>)(object)((global::Microsoft.LightSwitch.Details.ILoadableProperty)((LightSwitchApplication.ProductGroup.DetailsClass)this.Screen.ProductGroups.SelectedItem.Details).Properties.Products).Loader;
+                global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Product> query = (global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Product>)((global::Microsoft.LightSwitch.Details.ILoadableProperty)this.Screen.ProductGroups.SelectedItem.Details.Properties.Products).Loader;
                 // A null Loader means the navigation property offers no query, and that null is
                 // passed on.
                 if (query == null)
@@ -345,7 +345,7 @@ namespace LightSwitchApplication
                 }
                 // Like ProductsQuery, this is scoped to the selected group's
                 // ChildRecipeDependencies through that navigation property's Loader.
-                global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.RecipeDependency> query = (global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.RecipeDependency>)(object)((global::Microsoft.LightSwitch.Details.ILoadableProperty)((LightSwitchApplication.ProductGroup.DetailsClass)this.Screen.ProductGroups.SelectedItem.Details).Properties.ChildRecipeDependencies).Loader;
+                global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.RecipeDependency> query = (global::Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.RecipeDependency>)((global::Microsoft.LightSwitch.Details.ILoadableProperty)this.Screen.ProductGroups.SelectedItem.Details.Properties.ChildRecipeDependencies).Loader;
                 // A null Loader means the navigation property offers no query, and that null is
                 // passed on.
                 if (query == null)
@@ -373,42 +373,42 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.ProductGroup>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductGroups);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.ProductGroup>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductGroups);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product> Products
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.Products);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.Products);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product> FilteredProductsByParentGroup
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.FilteredProductsByParentGroup);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.Product>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.FilteredProductsByParentGroup);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.RecipeDependency> ChildRecipeDependencies
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.RecipeDependency>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ChildRecipeDependencies);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.RecipeDependency>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ChildRecipeDependencies);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter> ProductGroupTypes
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductGroupTypes);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductGroupTypes);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter> ProductUnits
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductUnits);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass, LightSwitchApplication.SystemParameter>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.PropertySetProperties.ProductUnits);
                     }
                 }
             }
@@ -421,14 +421,14 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.CommandSetProperties.ProductsEditSelected);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.CommandSetProperties.ProductsEditSelected);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass> ProductsAddAndEditNew
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.CommandSetProperties.ProductsAddAndEditNew);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.CommandSetProperties.ProductsAddAndEditNew);
                     }
                 }
             }
@@ -441,14 +441,14 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.MethodSetProperties.ProductsEditSelected);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.MethodSetProperties.ProductsEditSelected);
                     }
                 }
                 public global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass> ProductsAddAndEditNew
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)(object)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.MethodSetProperties.ProductsAddAndEditNew);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)base.GetItem(LightSwitchApplication.EditableProductGroups.DetailsClass.MethodSetProperties.ProductsAddAndEditNew);
                     }
                 }
             }

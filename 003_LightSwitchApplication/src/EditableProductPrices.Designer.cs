@@ -64,7 +64,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ImportFromExcel()
         {
-            ((MethodInvocation<EditableProductPrices, DetailsClass>)this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

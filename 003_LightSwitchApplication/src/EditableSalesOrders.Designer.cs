@@ -97,21 +97,21 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridAddAndEditNew()
         {
-            ((MethodInvocation<EditableSalesOrders, DetailsClass>)this.Details.Methods.gridAddAndEditNew.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.gridAddAndEditNew.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridEditSelected()
         {
-            ((MethodInvocation<EditableSalesOrders, DetailsClass>)this.Details.Methods.gridEditSelected.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.gridEditSelected.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ImportFromExcel()
         {
-            ((MethodInvocation<EditableSalesOrders, DetailsClass>)this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ImportFromExcel.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

@@ -62,12 +62,12 @@ namespace LightSwitchApplication
             private static void __EditableSalesPersons_InvokeInitializeDataWorkspace(EditableSalesPersons s, List<Microsoft.LightSwitch.IDataService> saveChangesTo)
             {
             }
-            private static bool __EditableSalesPersons_InvokeSavingEvent(EditableSalesPersons s) { bool __result = (bool)false; return __result; }
+            private static bool __EditableSalesPersons_InvokeSavingEvent(EditableSalesPersons s) { bool __result = false; return __result; }
             private static void __EditableSalesPersons_InvokeSavedEvent(EditableSalesPersons s) { }
-            private static bool __EditableSalesPersons_InvokeClosingEvent(EditableSalesPersons s) { bool __result = (bool)false; return __result; }
+            private static bool __EditableSalesPersons_InvokeClosingEvent(EditableSalesPersons s) { bool __result = false; return __result; }
             private static void __EditableSalesPersons_InvokeCreated(EditableSalesPersons s) { }
             private static void __EditableSalesPersons_InvokeActivated(EditableSalesPersons s) { }
-            private static bool __EditableSalesPersons_InvokeSaveErrorEvent(EditableSalesPersons s, Exception ex) { bool __result = (bool)false; return __result; }
+            private static bool __EditableSalesPersons_InvokeSaveErrorEvent(EditableSalesPersons s, Exception ex) { bool __result = false; return __result; }
 
             static DetailsClass()
             {
@@ -385,7 +385,7 @@ namespace LightSwitchApplication
             [DebuggerStepThrough]
             get
             {
-                return (EditableSalesPersons.DetailsClass)base.Details;
+                return base.Details;
             }
         }
 
@@ -452,7 +452,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode, GeneratedCode( "Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ImportFromExcel()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<EditableSalesPersons, EditableSalesPersons.DetailsClass>)this.Details.Methods.ImportFromExcel.CreateInvocation()).Execute();
+            this.Details.Methods.ImportFromExcel.CreateInvocation().Execute();
         }        
         /// <summary>
         /// Invokes the <see cref="ExecutableScreenMethodContainer" /> that is the gridEditSelected.
@@ -461,7 +461,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode, GeneratedCode( "Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridEditSelected()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<EditableSalesPersons, EditableSalesPersons.DetailsClass>)this.Details.Methods.gridEditSelected.CreateInvocation()).Execute();
+            this.Details.Methods.gridEditSelected.CreateInvocation().Execute();
         }        
         /// <summary>
         /// Invokes the <see cref="ExecutableScreenMethodContainer" /> that is the gridAddAndEditNew.
@@ -470,7 +470,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode, GeneratedCode( "Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void gridAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<EditableSalesPersons, EditableSalesPersons.DetailsClass>)this.Details.Methods.gridAddAndEditNew.CreateInvocation()).Execute();
+            this.Details.Methods.gridAddAndEditNew.CreateInvocation().Execute();
         }        
         #endregion
     }

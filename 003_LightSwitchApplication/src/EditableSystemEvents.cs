@@ -123,7 +123,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -131,7 +131,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -139,7 +139,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

@@ -136,7 +136,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -144,7 +144,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -152,7 +152,7 @@ namespace LightSwitchApplication {
             {
                 get
                 {
-                    return ((DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

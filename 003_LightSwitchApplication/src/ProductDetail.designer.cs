@@ -127,7 +127,7 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ShowAuditHistory()
         {
-            ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<global::LightSwitchApplication.ProductDetail, global::LightSwitchApplication.ProductDetail.DetailsClass>)this.Details.Methods.ShowAuditHistory.CreateInvocation()).Execute();
+            this.Details.Methods.ShowAuditHistory.CreateInvocation().Execute();
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -280,7 +280,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenReferenceProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.Product>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.Product);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenReferenceProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.Product>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.Product);
                     }
                 }
 
@@ -288,7 +288,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ProductDetail, ProductDetail.DetailsClass, global::System.Int32>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductId);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ProductDetail, ProductDetail.DetailsClass, global::System.Int32>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductId);
                     }
                 }
 
@@ -296,7 +296,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.RecipeDependency>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductDependencies);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.RecipeDependency>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductDependencies);
                     }
                 }
 
@@ -304,7 +304,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.Product>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.FilteredProductsByGroup);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.Product>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.FilteredProductsByGroup);
                     }
                 }
 
@@ -312,7 +312,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductGroup>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductGroupParentGroup);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductGroup>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductGroupParentGroup);
                     }
                 }
 
@@ -320,7 +320,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductGroup>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.SelectedParentProductGroupsByName);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductGroup>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.SelectedParentProductGroupsByName);
                     }
                 }
 
@@ -328,7 +328,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductPrice>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductPrices);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductDetail, ProductDetail.DetailsClass, global::LightSwitchApplication.ProductPrice>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.PropertySetProperties.ProductPrices);
                     }
                 }
             }
@@ -342,7 +342,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<ProductDetail, ProductDetail.DetailsClass>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.CommandSetProperties.ShowAuditHistory);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<ProductDetail, ProductDetail.DetailsClass>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.CommandSetProperties.ShowAuditHistory);
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<ProductDetail, ProductDetail.DetailsClass>)(object)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.MethodSetProperties.ShowAuditHistory);
+                        return (global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<ProductDetail, ProductDetail.DetailsClass>)base.GetItem(global::LightSwitchApplication.ProductDetail.DetailsClass.MethodSetProperties.ShowAuditHistory);
                     }
                 }
             }

@@ -205,7 +205,7 @@ namespace LightSwitchApplication {
 
                 private static void _QuestionerGroups_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<QuestionerGroupsListDetail, QuestionerGroupsListDetail.DetailsClass, LightSwitchApplication.QuestionerGroup>.Data> c, LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass d, object sf) {
                     
-                    c(((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d)), ref ((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d))._QuestionerGroups, sf);
+                    c(d, ref d._QuestionerGroups, sf);
                 }
 
                 private static void _QuestionerGroups_Validate(LightSwitchApplication.QuestionerGroupsListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r) {
@@ -226,7 +226,7 @@ namespace LightSwitchApplication {
 
                 private static void _Questioners_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<QuestionerGroupsListDetail, QuestionerGroupsListDetail.DetailsClass, LightSwitchApplication.Questioner>.Data> c, LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass d, object sf) {
                     
-                    c(((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d)), ref ((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d))._Questioners, sf);
+                    c(d, ref d._Questioners, sf);
                 }
 
                 private static void _Questioners_Validate(LightSwitchApplication.QuestionerGroupsListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r) {
@@ -247,7 +247,7 @@ namespace LightSwitchApplication {
 
                 private static void _QuestionerChoices_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<QuestionerGroupsListDetail, QuestionerGroupsListDetail.DetailsClass, LightSwitchApplication.QuestionerChoice>.Data> c, LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass d, object sf) {
                     
-                    c(((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d)), ref ((LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass)(d))._QuestionerChoices, sf);
+                    c(d, ref d._QuestionerChoices, sf);
                 }
 
                 private static void _QuestionerChoices_Validate(LightSwitchApplication.QuestionerGroupsListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r) {

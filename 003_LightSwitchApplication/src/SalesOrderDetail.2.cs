@@ -1461,7 +1461,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.Application)(Application.Current));
+                return Application.Current;
             }
         }
         
@@ -1583,84 +1583,84 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShowAuditHistory()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.ShowAuditHistory.CreateInvocation())).Execute();
+            this.Details.Methods.ShowAuditHistory.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void PostponeOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.PostponeOrder.CreateInvocation())).Execute();
+            this.Details.Methods.PostponeOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CancelOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.CancelOrder.CreateInvocation())).Execute();
+            this.Details.Methods.CancelOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ProduceOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.ProduceOrder.CreateInvocation())).Execute();
+            this.Details.Methods.ProduceOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void AcceptOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.AcceptOrder.CreateInvocation())).Execute();
+            this.Details.Methods.AcceptOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void PayOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.PayOrder.CreateInvocation())).Execute();
+            this.Details.Methods.PayOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void DeliverOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.DeliverOrder.CreateInvocation())).Execute();
+            this.Details.Methods.DeliverOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void StockOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.StockOrder.CreateInvocation())).Execute();
+            this.Details.Methods.StockOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void AddNewStateProperties()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.AddNewStateProperties.CreateInvocation())).Execute();
+            this.Details.Methods.AddNewStateProperties.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CancelNewStateProperties()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.CancelNewStateProperties.CreateInvocation())).Execute();
+            this.Details.Methods.CancelNewStateProperties.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShowPrintOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.ShowPrintOrder.CreateInvocation())).Execute();
+            this.Details.Methods.ShowPrintOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CloseItemRecipesDialog()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(this.Details.Methods.CloseItemRecipesDialog.CreateInvocation())).Execute();
+            this.Details.Methods.CloseItemRecipesDialog.CreateInvocation().Execute();
         }
     }
 }

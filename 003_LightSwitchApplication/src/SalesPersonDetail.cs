@@ -65,8 +65,7 @@ namespace LightSwitchApplication
         {
             if (this.SalesPerson != null)
             {
-                string[] textArray = new string[] { this.SalesPerson.SalesPersonName.ToString(), " (", "Торговый", " ", "представитель", ")" };
-                base.DisplayName = string.Concat(textArray);
+                base.DisplayName = string.Concat(new string[] { this.SalesPerson.SalesPersonName.ToString(), " (", "Торговый", " ", "представитель", ")" });
             }
             try
             {

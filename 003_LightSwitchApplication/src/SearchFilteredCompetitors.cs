@@ -75,7 +75,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(global::LightSwitchApplication.Application.Current));
+                return global::LightSwitchApplication.Application.Current;
             }
         }
 

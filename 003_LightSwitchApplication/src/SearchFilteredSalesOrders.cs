@@ -694,14 +694,14 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Search()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SearchFilteredSalesOrders, SearchFilteredSalesOrders.DetailsClass>)(this.Details.Methods.Search.CreateInvocation())).Execute();
+            this.Details.Methods.Search.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ClearFilter()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SearchFilteredSalesOrders, SearchFilteredSalesOrders.DetailsClass>)(this.Details.Methods.ClearFilter.CreateInvocation())).Execute();
+            this.Details.Methods.ClearFilter.CreateInvocation().Execute();
         }
         #endregion
 

@@ -151,21 +151,21 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Search()
         {
-            ((MethodInvocation<SearchFilteredShops, DetailsClass>)this.Details.Methods.Search.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.Search.CreateInvocation(new object[0]).Execute();
         }
 
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [DebuggerNonUserCode]
         public void ClearFilter()
         {
-            ((MethodInvocation<SearchFilteredShops, DetailsClass>)this.Details.Methods.ClearFilter.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ClearFilter.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Cancel()
         {
-            ((MethodInvocation<SearchFilteredShops, DetailsClass>)this.Details.Methods.Cancel.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.Cancel.CreateInvocation(new object[0]).Execute();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

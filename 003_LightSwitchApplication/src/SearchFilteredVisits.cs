@@ -116,7 +116,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.Application)(LightSwitchApplication.Application.Current);
+                return LightSwitchApplication.Application.Current;
             }
         }
         
@@ -408,7 +408,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((SearchFilteredVisits.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -416,7 +416,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((SearchFilteredVisits.DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -424,7 +424,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((SearchFilteredVisits.DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

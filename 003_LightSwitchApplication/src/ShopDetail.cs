@@ -475,7 +475,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void SalesOrdersAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.SalesOrdersAddAndEditNew.CreateInvocation())).Execute();
+            Details.Methods.SalesOrdersAddAndEditNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void SalesOrdersEditSelected()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.SalesOrdersEditSelected.CreateInvocation())).Execute();
+            Details.Methods.SalesOrdersEditSelected.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopVisitsAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopVisitsAddAndEditNew.CreateInvocation())).Execute();
+            Details.Methods.ShopVisitsAddAndEditNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -505,7 +505,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShowAuditHistory()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShowAuditHistory.CreateInvocation())).Execute();
+            Details.Methods.ShowAuditHistory.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopContactsAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopContactsAddAndEditNew.CreateInvocation())).Execute();
+            Details.Methods.ShopContactsAddAndEditNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -525,7 +525,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopAddressesAddAndEditNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopAddressesAddAndEditNew.CreateInvocation())).Execute();
+            Details.Methods.ShopAddressesAddAndEditNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopAddressesEditSelected()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopAddressesEditSelected.CreateInvocation())).Execute();
+            Details.Methods.ShopAddressesEditSelected.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -545,7 +545,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopVisitsEditSelected()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopVisitsEditSelected.CreateInvocation())).Execute();
+            Details.Methods.ShopVisitsEditSelected.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -555,7 +555,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopVisitsAddNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopVisitsAddNew.CreateInvocation())).Execute();
+            Details.Methods.ShopVisitsAddNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopContactsAddNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopContactsAddNew.CreateInvocation())).Execute();
+            Details.Methods.ShopContactsAddNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShopContactsEditSelected()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.ShopContactsEditSelected.CreateInvocation())).Execute();
+            Details.Methods.ShopContactsEditSelected.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ using System.Diagnostics;
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void SalesOrdersAddNew()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ShopDetail, LightSwitchApplication.ShopDetail.DetailsClass>)(Details.Methods.SalesOrdersAddNew.CreateInvocation())).Execute();
+            Details.Methods.SalesOrdersAddNew.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -773,7 +773,7 @@ using System.Diagnostics;
             {
                 get
                 {
-                    return ((ShopDetail.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             /// <summary>
@@ -785,7 +785,7 @@ using System.Diagnostics;
             {
                 get
                 {
-                    return ((ShopDetail.DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             /// <summary>
@@ -797,7 +797,7 @@ using System.Diagnostics;
             {
                 get
                 {
-                    return ((ShopDetail.DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             
@@ -2492,7 +2492,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).SalesOrdersEditSelected_CanExecute( ref toReturn);
+                    d.Screen.SalesOrdersEditSelected_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2504,7 +2504,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).SalesOrdersEditSelected_Execute();
+                    d.Screen.SalesOrdersEditSelected_Execute();
                 }
                 
                 private static void _ShopVisitsAddAndEditNew_Stub(
@@ -2559,7 +2559,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShowAuditHistory_Execute();
+                    d.Screen.ShowAuditHistory_Execute();
                 }
                 
                 private static void _ShopContactsAddAndEditNew_Stub(
@@ -2614,7 +2614,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopAddressesAddAndEditNew_Execute();
+                    d.Screen.ShopAddressesAddAndEditNew_Execute();
                 }
                 
                 private static void _ShopAddressesEditSelected_Stub(
@@ -2631,7 +2631,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopAddressesEditSelected_CanExecute( ref toReturn);
+                    d.Screen.ShopAddressesEditSelected_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2643,7 +2643,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopAddressesEditSelected_Execute();
+                    d.Screen.ShopAddressesEditSelected_Execute();
                 }
                 
                 private static void _ShopVisitsEditSelected_Stub(
@@ -2660,7 +2660,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopVisitsEditSelected_CanExecute( ref toReturn);
+                    d.Screen.ShopVisitsEditSelected_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2672,7 +2672,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopVisitsEditSelected_Execute();
+                    d.Screen.ShopVisitsEditSelected_Execute();
                 }
                 
                 private static void _ShopVisitsAddNew_Stub(
@@ -2689,7 +2689,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopVisitsAddNew_CanExecute( ref toReturn);
+                    d.Screen.ShopVisitsAddNew_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2701,7 +2701,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopVisitsAddNew_Execute();
+                    d.Screen.ShopVisitsAddNew_Execute();
                 }
                 
                 private static void _ShopContactsAddNew_Stub(
@@ -2718,7 +2718,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopContactsAddNew_CanExecute( ref toReturn);
+                    d.Screen.ShopContactsAddNew_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2730,7 +2730,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopContactsAddNew_Execute();
+                    d.Screen.ShopContactsAddNew_Execute();
                 }
                 
                 private static void _ShopContactsEditSelected_Stub(
@@ -2747,7 +2747,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopContactsEditSelected_CanExecute( ref toReturn);
+                    d.Screen.ShopContactsEditSelected_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2759,7 +2759,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).ShopContactsEditSelected_Execute();
+                    d.Screen.ShopContactsEditSelected_Execute();
                 }
                 
                 private static void _SalesOrdersAddNew_Stub(
@@ -2776,7 +2776,7 @@ using System.Diagnostics;
                     Exception ex)
                 {
                     bool toReturn = true;
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).SalesOrdersAddNew_CanExecute( ref toReturn);
+                    d.Screen.SalesOrdersAddNew_CanExecute( ref toReturn);
                     if (!toReturn)
                     {
                         return ex;
@@ -2788,7 +2788,7 @@ using System.Diagnostics;
                     DetailsClass d, 
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((global::LightSwitchApplication.ShopDetail)(d.Screen)).SalesOrdersAddNew_Execute();
+                    d.Screen.SalesOrdersAddNew_Execute();
                 }
                 
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<global::LightSwitchApplication.ShopDetail, global::LightSwitchApplication.ShopDetail.DetailsClass>.Entry SalesOrdersAddAndEditNew = (

@@ -104,14 +104,14 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void DownloadAppointment()
         {
-            ((MethodInvocation<VisitDetail, DetailsClass>)this.Details.Methods.DownloadAppointment.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.DownloadAppointment.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void ShowAuditHistory()
         {
-            ((MethodInvocation<VisitDetail, DetailsClass>)this.Details.Methods.ShowAuditHistory.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.ShowAuditHistory.CreateInvocation(new object[0]).Execute();
         }
 
         [DebuggerNonUserCode]

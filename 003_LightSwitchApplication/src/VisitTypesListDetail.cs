@@ -49,7 +49,7 @@ namespace LightSwitchApplication {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.LightSwitch.Framework.Client.VisualCollection<VisitType> VisitTypes {
             get {
-                return ((Microsoft.LightSwitch.Framework.Client.VisualCollection<VisitType>)(Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<VisitTypesListDetail, DetailsClass>.GetValue<VisitType>(this, DetailsClass.PropertySetProperties.VisitTypes)));
+                return Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<VisitTypesListDetail, DetailsClass>.GetValue<VisitType>(this, DetailsClass.PropertySetProperties.VisitTypes);
             }
         }
         
@@ -57,7 +57,7 @@ namespace LightSwitchApplication {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Microsoft.LightSwitch.Framework.Client.VisualCollection<VisitGoal> VisitGoals {
             get {
-                return ((Microsoft.LightSwitch.Framework.Client.VisualCollection<VisitGoal>)(Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<VisitTypesListDetail, DetailsClass>.GetValue<VisitGoal>(this, DetailsClass.PropertySetProperties.VisitGoals)));
+                return Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<VisitTypesListDetail, DetailsClass>.GetValue<VisitGoal>(this, DetailsClass.PropertySetProperties.VisitGoals);
             }
         }
         

@@ -402,7 +402,7 @@ namespace LightSwitchApplication.Implementation
                 {
                     if ((value != null))
                     {
-                        this.Contact_Customer = new Nullable<int>(((int)(value.Id)));
+                        this.Contact_Customer = new Nullable<int>(value.Id);
                     }
                     else
                     {
@@ -447,7 +447,7 @@ namespace LightSwitchApplication.Implementation
                 {
                     if ((value != null))
                     {
-                        this.Shop_Contact = new Nullable<int>(((int)(value.Id)));
+                        this.Shop_Contact = new Nullable<int>(value.Id);
                     }
                     else
                     {
@@ -509,7 +509,7 @@ namespace LightSwitchApplication.Implementation
                 {
                     if ((value != null))
                     {
-                        this.Contact_SalesPerson = new Nullable<int>(((int)(value.Id)));
+                        this.Contact_SalesPerson = new Nullable<int>(value.Id);
                     }
                     else
                     {

@@ -53,7 +53,7 @@ namespace LightSwitchApplication
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		public static new Application Current
 		{
-			get { return (Application)Microsoft.LightSwitch.Framework.Client.ClientApplication<Application, DetailsClass>.Current; }
+			get { return Microsoft.LightSwitch.Framework.Client.ClientApplication<Application, DetailsClass>.Current; }
 		}
 
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]

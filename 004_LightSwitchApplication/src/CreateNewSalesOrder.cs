@@ -127,13 +127,13 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Proceed()
         {
-            ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<CreateNewSalesOrder, DetailsClass>)this.Details.Methods.Proceed.CreateInvocation()).Execute();
+            this.Details.Methods.Proceed.CreateInvocation().Execute();
         }
 
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Cancel()
         {
-            ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<CreateNewSalesOrder, DetailsClass>)this.Details.Methods.Cancel.CreateInvocation()).Execute();
+            this.Details.Methods.Cancel.CreateInvocation().Execute();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -179,7 +179,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSalesOrder_InvokeSavingEvent(CreateNewSalesOrder s)
             {
-                global::System.Boolean result = ((global::System.Boolean)(false));
+                global::System.Boolean result = false;
                 return global::System.Convert.ToBoolean(result);
             }
 
@@ -190,7 +190,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSalesOrder_InvokeClosingEvent(CreateNewSalesOrder s)
             {
-                global::System.Boolean result = ((global::System.Boolean)(false));
+                global::System.Boolean result = false;
                 return global::System.Convert.ToBoolean(result);
             }
 
@@ -204,7 +204,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewSalesOrder_InvokeSaveErrorEvent(CreateNewSalesOrder s, Exception ex)
             {
-                global::System.Boolean result = ((global::System.Boolean)(false));
+                global::System.Boolean result = false;
                 return global::System.Convert.ToBoolean(result);
             }
 

@@ -936,7 +936,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CloseAllWindows()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<Home, Home.DetailsClass>)this.Details.Methods.CloseAllWindows.CreateInvocation()).Execute();
+            this.Details.Methods.CloseAllWindows.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -946,7 +946,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void Login()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<Home, Home.DetailsClass>)this.Details.Methods.Login.CreateInvocation()).Execute();
+            this.Details.Methods.Login.CreateInvocation().Execute();
         }
 
         /// <summary>
@@ -956,7 +956,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CreateNewOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<Home, Home.DetailsClass>)this.Details.Methods.CreateNewOrder.CreateInvocation()).Execute();
+            this.Details.Methods.CreateNewOrder.CreateInvocation().Execute();
         }
 
         /// <summary>

@@ -1950,84 +1950,84 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void AcceptOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.AcceptOrder.CreateInvocation())).Execute();
+            Details.Methods.AcceptOrder.CreateInvocation().Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public void CancelOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.CancelOrder.CreateInvocation())).Execute();
+            Details.Methods.CancelOrder.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void PostponeOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.PostponeOrder.CreateInvocation())).Execute();
+            Details.Methods.PostponeOrder.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void ShowAuditHistory()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.ShowAuditHistory.CreateInvocation())).Execute();
+            Details.Methods.ShowAuditHistory.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void AddNewState()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.AddNewState.CreateInvocation())).Execute();
+            Details.Methods.AddNewState.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void AddNewStateProperties()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.AddNewStateProperties.CreateInvocation())).Execute();
+            Details.Methods.AddNewStateProperties.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void CancelNewStateProperties()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.CancelNewStateProperties.CreateInvocation())).Execute();
+            Details.Methods.CancelNewStateProperties.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void ShowPrintOrder()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.ShowPrintOrder.CreateInvocation())).Execute();
+            Details.Methods.ShowPrintOrder.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void CloseItemRecipesDialog()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.CloseItemRecipesDialog.CreateInvocation())).Execute();
+            Details.Methods.CloseItemRecipesDialog.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void CloseDocumentStateList()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.CloseDocumentStateList.CreateInvocation())).Execute();
+            Details.Methods.CloseDocumentStateList.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void ShowOrderItemRecipesProperties()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.ShowOrderItemRecipesProperties.CreateInvocation())).Execute();
+            Details.Methods.ShowOrderItemRecipesProperties.CreateInvocation().Execute();
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void ShowHelp()
         {
-            ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<SalesOrderDetail, DetailsClass>)(Details.Methods.ShowHelp.CreateInvocation())).Execute();
+            Details.Methods.ShowHelp.CreateInvocation().Execute();
         }
         #endregion
 
@@ -2245,12 +2245,12 @@ namespace LightSwitchApplication
                     doc.Element("Order").Add(itemElement);
                 }
             
-                string ulrString = String.Format("DownloadFile.aspx?OrderId={0}&src={1}", this.SalesOrder.Id.ToString(), Utils.SimpleEncoder(doc.ToString()));
+                string urlString = String.Format("DownloadFile.aspx?OrderId={0}&src={1}", this.SalesOrder.Id.ToString(), Utils.SimpleEncoder(doc.ToString()));
 
                 #region Code that opens the downloaded file in the client
                 Microsoft.LightSwitch.Threading.Dispatchers.Main.Invoke(() =>
                 {
-                    HtmlPage.Window.Navigate(new Uri(ulrString, UriKind.Relative));
+                    HtmlPage.Window.Navigate(new Uri(urlString, UriKind.Relative));
                 });
 
                 #endregion
@@ -2268,16 +2268,16 @@ namespace LightSwitchApplication
                     new XAttribute("RecipePrice", itemRecipe.RecipePrice.ToString("#,#.00#;(#,#.00#)")));
         }
 
-        private static XElement LoadCustomerInfo(Customer myCompany, string tagName)
+        private static XElement LoadCustomerInfo(Customer customer, string tagName)
         {
             XElement customerElement = new XElement(tagName,
-                    new XAttribute("Name", myCompany.CustomerName),
-                    new XAttribute("Code", myCompany.CustomerCode == null ? "" : myCompany.CustomerCode),
-                    new XAttribute("CodeTax", myCompany.CustomerCodeTax == null ? "" : myCompany.CustomerCodeTax),
-                    new XAttribute("VatNo", myCompany.CustomerVatNo == null ? "" : myCompany.CustomerVatNo)
+                    new XAttribute("Name", customer.CustomerName),
+                    new XAttribute("Code", customer.CustomerCode == null ? "" : customer.CustomerCode),
+                    new XAttribute("CodeTax", customer.CustomerCodeTax == null ? "" : customer.CustomerCodeTax),
+                    new XAttribute("VatNo", customer.CustomerVatNo == null ? "" : customer.CustomerVatNo)
                     );
 
-            Contact contact = myCompany.CustomerContacts.Where(cn => cn.ContactIsPrimary == true).FirstOrDefault();
+            Contact contact = customer.CustomerContacts.Where(cn => cn.ContactIsPrimary == true).FirstOrDefault();
             if (contact != null)
             {
                 customerElement.Add(new XAttribute("Phone", contact.ContactPhone == null ? "" : contact.ContactPhone));

@@ -9,8 +9,8 @@ namespace LightSwitchApplication
         private void SearchSalesOrders_InitializeDataWorkspace(
             System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)
         {
-            var q = this.DataWorkspace.SalesDepData.aspnet_Profiles.Where(c => c.aspnet_User.UserName == this.Application.User.Name).FirstOrDefault();
-            if (q != null) SalesOrderaspnet_Profile_UserId = q.aspnet_User.UserId;
+            var profile = this.DataWorkspace.SalesDepData.aspnet_Profiles.Where(c => c.aspnet_User.UserName == this.Application.User.Name).FirstOrDefault();
+            if (profile != null) SalesOrderaspnet_Profile_UserId = profile.aspnet_User.UserId;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]

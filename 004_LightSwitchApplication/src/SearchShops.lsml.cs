@@ -23,17 +23,17 @@ namespace LightSwitchApplication
         {
             // This runs while the data workspace is being set up, before the screen's collections
             // load. It is the only place in this file that sets the user id.
-            aspnet_Profile tmp;
+            aspnet_Profile profile;
             // FirstOrDefault returns null when no profile row has a user whose UserName equals the
             // signed-in name, for example an anonymous session or a user without a profile. In
             // that case the assignment below is skipped and the user id keeps its default, which
             // is Guid.Empty.
-            if ( (tmp = (aspnet_Profile)(this.DataWorkspace.SalesDepData.aspnet_Profiles.Where(c => c.aspnet_User.UserName == this.Application.User.Name).FirstOrDefault())) != null)
+            if ( (profile = this.DataWorkspace.SalesDepData.aspnet_Profiles.Where(c => c.aspnet_User.UserName == this.Application.User.Name).FirstOrDefault()) != null)
             {
                 // The shop query takes this value as its parameter, so the screen lists the shops
                 // assigned to the signed-in user. When no profile matches, the query is given
                 // Guid.Empty.
-                Shopaspnet_Profile_UserId = tmp.aspnet_User.UserId;
+                Shopaspnet_Profile_UserId = profile.aspnet_User.UserId;
             }
         }
         [DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"Microsoft.LightSwitch.BuildTasks.CodeGen", @"11.0.0.0")]

@@ -21,7 +21,7 @@ namespace LightSwitchApplication
         private void VisitGoalFullName_Compute(ref string result)
         {
             /* Specify value to be returned */
-            result = (this.VisitType != null ? this.VisitType.VisitTypeName + ". " : "") + VisitGoalName; ;
+            result = (this.VisitType != null ? this.VisitType.VisitTypeName + ". " : "") + VisitGoalName;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -249,7 +249,6 @@ namespace LightSwitchApplication
             {
                 bool result = false;
                 
-                result = result;
                 return result;
             }
             
@@ -423,7 +422,6 @@ namespace LightSwitchApplication
                 {
                     bool result = false;
                     
-                    result = result;
                     return result;
                 }
                 
@@ -460,7 +458,6 @@ namespace LightSwitchApplication
                 {
                     bool result = false;
                     
-                    result = result;
                     return result;
                 }
                 
@@ -521,7 +518,6 @@ namespace LightSwitchApplication
                 {
                     bool result = false;
                     
-                    result = result;
                     return result;
                 }
                 
@@ -559,7 +555,6 @@ namespace LightSwitchApplication
                 {
                     bool result = false;
                     
-                    result = result;
                     return result;
                 }
                 

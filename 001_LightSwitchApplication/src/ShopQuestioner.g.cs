@@ -7,7 +7,7 @@ using Microsoft.LightSwitch.Framework.Base;
 
 namespace LightSwitchApplication
 {
-	// Generated half of ShopQuestioner (the hand-written half is ShopQuestioner.cs and ShopQuestioner_Extensions.cs), written in the style of its sibling entity classes.
+	// Generated half of ShopQuestioner (the hand-written half is ShopQuestioner.cs and ShopQuestioner.ShopQuestionerValue.cs), written in the style of its sibling entity classes.
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
 	public sealed partial class ShopQuestioner : global::Microsoft.LightSwitch.Framework.Base.EntityObject<global::LightSwitchApplication.ShopQuestioner, global::LightSwitchApplication.ShopQuestioner.DetailsClass>
 	{

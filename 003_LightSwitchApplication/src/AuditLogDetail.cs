@@ -158,7 +158,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __AuditLogDetailEntry = new ScreenDetails<AuditLogDetail, DetailsClass>.Entry(__AuditLogDetail_InvokeInitializeDataWorkspace,__AuditLogDetail_InvokeSavingEvent,__AuditLogDetail_InvokeSavedEvent,__AuditLogDetail_InvokeClosingEvent,__AuditLogDetail_InvokeCreated,__AuditLogDetail_InvokeActivated,__AuditLogDetail_InvokeSaveErrorEvent);
-                var _propertyCheck = PropertySetProperties.AuditLog;
+                var initializeEntry = PropertySetProperties.AuditLog;
             }
             #endregion
 

@@ -114,10 +114,10 @@ try { this.FindControl("Save").IsEnabled = this.Application.User.HasPermission(L
             static DetailsClass()
             {
                 __CreateNewSalesOrderEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.CreateNewSalesOrder, LightSwitchApplication.CreateNewSalesOrder.DetailsClass>.Entry(__CreateNewSalesOrder_InvokeInitializeDataWorkspace, __CreateNewSalesOrder_InvokeSavingEvent, __CreateNewSalesOrder_InvokeSavedEvent, __CreateNewSalesOrder_InvokeClosingEvent, __CreateNewSalesOrder_InvokeCreated, __CreateNewSalesOrder_InvokeActivated, __CreateNewSalesOrder_InvokeSaveErrorEvent);
-                object __temp;
-                __temp = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.PropertySetProperties.SalesOrderProperty;
-                __temp = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.CommandSetProperties.SalesOrderItemsAddAndEditNew;
-                __temp = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.MethodSetProperties.SalesOrderItemsAddAndEditNew;
+                object initializeEntry;
+                initializeEntry = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.PropertySetProperties.SalesOrderProperty;
+                initializeEntry = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.CommandSetProperties.SalesOrderItemsAddAndEditNew;
+                initializeEntry = LightSwitchApplication.CreateNewSalesOrder.DetailsClass.MethodSetProperties.SalesOrderItemsAddAndEditNew;
             }
 
             private static void __CreateNewSalesOrder_InvokeInitializeDataWorkspace(LightSwitchApplication.CreateNewSalesOrder s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -236,9 +236,9 @@ namespace LightSwitchApplication
 				__CreateNewShopEntry = new Entry(__CreateNewShop_InvokeInitializeDataWorkspace, __CreateNewShop_InvokeSavingEvent, __CreateNewShop_InvokeSavedEvent, __CreateNewShop_InvokeClosingEvent, __CreateNewShop_InvokeCreated, __CreateNewShop_InvokeActivated, __CreateNewShop_InvokeSaveErrorEvent);
 				// Reading these static fields forces the nested property, command and method
 				// registrations to run before any screen instance is created.
-				var _1 = PropertySetProperties.ShopProperty;
-				var _2 = CommandSetProperties.Cancel;
-				var _3 = MethodSetProperties.Cancel;
+				var initializePropertyEntry = PropertySetProperties.ShopProperty;
+				var initializeCommandEntry = CommandSetProperties.Cancel;
+				var initializeMethodEntry = MethodSetProperties.Cancel;
 			}
 
 			private static void __CreateNewShop_InvokeInitializeDataWorkspace(CreateNewShop s, List<IDataService> saveChangesTo)

@@ -185,7 +185,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __CreateNewVisitEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<CreateNewVisit, DetailsClass>.Entry(new Action<CreateNewVisit, List<IDataService>>(__CreateNewVisit_InvokeInitializeDataWorkspace), new Func<CreateNewVisit, bool>(__CreateNewVisit_InvokeSavingEvent), new Action<CreateNewVisit>(__CreateNewVisit_InvokeSavedEvent), new Func<CreateNewVisit, bool>(__CreateNewVisit_InvokeClosingEvent), new Action<CreateNewVisit>(__CreateNewVisit_InvokeCreated), new Action<CreateNewVisit>(__CreateNewVisit_InvokeActivated), new Func<CreateNewVisit, Exception, bool>(__CreateNewVisit_InvokeSaveErrorEvent));
-                var a_VisitProperty = DetailsClass.PropertySetProperties.VisitProperty; var a_CommandSetProperties = DetailsClass.CommandSetProperties.Cancel; var a_MethodSetProperties = DetailsClass.MethodSetProperties.Cancel;
+                var initializePropertyEntry = DetailsClass.PropertySetProperties.VisitProperty; var initializeCommandEntry = DetailsClass.CommandSetProperties.Cancel; var initializeMethodEntry = DetailsClass.MethodSetProperties.Cancel;
             }
 
             private static void __CreateNewVisit_InvokeInitializeDataWorkspace(CreateNewVisit s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -350,16 +350,16 @@ namespace LightSwitchApplication
                         __CustomerDetail_InvokeSaveErrorEvent);
 
                 // Ensure nested entries are initialized
-                object e;
-                e = CustomerDetail.DetailsClass.PropertySetProperties.Customer;
-                object f;
-                f = CustomerDetail.DetailsClass.CommandSetProperties.AddressesAddAndEditNew;
-                object g;
+                object initializePropertyEntry;
+                initializePropertyEntry = CustomerDetail.DetailsClass.PropertySetProperties.Customer;
+                object initializeCommandEntry;
+                initializeCommandEntry = CustomerDetail.DetailsClass.CommandSetProperties.AddressesAddAndEditNew;
+                object initializeMethodEntry;
                 // Reading one static field from each nested entry class forces that class's static
                 // initializer to run, so every property, command and method entry is registered
                 // before the screen uses them. Removing these reads could leave an entry table
                 // uninitialized when it is first looked up by name.
-                g = CustomerDetail.DetailsClass.MethodSetProperties.AddressesAddAndEditNew;
+                initializeMethodEntry = CustomerDetail.DetailsClass.MethodSetProperties.AddressesAddAndEditNew;
             }
 
             private new static void __CustomerDetail_InvokeInitializeDataWorkspace(CustomerDetail s, List<IDataService> saveChangesTo)

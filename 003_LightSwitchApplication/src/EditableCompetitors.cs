@@ -364,9 +364,9 @@ namespace LightSwitchApplication
 
 				private static Exception _gridAddAndEditNew_CanInvoke(EditableCompetitors.DetailsClass d, ReadOnlyCollection<object> args, Exception ex)
 				{
-					bool flag = true;
-					((ScreenDetails<EditableCompetitors, EditableCompetitors.DetailsClass>)d).Screen.gridAddAndEditNew_CanExecute(ref flag);
-					if (!flag)
+					bool result = true;
+					((ScreenDetails<EditableCompetitors, EditableCompetitors.DetailsClass>)d).Screen.gridAddAndEditNew_CanExecute(ref result);
+					if (!result)
 					{
 						return ex;
 					}
@@ -384,8 +384,8 @@ namespace LightSwitchApplication
 
 				private static Exception _ImportFromExcel_CanInvoke(EditableCompetitors.DetailsClass d, ReadOnlyCollection<object> args, Exception ex)
 				{
-					bool flag = true;
-					if (!flag)
+					bool result = true;
+					if (!result)
 					{
 						return ex;
 					}

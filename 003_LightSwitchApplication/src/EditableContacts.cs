@@ -435,8 +435,8 @@ namespace LightSwitchApplication
                 
                 private static System.Exception _ImportFromExcel_CanInvoke(EditableContacts.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    bool b = true;
-                    if ((b == false))
+                    bool result = true;
+                    if ((result == false))
                     {
                         return ex;
                     }
@@ -458,8 +458,8 @@ namespace LightSwitchApplication
                 
                 private static System.Exception _gridEditSelected_CanInvoke(EditableContacts.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    bool b = true;
-                    if ((b == false))
+                    bool result = true;
+                    if ((result == false))
                     {
                         return ex;
                     }
@@ -481,9 +481,9 @@ namespace LightSwitchApplication
                 
                 private static System.Exception _gridAddAndEditNew_CanInvoke(EditableContacts.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    bool b = true;
-                    d.Screen.gridAddAndEditNew_CanExecute(ref b);
-                    if ((b == false))
+                    bool result = true;
+                    d.Screen.gridAddAndEditNew_CanExecute(ref result);
+                    if ((result == false))
                     {
                         return ex;
                     }

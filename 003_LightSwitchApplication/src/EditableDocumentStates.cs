@@ -70,7 +70,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableDocumentStates, LightSwitchApplication.EditableDocumentStates.DetailsClass, LightSwitchApplication.DocumentState>.Entry a = LightSwitchApplication.EditableDocumentStates.DetailsClass.PropertySetProperties.DocumentStatesByTypeName;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.EditableDocumentStates, LightSwitchApplication.EditableDocumentStates.DetailsClass, LightSwitchApplication.DocumentState>.Entry initializeEntry = LightSwitchApplication.EditableDocumentStates.DetailsClass.PropertySetProperties.DocumentStatesByTypeName;
             }
 
             private static void __EditableDocumentStates_InvokeInitializeDataWorkspace(LightSwitchApplication.EditableDocumentStates s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)
@@ -79,8 +79,8 @@ namespace LightSwitchApplication
 
             private static bool __EditableDocumentStates_InvokeSavingEvent(LightSwitchApplication.EditableDocumentStates s)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             private static void __EditableDocumentStates_InvokeSavedEvent(LightSwitchApplication.EditableDocumentStates s)
@@ -89,8 +89,8 @@ namespace LightSwitchApplication
 
             private static bool __EditableDocumentStates_InvokeClosingEvent(LightSwitchApplication.EditableDocumentStates s)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             private static void __EditableDocumentStates_InvokeCreated(LightSwitchApplication.EditableDocumentStates s)
@@ -103,8 +103,8 @@ namespace LightSwitchApplication
 
             private static bool __EditableDocumentStates_InvokeSaveErrorEvent(LightSwitchApplication.EditableDocumentStates s, System.Exception ex)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             public DetailsClass()

@@ -241,16 +241,16 @@ namespace LightSwitchApplication
             private static bool __EditableProductGroups_InvokeSavingEvent(global::LightSwitchApplication.EditableProductGroups s)
             {
                 // All three hooks with a bool result return false and do nothing else.
-                bool _result = false;
-                return _result;
+                bool result = false;
+                return result;
             }
             private static void __EditableProductGroups_InvokeSavedEvent(global::LightSwitchApplication.EditableProductGroups s)
             {
             }
             private static bool __EditableProductGroups_InvokeClosingEvent(global::LightSwitchApplication.EditableProductGroups s)
             {
-                bool _result = false;
-                return _result;
+                bool result = false;
+                return result;
             }
             private static void __EditableProductGroups_InvokeCreated(global::LightSwitchApplication.EditableProductGroups s)
             {
@@ -260,8 +260,8 @@ namespace LightSwitchApplication
             }
             private static bool __EditableProductGroups_InvokeSaveErrorEvent(global::LightSwitchApplication.EditableProductGroups s, global::System.Exception ex)
             {
-                bool _result = false;
-                return _result;
+                bool result = false;
+                return result;
             }
             public DetailsClass()
             {
@@ -717,13 +717,13 @@ namespace LightSwitchApplication
                 }
                 private static global::System.Exception _ProductsEditSelected_CanInvoke(LightSwitchApplication.EditableProductGroups.DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    // res starts as true, so a CanExecute handler that never assigns it leaves the
+                    // result starts as true, so a CanExecute handler that never assigns it leaves the
                     // method allowed.
-                    bool res = true;
-                    ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)d).Screen.ProductsEditSelected_CanExecute(ref res);
+                    bool result = true;
+                    ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)d).Screen.ProductsEditSelected_CanExecute(ref result);
                     // When the command is not allowed, the exception passed in is returned. A null
                     // return means the method may run.
-                    if (!res)
+                    if (!result)
                     {
                         return ex;
                     }
@@ -739,13 +739,13 @@ namespace LightSwitchApplication
                 }
                 private static global::System.Exception _ProductsAddAndEditNew_CanInvoke(LightSwitchApplication.EditableProductGroups.DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    // res starts as true, so a CanExecute handler that never assigns it leaves the
+                    // result starts as true, so a CanExecute handler that never assigns it leaves the
                     // method allowed.
-                    bool res = true;
-                    ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)d).Screen.ProductsAddAndEditNew_CanExecute(ref res);
+                    bool result = true;
+                    ((global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.EditableProductGroups, LightSwitchApplication.EditableProductGroups.DetailsClass>)d).Screen.ProductsAddAndEditNew_CanExecute(ref result);
                     // When the command is not allowed, the exception passed in is returned. A null
                     // return means the method may run.
-                    if (!res)
+                    if (!result)
                     {
                         return ex;
                     }

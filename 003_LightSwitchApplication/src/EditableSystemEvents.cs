@@ -78,7 +78,7 @@ namespace LightSwitchApplication {
             static DetailsClass()
             {
                 __EditableSystemEventsEntry = new ScreenDetails<EditableSystemEvents, DetailsClass>.Entry(__EditableSystemEvents_InvokeInitializeDataWorkspace, __EditableSystemEvents_InvokeSavingEvent, __EditableSystemEvents_InvokeSavedEvent, __EditableSystemEvents_InvokeClosingEvent, __EditableSystemEvents_InvokeCreated, __EditableSystemEvents_InvokeActivated, __EditableSystemEvents_InvokeSaveErrorEvent);
-                var trampoline = PropertySetProperties.SystemEvents;
+                var initializeEntry = PropertySetProperties.SystemEvents;
             }
             
             private static void __EditableSystemEvents_InvokeInitializeDataWorkspace(EditableSystemEvents s, List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -91,7 +91,7 @@ namespace LightSwitchApplication {
             static DetailsClass()
             {
                 __EditableSystemParametersEntry = new ScreenDetails<EditableSystemParameters, DetailsClass>.Entry(__EditableSystemParameters_InvokeInitializeDataWorkspace, __EditableSystemParameters_InvokeSavingEvent, __EditableSystemParameters_InvokeSavedEvent, __EditableSystemParameters_InvokeClosingEvent, __EditableSystemParameters_InvokeCreated, __EditableSystemParameters_InvokeActivated, __EditableSystemParameters_InvokeSaveErrorEvent);
-                var trampoline = PropertySetProperties.SystemParameterGroups;
+                var initializeEntry = PropertySetProperties.SystemParameterGroups;
             }
             
             private static void __EditableSystemParameters_InvokeInitializeDataWorkspace(EditableSystemParameters s, List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)

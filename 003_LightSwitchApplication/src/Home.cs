@@ -574,9 +574,9 @@ namespace LightSwitchApplication
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
             static DetailsClass()
             {
-                object should_Load_LblVersion = global::LightSwitchApplication.Home.DetailsClass.PropertySetProperties.LblVersion;
-                object should_Load_CloseAllWindows = global::LightSwitchApplication.Home.DetailsClass.CommandSetProperties.CloseAllWindows;
-                object should_Load_CloseAllWindows_method = global::LightSwitchApplication.Home.DetailsClass.MethodSetProperties.CloseAllWindows;
+                object initializePropertyEntry = global::LightSwitchApplication.Home.DetailsClass.PropertySetProperties.LblVersion;
+                object initializeCommandEntry = global::LightSwitchApplication.Home.DetailsClass.CommandSetProperties.CloseAllWindows;
+                object initializeMethodEntry = global::LightSwitchApplication.Home.DetailsClass.MethodSetProperties.CloseAllWindows;
             }
 
             public Home.DetailsClass.PropertySet Properties

@@ -171,8 +171,8 @@ namespace LightSwitchApplication
 
             private static bool __ProductDetail_InvokeSavingEvent(global::LightSwitchApplication.ProductDetail s)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             private static void __ProductDetail_InvokeSavedEvent(global::LightSwitchApplication.ProductDetail s)
@@ -182,8 +182,8 @@ namespace LightSwitchApplication
 
             private static bool __ProductDetail_InvokeClosingEvent(global::LightSwitchApplication.ProductDetail s)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             private static void __ProductDetail_InvokeCreated(global::LightSwitchApplication.ProductDetail s)
@@ -197,8 +197,8 @@ namespace LightSwitchApplication
 
             private static bool __ProductDetail_InvokeSaveErrorEvent(global::LightSwitchApplication.ProductDetail s, global::System.Exception ex)
             {
-                bool a = false;
-                return a;
+                bool result = false;
+                return result;
             }
 
             public DetailsClass()
@@ -589,8 +589,8 @@ namespace LightSwitchApplication
 
                 private static global::System.Exception _ShowAuditHistory_CanInvoke(global::LightSwitchApplication.ProductDetail.DetailsClass d, global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    bool a = true;
-                    if (!(a))
+                    bool result = true;
+                    if (!(result))
                     {
                         return ex;
                     }

@@ -85,7 +85,7 @@ namespace LightSwitchApplication {
             
             static DetailsClass() {
                 __QuestionerGroupsListDetailEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<QuestionerGroupsListDetail, LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass>.Entry(__QuestionerGroupsListDetail_InvokeInitializeDataWorkspace, __QuestionerGroupsListDetail_InvokeSavingEvent, __QuestionerGroupsListDetail_InvokeSavedEvent, __QuestionerGroupsListDetail_InvokeClosingEvent, __QuestionerGroupsListDetail_InvokeCreated, __QuestionerGroupsListDetail_InvokeActivated, __QuestionerGroupsListDetail_InvokeSaveErrorEvent);
-                object dummy0 = LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass.PropertySetProperties.QuestionerGroups;
+                object initializeEntry = LightSwitchApplication.QuestionerGroupsListDetail.DetailsClass.PropertySetProperties.QuestionerGroups;
             }
             
             private static void __QuestionerGroupsListDetail_InvokeInitializeDataWorkspace(LightSwitchApplication.QuestionerGroupsListDetail s, global::System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo) {

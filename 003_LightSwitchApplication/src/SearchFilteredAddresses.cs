@@ -171,7 +171,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __SearchFilteredAddressesEntry = new global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<global::LightSwitchApplication.SearchFilteredAddresses, global::LightSwitchApplication.SearchFilteredAddresses.DetailsClass>.Entry(__SearchFilteredAddresses_InvokeInitializeDataWorkspace, __SearchFilteredAddresses_InvokeSavingEvent, __SearchFilteredAddresses_InvokeSavedEvent, __SearchFilteredAddresses_InvokeClosingEvent, __SearchFilteredAddresses_InvokeCreated, __SearchFilteredAddresses_InvokeActivated, __SearchFilteredAddresses_InvokeSaveErrorEvent);
-                var _1 = PropertySetProperties.FilteredAddresses;
+                var initializeEntry = PropertySetProperties.FilteredAddresses;
             }
             
             private static void __SearchFilteredAddresses_InvokeInitializeDataWorkspace(global::LightSwitchApplication.SearchFilteredAddresses s, global::System.Collections.Generic.List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -184,7 +184,7 @@ namespace LightSwitchApplication
                     new Action<SearchFilteredContacts>(__SearchFilteredContacts_InvokeCreated),
                     new Action<SearchFilteredContacts>(__SearchFilteredContacts_InvokeActivated),
                     new Func<SearchFilteredContacts, Exception, bool>(__SearchFilteredContacts_InvokeSaveErrorEvent));
-                object initializeProperties = SearchFilteredContacts.DetailsClass.PropertySetProperties.ContactsForSearch;
+                object initializeEntry = SearchFilteredContacts.DetailsClass.PropertySetProperties.ContactsForSearch;
             }
 
             private static void __SearchFilteredContacts_InvokeInitializeDataWorkspace(SearchFilteredContacts s, List<IDataService> saveChangesTo)

@@ -193,8 +193,8 @@ namespace LightSwitchApplication
             {
                 // The saving, closing and save-error hooks always return false and do no other
                 // work.
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
             
             private static void __SearchFilteredCustomers_InvokeSavedEvent(SearchFilteredCustomers s)
@@ -203,8 +203,8 @@ namespace LightSwitchApplication
             
             private static bool __SearchFilteredCustomers_InvokeClosingEvent(SearchFilteredCustomers s)
             {
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
             
             private static void __SearchFilteredCustomers_InvokeCreated(SearchFilteredCustomers s)
@@ -217,8 +217,8 @@ namespace LightSwitchApplication
             
             private static bool __SearchFilteredCustomers_InvokeSaveErrorEvent(SearchFilteredCustomers s, System.Exception ex)
             {
-                bool r = false;
-                return r;
+                bool result = false;
+                return result;
             }
             
             public DetailsClass()

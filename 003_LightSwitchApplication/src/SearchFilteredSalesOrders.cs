@@ -114,9 +114,9 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __SearchFilteredSalesOrdersEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<SearchFilteredSalesOrders, DetailsClass>.Entry(__SearchFilteredSalesOrders_InvokeInitializeDataWorkspace, __SearchFilteredSalesOrders_InvokeSavingEvent, __SearchFilteredSalesOrders_InvokeSavedEvent, __SearchFilteredSalesOrders_InvokeClosingEvent, __SearchFilteredSalesOrders_InvokeCreated, __SearchFilteredSalesOrders_InvokeActivated, __SearchFilteredSalesOrders_InvokeSaveErrorEvent);
-                var temp = DetailsClass.PropertySetProperties.FilteredSalesOrders;
-                var temp1 = DetailsClass.CommandSetProperties.Search;
-                var temp2 = DetailsClass.MethodSetProperties.Search;
+                var initializePropertyEntry = DetailsClass.PropertySetProperties.FilteredSalesOrders;
+                var initializeCommandEntry = DetailsClass.CommandSetProperties.Search;
+                var initializeMethodEntry = DetailsClass.MethodSetProperties.Search;
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

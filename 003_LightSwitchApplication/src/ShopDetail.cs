@@ -2464,8 +2464,8 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    if (!toReturn)
+                    bool result = true;
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2491,9 +2491,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.SalesOrdersEditSelected_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.SalesOrdersEditSelected_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2520,8 +2520,8 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    if (!toReturn)
+                    bool result = true;
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2547,8 +2547,8 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    if (!toReturn)
+                    bool result = true;
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2575,8 +2575,8 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    if (!toReturn)
+                    bool result = true;
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2602,8 +2602,8 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    if (!toReturn)
+                    bool result = true;
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2630,9 +2630,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.ShopAddressesEditSelected_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.ShopAddressesEditSelected_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2659,9 +2659,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.ShopVisitsEditSelected_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.ShopVisitsEditSelected_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2688,9 +2688,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.ShopVisitsAddNew_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.ShopVisitsAddNew_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2717,9 +2717,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.ShopContactsAddNew_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.ShopContactsAddNew_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2746,9 +2746,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.ShopContactsEditSelected_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.ShopContactsEditSelected_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }
@@ -2775,9 +2775,9 @@ using System.Diagnostics;
                     System.Collections.ObjectModel.ReadOnlyCollection<object> args, 
                     Exception ex)
                 {
-                    bool toReturn = true;
-                    d.Screen.SalesOrdersAddNew_CanExecute( ref toReturn);
-                    if (!toReturn)
+                    bool result = true;
+                    d.Screen.SalesOrdersAddNew_CanExecute( ref result);
+                    if (!result)
                     {
                         return ex;
                     }

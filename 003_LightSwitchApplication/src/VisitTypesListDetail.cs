@@ -68,7 +68,7 @@ namespace LightSwitchApplication {
             
             static DetailsClass() {
                 __VisitTypesListDetailEntry = new Entry(__VisitTypesListDetail_InvokeInitializeDataWorkspace, __VisitTypesListDetail_InvokeSavingEvent, __VisitTypesListDetail_InvokeSavedEvent, __VisitTypesListDetail_InvokeClosingEvent, __VisitTypesListDetail_InvokeCreated, __VisitTypesListDetail_InvokeActivated, __VisitTypesListDetail_InvokeSaveErrorEvent);
-                var m0 = DetailsClass.PropertySetProperties.VisitTypes;
+                var initializeEntry = DetailsClass.PropertySetProperties.VisitTypes;
             }
             
             private static void __VisitTypesListDetail_InvokeInitializeDataWorkspace(LightSwitchApplication.VisitTypesListDetail s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo) {

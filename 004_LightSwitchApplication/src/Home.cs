@@ -58,9 +58,9 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__HomeEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<Home, Home.DetailsClass>.Entry(__Home_InvokeInitializeDataWorkspace, __Home_InvokeSavingEvent, __Home_InvokeSavedEvent, __Home_InvokeClosingEvent, __Home_InvokeCreated, __Home_InvokeActivated, __Home_InvokeSaveErrorEvent);
-                { var unused = PropertySetProperties.LblGreeting; }
-                { var unused = CommandSetProperties.CloseAllWindows; }
-                { var unused = MethodSetProperties.CloseAllWindows; }
+                { var initializePropertyEntry = PropertySetProperties.LblGreeting; }
+                { var initializeCommandEntry = CommandSetProperties.CloseAllWindows; }
+                { var initializeMethodEntry = MethodSetProperties.CloseAllWindows; }
             }
 
             private static void __Home_InvokeInitializeDataWorkspace(Home s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -1674,7 +1674,7 @@ namespace LightSwitchApplication
             {
                 __SalesOrderDetailEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<SalesOrderDetail, DetailsClass>.Entry(__SalesOrderDetail_InvokeInitializeDataWorkspace, __SalesOrderDetail_InvokeSavingEvent, __SalesOrderDetail_InvokeSavedEvent, __SalesOrderDetail_InvokeClosingEvent, __SalesOrderDetail_InvokeCreated, __SalesOrderDetail_InvokeActivated, __SalesOrderDetail_InvokeSaveErrorEvent);
                 {
-                    var ignored0 = DetailsClass.PropertySetProperties.SalesOrder;
+                    var initializeEntry = DetailsClass.PropertySetProperties.SalesOrder;
                     var ignored1 = DetailsClass.CommandSetProperties.AcceptOrder;
                     var ignored2 = DetailsClass.MethodSetProperties.AcceptOrder;
                 }

@@ -1,6 +1,6 @@
 // Server (002): the save pipeline's hooks (Addresses_Updated, SaveChanges_Executing -> createAuditTrail),
 // a query body of ApplicationDataServiceImplementation, and the web page DownloadFile.aspx run through ASP.NET
-// in-process (ApplicationHost + SimpleWorkerRequest) with the web app's files from 002_SalesDepData/web.
+// in-process (ApplicationHost + SimpleWorkerRequest) with the web app's files from Application.Server/web.
 using System;
 using System.IO;
 using System.Linq;
@@ -195,10 +195,10 @@ namespace SalesDep.Tests
             return Utils.SimpleEncoder(value);
         }
 
-        /// <summary>The web app's files (002_SalesDepData/web) with this test's assemblies as its bin, in a new folder.</summary>
+        /// <summary>The web app's files (Application.Server/web) with this test's assemblies as its bin, in a new folder.</summary>
         private static string WebAppCopy([CallerFilePath] string thisFile = "")
         {
-            string web = Path.Combine(Path.GetDirectoryName(thisFile), "..", "002_SalesDepData", "web");
+            string web = Path.Combine(Path.GetDirectoryName(thisFile), "..", "Application.Server", "web");
             string dir = Path.Combine(Path.GetTempPath(), "salesdep-web-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "bin"));
             foreach (string file in new[] { "DownloadFile.aspx", "SalesOrder.xsl", "web.config" })

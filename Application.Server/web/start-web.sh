@@ -1,6 +1,6 @@
 #!/bin/sh
 # Starts the web app (DownloadFile.aspx, SalesOrder.xsl) under fastcgi-mono-server4 behind nginx on 127.0.0.1.
-#   002_SalesDepData/web/start-web.sh [start|stop]
+#   Application.Server/web/start-web.sh [start|stop]
 # Builds Application.Server (with Common and the runtime stand-in) into $SALESDEP_WEB_DIR/bin, copies the page,
 # stylesheet and web.config there, fills in the nginx / fastcgi settings and starts both.
 # Settings: SALESDEP_WEB_DIR (default /tmp/salesdep-web), SALESDEP_WEB_PORT (8080), SALESDEP_FCGI_PORT (9000).
@@ -24,7 +24,7 @@ esac
 
 stop
 mkdir -p "$APP/bin" "$APP/logs" "$APP/tmp"
-dotnet build "$ROOT/002_SalesDepData/Application.Server.csproj" -o "$APP/bin" -nologo > "$APP/logs/build.log" 2>&1 \
+dotnet build "$ROOT/Application.Server/Application.Server.csproj" -o "$APP/bin" -nologo > "$APP/logs/build.log" 2>&1 \
     || { grep -E " error " "$APP/logs/build.log" | sort -u >&2; echo "build failed, see $APP/logs/build.log" >&2; exit 1; }
 cp "$HERE/DownloadFile.aspx" "$HERE/SalesOrder.xsl" "$HERE/web.config" "$APP/"
 for f in nginx.conf salesdep.webapp; do

@@ -119,7 +119,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static Microsoft.LightSwitch.IDataServiceQueryable _SalesOrder_CreateQuery(DetailsClass d, object[] args) 
                 {
-                    return null;
+                    return Microsoft.LightSwitch.DataServiceQueryable.Where<SalesOrder>(d.Screen.DataWorkspace.SalesDepData.SalesOrders, e => e.Id == d.Screen.SalesOrderId);
                 }
                 
                 /// <summary>

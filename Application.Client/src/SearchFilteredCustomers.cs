@@ -25,14 +25,8 @@ namespace LightSwitchApplication
                     if (!this.Application.User.HasPermission(Permissions.CanSearchCustomer))
                     {
                         // Set customer ID to something invalid so no customers are shown
-                        if (!this.CustomerId.HasValue)
-                        {
-                            // This runs only when no customer was passed in. A caller-supplied
-                            // CustomerId is kept, so a user with neither permission still sees
-                            // that one customer. An empty result here depends on
-                            // CustomersForSearch matching nothing for -1.
-                            this.CustomerId = -1;
-                        }
+                        // (CustomersForSearch matches nothing for -1).
+                        this.CustomerId = -1;
                     }
                     // Users with search but not edit permission leave through here with CustomerId
                     // untouched. A null CustomerId therefore goes on to the query unchanged.
